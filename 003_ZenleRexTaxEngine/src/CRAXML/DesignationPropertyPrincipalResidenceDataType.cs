@@ -1,0 +1,139 @@
+namespace ZenleRex.TaxEngine.CRAXML
+{
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/sfd/2025/1-0-0")]
+    [System.Xml.Serialization.XmlRootAttribute("DesignationPropertyPrincipalResidenceData", Namespace="http://www.cra-arc.gc.ca/xmlns/sfd/2025/1-0-0", IsNullable=false)]
+    public partial class DesignationPropertyPrincipalResidenceDataType {
+        
+        
+        private DesignationPropertyAddressType designationPropertyAddressField;
+        
+        private GenericReturnLineType[] returnLineField;
+        
+        public DesignationPropertyAddressType DesignationPropertyAddress {
+            get {
+                return this.designationPropertyAddressField;
+            }
+            set {
+                this.designationPropertyAddressField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ReturnLine", Namespace="http://www.cra-arc.gc.ca/xmlns/comm/2025/1-0-0")]
+        public GenericReturnLineType[] ReturnLine {
+            get {
+                return this.returnLineField;
+            }
+            set {
+                this.returnLineField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/sfd/2025/1-0-0")]
+    [System.Xml.Serialization.XmlRootAttribute("DesignationPropertyAddress", Namespace="http://www.cra-arc.gc.ca/xmlns/sfd/2025/1-0-0", IsNullable=false)]
+    public partial class DesignationPropertyAddressType {
+        
+        private AddressStreetText addressStreetTextField;
+        
+        private AddressMunicipalityName addressMunicipalityNameField;
+        
+        private string provinceTerritoryStateCodeField;
+        
+        private string postalZipCodeField;
+        
+        private string countryCodeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/comm/2025/1-0-0")]
+        public AddressStreetText AddressStreetText {
+            get {
+                return this.addressStreetTextField;
+            }
+            set {
+                this.addressStreetTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/comm/2025/1-0-0")]
+        public AddressMunicipalityName AddressMunicipalityName {
+            get {
+                return this.addressMunicipalityNameField;
+            }
+            set {
+                this.addressMunicipalityNameField = value;
+            }
+        }
+        
+        public string ProvinceTerritoryStateCode {
+            get {
+                return this.provinceTerritoryStateCodeField;
+            }
+            set {
+                this.provinceTerritoryStateCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string PostalZipCode {
+            get {
+                return this.postalZipCodeField;
+            }
+            set {
+                this.postalZipCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CountryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+    }
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/sfd/2025/1-0-0")]
+    [System.Xml.Serialization.XmlRootAttribute("DesignationPropertyPrincipalResidenceDeceasedData", Namespace="http://www.cra-arc.gc.ca/xmlns/sfd/2025/1-0-0", IsNullable=false)]
+    public partial class DesignationPropertyPrincipalResidenceDeceasedDataType {
+        
+        private DesignationPropertyAddressType designationPropertyAddressField;
+        
+        private GenericReturnLineType[] returnLineField;
+        
+        public DesignationPropertyAddressType DesignationPropertyAddress {
+            get {
+                return this.designationPropertyAddressField;
+            }
+            set {
+                this.designationPropertyAddressField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ReturnLine", Namespace="http://www.cra-arc.gc.ca/xmlns/comm/2025/1-0-0")]
+        public GenericReturnLineType[] ReturnLine {
+            get {
+                return this.returnLineField;
+            }
+            set {
+                this.returnLineField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1620 @@
+namespace ZenleRex.TaxEngine.MRQXML {
+    using System.Xml.Serialization;
+
+    public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+
+        /// <summary>
+        /// Each form line here is a pair: a value property and a bool with the same name plus the
+        /// suffix Specified. XmlSerializer links the two by that name alone. When writing, it puts
+        /// out the value's element only while the flag is true. If either half is renamed the link
+        /// is lost without any error, and the value is then written whenever it is non-null.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P702Specified {
+            get {
+                return this.p702FieldSpecified;
+            }
+            set {
+                this.p702FieldSpecified = value;
+            }
+        }
+
+        /// <summary>
+        /// Unqualified form writes the element name with no namespace, as a local element of its
+        /// parent form element. Changing Form changes how the name is written, and therefore how
+        /// the filing is read.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P721 {
+            get {
+                return this.p721Field;
+            }
+            set {
+                this.p721Field = value;
+            }
+        }
+        
+        /// <summary>
+        /// This must be true for P721 to reach the XML. A filled-in P721 with this flag left false
+        /// is dropped silently. The same rule holds for every other Specified flag in this class.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P721Specified {
+            get {
+                return this.p721FieldSpecified;
+            }
+            set {
+                this.p721FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P722 {
+            get {
+                return this.p722Field;
+            }
+            set {
+                this.p722Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P722Specified {
+            get {
+                return this.p722FieldSpecified;
+            }
+            set {
+                this.p722FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P74 {
+            get {
+                return this.p74Field;
+            }
+            set {
+                this.p74Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P74Specified {
+            get {
+                return this.p74FieldSpecified;
+            }
+            set {
+                this.p74FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P75 {
+            get {
+                return this.p75Field;
+            }
+            set {
+                this.p75Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P75Specified {
+            get {
+                return this.p75FieldSpecified;
+            }
+            set {
+                this.p75FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P761 {
+            get {
+                return this.p761Field;
+            }
+            set {
+                this.p761Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P761Specified {
+            get {
+                return this.p761FieldSpecified;
+            }
+            set {
+                this.p761FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P762 {
+            get {
+                return this.p762Field;
+            }
+            set {
+                this.p762Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P762Specified {
+            get {
+                return this.p762FieldSpecified;
+            }
+            set {
+                this.p762FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P781 {
+            get {
+                return this.p781Field;
+            }
+            set {
+                this.p781Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P781Specified {
+            get {
+                return this.p781FieldSpecified;
+            }
+            set {
+                this.p781FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P782 {
+            get {
+                return this.p782Field;
+            }
+            set {
+                this.p782Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P782Specified {
+            get {
+                return this.p782FieldSpecified;
+            }
+            set {
+                this.p782FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P801 {
+            get {
+                return this.p801Field;
+            }
+            set {
+                this.p801Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P801Specified {
+            get {
+                return this.p801FieldSpecified;
+            }
+            set {
+                this.p801FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P802 {
+            get {
+                return this.p802Field;
+            }
+            set {
+                this.p802Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P802Specified {
+            get {
+                return this.p802FieldSpecified;
+            }
+            set {
+                this.p802FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P821 {
+            get {
+                return this.p821Field;
+            }
+            set {
+                this.p821Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P821Specified {
+            get {
+                return this.p821FieldSpecified;
+            }
+            set {
+                this.p821FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P822 {
+            get {
+                return this.p822Field;
+            }
+            set {
+                this.p822Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P822Specified {
+            get {
+                return this.p822FieldSpecified;
+            }
+            set {
+                this.p822FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P831 {
+            get {
+                return this.p831Field;
+            }
+            set {
+                this.p831Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P831Specified {
+            get {
+                return this.p831FieldSpecified;
+            }
+            set {
+                this.p831FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P832 {
+            get {
+                return this.p832Field;
+            }
+            set {
+                this.p832Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P832Specified {
+            get {
+                return this.p832FieldSpecified;
+            }
+            set {
+                this.p832FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P841 {
+            get {
+                return this.p841Field;
+            }
+            set {
+                this.p841Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P841Specified {
+            get {
+                return this.p841FieldSpecified;
+            }
+            set {
+                this.p841FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P842 {
+            get {
+                return this.p842Field;
+            }
+            set {
+                this.p842Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P842Specified {
+            get {
+                return this.p842FieldSpecified;
+            }
+            set {
+                this.p842FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P85 {
+            get {
+                return this.p85Field;
+            }
+            set {
+                this.p85Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P85Specified {
+            get {
+                return this.p85FieldSpecified;
+            }
+            set {
+                this.p85FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P87 {
+            get {
+                return this.p87Field;
+            }
+            set {
+                this.p87Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P87Specified {
+            get {
+                return this.p87FieldSpecified;
+            }
+            set {
+                this.p87FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P88 {
+            get {
+                return this.p88Field;
+            }
+            set {
+                this.p88Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P88Specified {
+            get {
+                return this.p88FieldSpecified;
+            }
+            set {
+                this.p88FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P89 {
+            get {
+                return this.p89Field;
+            }
+            set {
+                this.p89Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P89Specified {
+            get {
+                return this.p89FieldSpecified;
+            }
+            set {
+                this.p89FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string P90 {
+            get {
+                return this.p90Field;
+            }
+            set {
+                this.p90Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P90Specified {
+            get {
+                return this.p90FieldSpecified;
+            }
+            set {
+                this.p90FieldSpecified = value;
+            }
+        }
+        
+        /// <summary>
+        /// R16 and R33 sit ahead of the Q lines instead of among the later R lines. Because output
+        /// order follows member order, keep them here. Sorting them in with R10 to R44 would move
+        /// their elements in the written XML.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R16 {
+            get {
+                return this.r16Field;
+            }
+            set {
+                this.r16Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R16Specified {
+            get {
+                return this.r16FieldSpecified;
+            }
+            set {
+                this.r16FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R33 {
+            get {
+                return this.r33Field;
+            }
+            set {
+                this.r33Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R33Specified {
+            get {
+                return this.r33FieldSpecified;
+            }
+            set {
+                this.r33FieldSpecified = value;
+            }
+        }
+
+        /// <summary>
+        /// Q4 has no Specified flag. It is written whenever it is non-null and left out only when
+        /// null. Setting it to an empty string therefore still produces a Q4 element.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="token")]
+        public string Q4 {
+            get {
+                return this.q4Field;
+            }
+            set {
+                this.q4Field = value;
+            }
+        }
+        
+        /// <summary>
+        /// From Q10 onward the lines return to the paired value-and-flag pattern. Q4 is the only
+        /// member in this class without a flag.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q10 {
+            get {
+                return this.q10Field;
+            }
+            set {
+                this.q10Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q10Specified {
+            get {
+                return this.q10FieldSpecified;
+            }
+            set {
+                this.q10FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q12 {
+            get {
+                return this.q12Field;
+            }
+            set {
+                this.q12Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q12Specified {
+            get {
+                return this.q12FieldSpecified;
+            }
+            set {
+                this.q12FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q13 {
+            get {
+                return this.q13Field;
+            }
+            set {
+                this.q13Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q13Specified {
+            get {
+                return this.q13FieldSpecified;
+            }
+            set {
+                this.q13FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q14 {
+            get {
+                return this.q14Field;
+            }
+            set {
+                this.q14Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q14Specified {
+            get {
+                return this.q14FieldSpecified;
+            }
+            set {
+                this.q14FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q16 {
+            get {
+                return this.q16Field;
+            }
+            set {
+                this.q16Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q16Specified {
+            get {
+                return this.q16FieldSpecified;
+            }
+            set {
+                this.q16FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q18 {
+            get {
+                return this.q18Field;
+            }
+            set {
+                this.q18Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q18Specified {
+            get {
+                return this.q18FieldSpecified;
+            }
+            set {
+                this.q18FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q20 {
+            get {
+                return this.q20Field;
+            }
+            set {
+                this.q20Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q20Specified {
+            get {
+                return this.q20FieldSpecified;
+            }
+            set {
+                this.q20FieldSpecified = value;
+            }
+        }
+        
+        /// <summary>
+        /// The Q numbers jump from Q20 to Q50 here. The gaps follow the form's own numbering, and
+        /// the member order still sets the element order.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q50 {
+            get {
+                return this.q50Field;
+            }
+            set {
+                this.q50Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q50Specified {
+            get {
+                return this.q50FieldSpecified;
+            }
+            set {
+                this.q50FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q52 {
+            get {
+                return this.q52Field;
+            }
+            set {
+                this.q52Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q52Specified {
+            get {
+                return this.q52FieldSpecified;
+            }
+            set {
+                this.q52FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Q53 {
+            get {
+                return this.q53Field;
+            }
+            set {
+                this.q53Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Q53Specified {
+            get {
+                return this.q53FieldSpecified;
+            }
+            set {
+                this.q53FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R10 {
+            get {
+                return this.r10Field;
+            }
+            set {
+                this.r10Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R10Specified {
+            get {
+                return this.r10FieldSpecified;
+            }
+            set {
+                this.r10FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R11 {
+            get {
+                return this.r11Field;
+            }
+            set {
+                this.r11Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R11Specified {
+            get {
+                return this.r11FieldSpecified;
+            }
+            set {
+                this.r11FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R12 {
+            get {
+                return this.r12Field;
+            }
+            set {
+                this.r12Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R12Specified {
+            get {
+                return this.r12FieldSpecified;
+            }
+            set {
+                this.r12FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R13 {
+            get {
+                return this.r13Field;
+            }
+            set {
+                this.r13Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R13Specified {
+            get {
+                return this.r13FieldSpecified;
+            }
+            set {
+                this.r13FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R14 {
+            get {
+                return this.r14Field;
+            }
+            set {
+                this.r14Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R14Specified {
+            get {
+                return this.r14FieldSpecified;
+            }
+            set {
+                this.r14FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R18 {
+            get {
+                return this.r18Field;
+            }
+            set {
+                this.r18Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R18Specified {
+            get {
+                return this.r18FieldSpecified;
+            }
+            set {
+                this.r18FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R20 {
+            get {
+                return this.r20Field;
+            }
+            set {
+                this.r20Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R20Specified {
+            get {
+                return this.r20FieldSpecified;
+            }
+            set {
+                this.r20FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R22 {
+            get {
+                return this.r22Field;
+            }
+            set {
+                this.r22Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R22Specified {
+            get {
+                return this.r22FieldSpecified;
+            }
+            set {
+                this.r22FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R24 {
+            get {
+                return this.r24Field;
+            }
+            set {
+                this.r24Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R24Specified {
+            get {
+                return this.r24FieldSpecified;
+            }
+            set {
+                this.r24FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R26 {
+            get {
+                return this.r26Field;
+            }
+            set {
+                this.r26Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R26Specified {
+            get {
+                return this.r26FieldSpecified;
+            }
+            set {
+                this.r26FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R30 {
+            get {
+                return this.r30Field;
+            }
+            set {
+                this.r30Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R30Specified {
+            get {
+                return this.r30FieldSpecified;
+            }
+            set {
+                this.r30FieldSpecified = value;
+            }
+        }
+        
+        /// <summary>
+        /// F54377 sits between R30 and R31, and F45000 and F45100 further down also sit among the R
+        /// lines. Leave these F lines where they are. Grouping them together would change where
+        /// their elements are written.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string F54377 {
+            get {
+                return this.f54377Field;
+            }
+            set {
+                this.f54377Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool F54377Specified {
+            get {
+                return this.f54377FieldSpecified;
+            }
+            set {
+                this.f54377FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R31 {
+            get {
+                return this.r31Field;
+            }
+            set {
+                this.r31Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R31Specified {
+            get {
+                return this.r31FieldSpecified;
+            }
+            set {
+                this.r31FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R32 {
+            get {
+                return this.r32Field;
+            }
+            set {
+                this.r32Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R32Specified {
+            get {
+                return this.r32FieldSpecified;
+            }
+            set {
+                this.r32FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R34 {
+            get {
+                return this.r34Field;
+            }
+            set {
+                this.r34Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R34Specified {
+            get {
+                return this.r34FieldSpecified;
+            }
+            set {
+                this.r34FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R35 {
+            get {
+                return this.r35Field;
+            }
+            set {
+                this.r35Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R35Specified {
+            get {
+                return this.r35FieldSpecified;
+            }
+            set {
+                this.r35FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R36 {
+            get {
+                return this.r36Field;
+            }
+            set {
+                this.r36Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R36Specified {
+            get {
+                return this.r36FieldSpecified;
+            }
+            set {
+                this.r36FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R37 {
+            get {
+                return this.r37Field;
+            }
+            set {
+                this.r37Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R37Specified {
+            get {
+                return this.r37FieldSpecified;
+            }
+            set {
+                this.r37FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R38 {
+            get {
+                return this.r38Field;
+            }
+            set {
+                this.r38Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R38Specified {
+            get {
+                return this.r38FieldSpecified;
+            }
+            set {
+                this.r38FieldSpecified = value;
+            }
+        }
+
+        /// <summary>
+        /// F45000 lies between R38 and R40. Its flag works like all the others, and a value set
+        /// without F45000Specified is not filed.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string F45000 {
+            get {
+                return this.f45000Field;
+            }
+            set {
+                this.f45000Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool F45000Specified {
+            get {
+                return this.f45000FieldSpecified;
+            }
+            set {
+                this.f45000FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R40 {
+            get {
+                return this.r40Field;
+            }
+            set {
+                this.r40Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R40Specified {
+            get {
+                return this.r40FieldSpecified;
+            }
+            set {
+                this.r40FieldSpecified = value;
+            }
+        }
+
+        /// <summary>
+        /// F45100 lies between R40 and R42, for the same ordering reason as the other F lines.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string F45100 {
+            get {
+                return this.f45100Field;
+            }
+            set {
+                this.f45100Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool F45100Specified {
+            get {
+                return this.f45100FieldSpecified;
+            }
+            set {
+                this.f45100FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R42 {
+            get {
+                return this.r42Field;
+            }
+            set {
+                this.r42Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R42Specified {
+            get {
+                return this.r42FieldSpecified;
+            }
+            set {
+                this.r42FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string R44 {
+            get {
+                return this.r44Field;
+            }
+            set {
+                this.r44Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool R44Specified {
+            get {
+                return this.r44FieldSpecified;
+            }
+            set {
+                this.r44FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S2 {
+            get {
+                return this.s2Field;
+            }
+            set {
+                this.s2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S2Specified {
+            get {
+                return this.s2FieldSpecified;
+            }
+            set {
+                this.s2FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S4 {
+            get {
+                return this.s4Field;
+            }
+            set {
+                this.s4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S4Specified {
+            get {
+                return this.s4FieldSpecified;
+            }
+            set {
+                this.s4FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S6 {
+            get {
+                return this.s6Field;
+            }
+            set {
+                this.s6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S6Specified {
+            get {
+                return this.s6FieldSpecified;
+            }
+            set {
+                this.s6FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S8 {
+            get {
+                return this.s8Field;
+            }
+            set {
+                this.s8Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S8Specified {
+            get {
+                return this.s8FieldSpecified;
+            }
+            set {
+                this.s8FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S9 {
+            get {
+                return this.s9Field;
+            }
+            set {
+                this.s9Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S9Specified {
+            get {
+                return this.s9FieldSpecified;
+            }
+            set {
+                this.s9FieldSpecified = value;
+            }
+        }
+        
+        /// <summary>
+        /// S101 comes before S10, which is out of numeric order. Output order follows member order,
+        /// so S101 is written before S10. Putting the names in numeric order would swap the two
+        /// elements.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S101 {
+            get {
+                return this.s101Field;
+            }
+            set {
+                this.s101Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S101Specified {
+            get {
+                return this.s101FieldSpecified;
+            }
+            set {
+                this.s101FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S10 {
+            get {
+                return this.s10Field;
+            }
+            set {
+                this.s10Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S10Specified {
+            get {
+                return this.s10FieldSpecified;
+            }
+            set {
+                this.s10FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S11 {
+            get {
+                return this.s11Field;
+            }
+            set {
+                this.s11Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S11Specified {
+            get {
+                return this.s11FieldSpecified;
+            }
+            set {
+                this.s11FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S12 {
+            get {
+                return this.s12Field;
+            }
+            set {
+                this.s12Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S12Specified {
+            get {
+                return this.s12FieldSpecified;
+            }
+            set {
+                this.s12FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S14 {
+            get {
+                return this.s14Field;
+            }
+            set {
+                this.s14Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S14Specified {
+            get {
+                return this.s14FieldSpecified;
+            }
+            set {
+                this.s14FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string S16 {
+            get {
+                return this.s16Field;
+            }
+            set {
+                this.s16Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool S16Specified {
+            get {
+                return this.s16FieldSpecified;
+            }
+            set {
+                this.s16FieldSpecified = value;
+            }
+        }
+
+        /// <summary>
+        /// The T lines start at T34 after S16. Lines T34 to T40 are strings and follow the same
+        /// value-and-flag rules as the lines above.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string T34 {
+            get {
+                return this.t34Field;
+            }
+            set {
+                this.t34Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool T34Specified {
+            get {
+                return this.t34FieldSpecified;
+            }
+            set {
+                this.t34FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string T37 {
+            get {
+                return this.t37Field;
+            }
+            set {
+                this.t37Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool T37Specified {
+            get {
+                return this.t37FieldSpecified;
+            }
+            set {
+                this.t37FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string T38 {
+            get {
+                return this.t38Field;
+            }
+            set {
+                this.t38Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool T38Specified {
+            get {
+                return this.t38FieldSpecified;
+            }
+            set {
+                this.t38FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string T39 {
+            get {
+                return this.t39Field;
+            }
+            set {
+                this.t39Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool T39Specified {
+            get {
+                return this.t39FieldSpecified;
+            }
+            set {
+                this.t39FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string T40 {
+            get {
+                return this.t40Field;
+            }
+            set {
+                this.t40Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool T40Specified {
+            get {
+                return this.t40FieldSpecified;
+            }
+            set {
+                this.t40FieldSpecified = value;
+            }
+        }
+        
+        /// <summary>
+        /// T405 has type indicateur, not string, so it cannot be filled from the same text handling
+        /// as its neighbours. Whatever T405 holds, it reaches the XML only while T405Specified is
+        /// true. Leaving the flag false is the way to leave this line out.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public indicateur T405 {
+            get {
+                return this.t405Field;
+            }
+            set {
+                this.t405Field = value;
+            }
+        }
+        
+        /// <summary>
+        /// A value assigned to T405 with this flag left false is dropped from the filing without
+        /// error.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool T405Specified {
+            get {
+                return this.t405FieldSpecified;
+            }
+            set {
+                this.t405FieldSpecified = value;
+            }
+        }
+
+        /// <summary>
+        /// T406 is a string line placed between the two indicateur lines T405 and T4061. Code that
+        /// walks these members by type has to allow for the mix.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string T406 {
+            get {
+                return this.t406Field;
+            }
+            set {
+                this.t406Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool T406Specified {
+            get {
+                return this.t406FieldSpecified;
+            }
+            set {
+                this.t406FieldSpecified = value;
+            }
+        }
+        
+        /// <summary>
+        /// T4061 holds an indicateur like T405 and is gated the same way, by T4061Specified. As the
+        /// last member, its element is written last among these lines.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public indicateur T4061 {
+            get {
+                return this.t4061Field;
+            }
+            set {
+                this.t4061Field = value;
+            }
+        }
+        
+        /// <summary>
+        /// This flag gates T4061 exactly as T405Specified gates T405. A value set here without the
+        /// flag is not written.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool T4061Specified {
+            get {
+                return this.t4061FieldSpecified;
+            }
+            set {
+                this.t4061FieldSpecified = value;
+            }
+        }
+    }
+}
