@@ -1,7 +1,7 @@
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 
-namespace ZenleRex.TaxEngine2023
+namespace ZenleRex.TaxEngine
 {
     #region Delegates & Event Handlers
     public delegate void ProcessCheckedEventHandler(object sender);
@@ -63,7 +63,9 @@ namespace ZenleRex.TaxEngine2023
     {
         ENGLISH,
         FRENCH,
-        BOTH
+        BOTH,
+        English = ENGLISH,
+        French = FRENCH
     }
 
     /// <summary>
@@ -73,7 +75,8 @@ namespace ZenleRex.TaxEngine2023
     {
         NETFILE,
         EFILE,
-        BACK_UP
+        BACK_UP,
+        Professional = EFILE
     }
     #endregion
 

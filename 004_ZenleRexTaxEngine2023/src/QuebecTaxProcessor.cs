@@ -4,7 +4,7 @@ using System.Collections.Specialized;
 using System.Xml.Serialization;
 
 using ZenleRex.TaxResUtil2023;
-namespace ZenleRex.TaxEngine2023 {
+namespace ZenleRex.TaxEngine {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor {
         /// <summary>
         /// Builds the list of warnings shown before electronic filing; it only reads return data

@@ -1,7 +1,7 @@
 using System;
 using System.Security;
 
-namespace ZenleRex.TaxEngine2023
+namespace ZenleRex.TaxEngine
 {
     public static class SchemaVersion
     {
@@ -18,7 +18,7 @@ namespace ZenleRex.TaxEngine2023
             if (driver.MajorVersion == -1)
                 throw new Exception(TaxApplication.taxFormLanguage == 0
                     ? "The return file is damaged or ZenleRex cannot read the file. Try to use a different folder to save and read returns. Also, the Antivirus tool may be preventing ZenleRex from saving and reading return files."
-                    : "Le fichier du d�claration est endommag� ou ZenleRex ne peut pas lire le fichier. Essayez d'utiliser un dossier diff�rent pour enregistrer et ouvrir les d�clarations. En outre, l'outil Antivirus pourrait emp�cher ZenleRex d'enregistrer et de lire les fichiers.");
+                    : "Le fichier du déclaration est endommagé ou ZenleRex ne peut pas lire le fichier. Essayez d'utiliser un dossier différent pour enregistrer et ouvrir les déclarations. En outre, l'outil Antivirus pourrait empêcher ZenleRex d'enregistrer et de lire les fichiers.");
 
             //Check the file schema version
             if (driver.MajorVersion != MajorVersion || driver.MinorVersion != MinorVersion)

@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Diagnostics;
 
-namespace ZenleRex.TaxEngine2023 {
+namespace ZenleRex.TaxEngine {
 
 	public partial class TaxQCDataRep : DataSet {
 		public partial class TP78Row : DataRow {

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2023 {
+namespace ZenleRex.TaxEngine {
     
     
     /// <summary>
