@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Specialized;
 using System.Xml.Serialization;
 
-using ZenleRex.TaxResUtil2023;
 namespace ZenleRex.TaxEngine {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor {
         /// <summary>

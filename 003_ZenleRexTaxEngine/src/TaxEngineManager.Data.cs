@@ -1,0 +1,111 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+
+namespace ZenleRex.TaxEngine
+{
+    /// <summary>
+    /// Lookups of the return's values by table and column name, over the federal and the
+    /// Quebec data sets, and the return's calculation.
+    /// </summary>
+    public partial class TaxEngineManager
+    {
+        /// <summary>A table of the return, federal first; null when neither data set has it.</summary>
+        public DataTable FindTable(string table)
+        {
+            return DataCache.Tables[table] ?? QCDataCache.Tables[table];
+        }
+
+        /// <summary>A cell as a number; 0 when absent, empty or not a number.</summary>
+        internal static double ToDouble(DataRow row, string column)
+        {
+            double value;
+            if (!row.Table.Columns.Contains(column) || row.IsNull(column))
+                return 0;
+            return double.TryParse(Convert.ToString(row[column], CultureInfo.InvariantCulture), NumberStyles.Float,
+                CultureInfo.InvariantCulture, out value) ? value : 0;
+        }
+
+        /// <summary>A check box: Yes, Y, true or 1.</summary>
+        internal static bool IsChecked(DataRow row, string column)
+        {
+            if (!row.Table.Columns.Contains(column) || row.IsNull(column))
+                return false;
+            string text = Convert.ToString(row[column]).Trim();
+            return text.StartsWith("Y", StringComparison.OrdinalIgnoreCase) || text == "1"
+                || text.Equals("true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        private DataRow FindRow(string table, int row)
+        {
+            DataTable t = FindTable(table);
+            return t != null && row < t.Rows.Count ? t.Rows[row] : null;
+        }
+
+        public double GetValue(string table, string column)
+        {
+            return GetValue(table, column, 0);
+        }
+
+        public double GetValue(string table, string column, int row)
+        {
+            DataRow r = FindRow(table, row);
+            return r == null ? 0 : ToDouble(r, column);
+        }
+
+        public int GetInt(string table, string column)
+        {
+            return (int)GetValue(table, column);
+        }
+
+        /// <summary>A cell's text; empty, never null, when absent.</summary>
+        public string GetString(string table, string column)
+        {
+            DataRow r = FindRow(table, 0);
+            return r == null || !r.Table.Columns.Contains(column) || r.IsNull(column) ? "" : Convert.ToString(r[column], CultureInfo.InvariantCulture);
+        }
+
+        public bool IsChecked(string table, string column)
+        {
+            DataRow r = FindRow(table, 0);
+            return r != null && IsChecked(r, column);
+        }
+
+        /// <summary>A column's total over the rows of a slip table.</summary>
+        public double GetMultiValue(string table, string column)
+        {
+            DataTable t = FindTable(table);
+            return t == null ? 0 : t.Rows.Cast<DataRow>().Sum(r => ToDouble(r, column));
+        }
+
+        public double GetMultiValue(DataTable table, DataColumn column)
+        {
+            return table.Rows.Cast<DataRow>().Sum(r => ToDouble(r, column.ColumnName));
+        }
+
+        /// <summary>Commits the table's pending edits so that its readers see them.</summary>
+        public void RefreshTable(string table)
+        {
+            DataTable t = FindTable(table);
+            if (t != null)
+                t.AcceptChanges();
+        }
+
+        public string ProvSymbol { get { return GetString("UserInfo", "Prov"); } }
+        public bool IsDead { get { return IsChecked("UserInfo", "Deceased"); } }
+        public bool IsBankrupt { get { return IsChecked("UserInfo", "Bankrupt"); } }
+
+        /// <summary>The processor of a form's slot.</summary>
+        public TaxFormProcessor GetProcessor(string form, int row)
+        {
+            return new ProvincialTaxProcessor(this, row);
+        }
+
+        /// <summary>The processor of the return's province.</summary>
+        public ProvincialTaxProcessor CreateProcessor()
+        {
+            return ProvSymbol == "QC" ? new QuebecTaxProcessor(this) : new ProvincialTaxProcessor(this, 0);
+        }
+    }
+}
