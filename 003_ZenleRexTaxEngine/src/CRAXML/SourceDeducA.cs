@@ -962,7 +962,7 @@ namespace ZenleRex.TaxEngine.CRAXML
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="time")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
         public string T183ElectronicSignatureTime {
             get {
                 return this.t183ElectronicSignatureTimeField;
@@ -1036,7 +1036,7 @@ namespace ZenleRex.TaxEngine.CRAXML
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="time")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
         public string RC71ElectronicSignatureTime {
             get {
                 return this.rC71ElectronicSignatureTimeField;
