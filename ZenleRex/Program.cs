@@ -10,7 +10,7 @@ namespace ZenleRex
     /// </summary>
     public static partial class Program
     {
-        const string Usage = "usage: ZenleRex.exe [--fr] [--netfile] open RETURN";
+        const string Usage = "usage: ZenleRex.exe [--fr] [--netfile] open RETURN | notice autofill|noa|refile | autofill REPLY";
 
         public static int Main(string[] args)
         {
@@ -37,6 +37,12 @@ namespace ZenleRex
                 {
                     case "open" when rest.Count == 2:
                         Open(rest[1], output);
+                        return 0;
+                    case "notice" when rest.Count == 2:
+                        Notice(rest[1], output);
+                        return 0;
+                    case "autofill" when rest.Count == 2:
+                        Autofill(rest[1], output);
                         return 0;
                     default:
                         output.WriteLine(Usage);
