@@ -64,6 +64,7 @@ namespace ZenleRex
             TaxApplication.CurrentEngineManager = new TaxEngineManager();
             var driver = new ReturnFile(path);
             SchemaVersion.VersionCheck(driver, TaxApplication.ProductVersion);
+            driver.Load(TaxApplication.CurrentEngineManager.DataCache, TaxApplication.CurrentEngineManager.QCDataCache);
             return driver;
         }
 
@@ -79,6 +80,7 @@ namespace ZenleRex
             output.WriteLine(T("Province: ", "Province : ") + user.Province);
             output.WriteLine(T("File version: ", "Version du fichier : ") + driver.MajorVersion + "." + driver.MinorVersion
                 + " (" + driver.ProductType + ")");
+            PrintTables(output);
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Xml;
+using System.Xml.Linq;
 using ZenleRex.TaxEngine;
 
 namespace ZenleRex
@@ -39,6 +41,45 @@ namespace ZenleRex
             if (t == null || t.Rows.Count == 0 || !t.Columns.Contains(column) || t.Rows[0].IsNull(column))
                 return null;
             return Convert.ToString(t.Rows[0][column]);
+        }
+
+        /// <summary>
+        /// Loads the return's rows into the engine's data sets: a table that the Quebec data set
+        /// declares (and the federal one does not) goes to qc, every other one to fed. Tables and
+        /// columns the typed classes don't declare are added as read (XmlReadMode.InferSchema).
+        /// </summary>
+        public void Load(TaxDataRep fed, TaxQCDataRep qc)
+        {
+            var fedRows = new XElement("Return");
+            var qcRows = new XElement("Return");
+            foreach (XElement row in XDocument.Load(FilePath).Root.Elements())
+            {
+                string table = row.Name.LocalName;
+                DataSet data = qc.Tables.Contains(table) && !fed.Tables.Contains(table) ? (DataSet)qc : fed;
+                DataColumnCollection columns = data.Tables.Contains(table) ? data.Tables[table].Columns : null;
+                // an empty cell of a typed number column is left empty (DBNull), as if absent
+                row.Elements().Where(cell => cell.Value.Length == 0 && !cell.HasElements && columns != null
+                    && columns.Contains(cell.Name.LocalName) && columns[cell.Name.LocalName].DataType != typeof(string)).Remove();
+                (data == qc ? qcRows : fedRows).Add(row);
+            }
+            ReadRows(fed, fedRows);
+            ReadRows(qc, qcRows);
+        }
+
+        private static void ReadRows(DataSet data, XElement rows)
+        {
+            if (rows.HasElements)
+                using (XmlReader reader = rows.CreateReader())
+                    data.ReadXml(reader, XmlReadMode.InferSchema);
+        }
+
+        /// <summary>Writes both data sets' rows to one return file (root element Return).</summary>
+        public static void Save(string path, TaxDataRep fed, TaxQCDataRep qc)
+        {
+            var all = new DataSet("Return");
+            all.Merge(fed);
+            all.Merge(qc);
+            all.WriteXml(path);
         }
 
         private int ReadInt(string column)

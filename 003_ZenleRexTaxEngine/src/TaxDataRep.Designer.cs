@@ -7,12 +7,6 @@ using System.Xml.Serialization;
 
 namespace ZenleRex.TaxEngine
 {
-    [Serializable,
-     DesignerCategory("code"),
-     ToolboxItem(true),
-     System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema"),
-     System.Xml.Serialization.XmlRootAttribute("TaxDataRep"),
-     System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : DataSet
     {
         public partial class HST370_14Row : DataRow

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ZenleRex.TaxEngine
 {
-    public partial class ZenleRexDB : DataSet
+    public partial class TaxDataRep : DataSet
     {
         public partial class T2124P1Row : DataRow
         {
