@@ -10,7 +10,7 @@ namespace ZenleRex
     /// </summary>
     public static partial class Program
     {
-        const string Usage = "usage: ZenleRex.exe [--fr] [--netfile] open RETURN";
+        const string Usage = "usage: ZenleRex.exe [--fr] [--netfile] open RETURN | notice autofill|noa|refile | autofill REPLY";
 
         public static int Main(string[] args)
         {
@@ -38,6 +38,12 @@ namespace ZenleRex
                     case "open" when rest.Count == 2:
                         Open(rest[1], output);
                         return 0;
+                    case "notice" when rest.Count == 2:
+                        Notice(rest[1], output);
+                        return 0;
+                    case "autofill" when rest.Count == 2:
+                        Autofill(rest[1], output);
+                        return 0;
                     default:
                         output.WriteLine(Usage);
                         return 2;
@@ -64,6 +70,7 @@ namespace ZenleRex
             TaxApplication.CurrentEngineManager = new TaxEngineManager();
             var driver = new ReturnFile(path);
             SchemaVersion.VersionCheck(driver, TaxApplication.ProductVersion);
+            driver.Load(TaxApplication.CurrentEngineManager.DataCache, TaxApplication.CurrentEngineManager.QCDataCache);
             return driver;
         }
 
@@ -79,6 +86,7 @@ namespace ZenleRex
             output.WriteLine(T("Province: ", "Province : ") + user.Province);
             output.WriteLine(T("File version: ", "Version du fichier : ") + driver.MajorVersion + "." + driver.MinorVersion
                 + " (" + driver.ProductType + ")");
+            PrintTables(output);
         }
     }
 }
