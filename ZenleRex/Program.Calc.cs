@@ -14,14 +14,14 @@ namespace ZenleRex
         /// </summary>
         static void Calc(string path, string saveAs, TextWriter output)
         {
-            ReturnFile driver = OpenReturn(path);
+            OpenReturn(path);
             TaxEngineManager engine = TaxApplication.CurrentEngineManager;
             engine.DataCache.AcceptChanges();
             engine.QCDataCache.AcceptChanges();
             engine.CreateProcessor().Calculate();
             PrintChanges(engine.DataCache, output);
             PrintChanges(engine.QCDataCache, output);
-            driver.Save(saveAs ?? path, engine.DataCache, engine.QCDataCache);
+            ReturnFile.Save(saveAs ?? path, engine.DataCache, engine.QCDataCache);
             output.WriteLine(T("Saved: ", "Enregistrée : ") + (saveAs ?? path));
         }
 

@@ -10,7 +10,7 @@ namespace ZenleRex
     /// </summary>
     public static partial class Program
     {
-        const string Usage = "usage: ZenleRex.exe [--fr] [--netfile] open RETURN | notice autofill|noa|refile | autofill REPLY";
+        const string Usage = "usage: ZenleRex.exe [--fr] [--netfile] open RETURN | calc RETURN [OUT] | check RETURN | notice autofill|noa|refile | autofill REPLY";
 
         public static int Main(string[] args)
         {
@@ -37,6 +37,12 @@ namespace ZenleRex
                 {
                     case "open" when rest.Count == 2:
                         Open(rest[1], output);
+                        return 0;
+                    case "calc" when rest.Count == 2 || rest.Count == 3:
+                        Calc(rest[1], rest.Count == 3 ? rest[2] : null, output);
+                        return 0;
+                    case "check" when rest.Count == 2:
+                        Check(rest[1], output);
                         return 0;
                     case "notice" when rest.Count == 2:
                         Notice(rest[1], output);

@@ -71,6 +71,13 @@ namespace ZenleRex
             if (rows.HasElements)
                 using (XmlReader reader = rows.CreateReader())
                     data.ReadXml(reader, XmlReadMode.InferSchema);
+            // a cell the file leaves out takes its column's default, as in a new row
+            foreach (DataTable table in data.Tables)
+                foreach (DataColumn column in table.Columns)
+                    if (column.DefaultValue != DBNull.Value)
+                        foreach (DataRow row in table.Rows)
+                            if (row.IsNull(column))
+                                row[column] = column.DefaultValue;
         }
 
         /// <summary>Writes both data sets' rows to one return file (root element Return).</summary>

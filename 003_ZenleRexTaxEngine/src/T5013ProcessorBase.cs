@@ -71,12 +71,19 @@ namespace ZenleRex.TaxEngine
         }
 
         protected double GetValue(string table, string column) { return engMgr.GetValue(table, column); }
-        protected string GetString(string table, string column) { return engMgr.GetString(table, column); }
 
-        /// <summary>A column of the table's first row; 0 when the table has no such row or value.</summary>
+        /// <summary>A cell of the processor's row of a form; empty when absent.</summary>
+        protected string GetString(string table, string column)
+        {
+            DataTable t = engMgr.FindTable(table);
+            return t == null || rowId >= t.Rows.Count || !t.Columns.Contains(column) || t.Rows[rowId].IsNull(column)
+                ? "" : Convert.ToString(t.Rows[rowId][column], CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>A column of the processor's row of the table; 0 when there is no such row or value.</summary>
         protected double GetValue(DataTable table, string column)
         {
-            return table.Rows.Count == 0 ? 0 : TaxEngineManager.ToDouble(table.Rows[0], column);
+            return rowId >= table.Rows.Count ? 0 : TaxEngineManager.ToDouble(table.Rows[rowId], column);
         }
 
         /// <summary>A column's total over the rows of a slip table.</summary>
@@ -87,7 +94,7 @@ namespace ZenleRex.TaxEngine
 
         protected bool IsChecked(DataTable table, string column)
         {
-            return table.Rows.Count > 0 && TaxEngineManager.IsChecked(table.Rows[0], column);
+            return rowId < table.Rows.Count && TaxEngineManager.IsChecked(table.Rows[rowId], column);
         }
 
         /// <summary>A form holds amounts: a non-zero number in any cell but the SIN.</summary>

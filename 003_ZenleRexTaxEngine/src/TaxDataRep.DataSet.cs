@@ -16,6 +16,27 @@ namespace ZenleRex.TaxEngine {
         private T777DataTable tableT777;
         private T1175P2DataTable tableT1175P2;
         private T2124P1DataTable tableT2124P1;
+        private T1135_AT1DataTable tableT1135_AT1;
+        private T1135_AT2DataTable tableT1135_AT2;
+        private T1135_AT3DataTable tableT1135_AT3;
+        private T1135_AT4DataTable tableT1135_AT4;
+        private T1135_AT5DataTable tableT1135_AT5;
+        private T1135_AT6DataTable tableT1135_AT6;
+        private T1135_AT7DataTable tableT1135_AT7;
+        private FS8DataTable tableFS8;
+        private FS8QDataTable tableFS8Q;
+        private T4DataTable tableT4;
+        private UserT4ADataTable tableUserT4A;
+        private RL1DataTable tableRL1;
+        private UserT1Line104DataTable tableUserT1Line104;
+        private UserT5007DataTable tableUserT5007;
+        private UserInfoDataTable tableUserInfo;
+        private UserIncomeDataTable tableUserIncome;
+        private UserNetIncomeDataTable tableUserNetIncome;
+        private UserFederalTaxDataTable tableUserFederalTax;
+        private UserNetFederalTaxDataTable tableUserNetFederalTax;
+        private UserTaxResultDataTable tableUserTaxResult;
+        private NETFILEDataTable tableNETFILE;
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public TaxDataRep() {
@@ -42,6 +63,27 @@ namespace ZenleRex.TaxEngine {
         public T777DataTable T777 { get { return this.tableT777; } }
         public T1175P2DataTable T1175P2 { get { return this.tableT1175P2; } }
         public T2124P1DataTable T2124P1 { get { return this.tableT2124P1; } }
+        public T1135_AT1DataTable T1135_AT1 { get { return this.tableT1135_AT1; } }
+        public T1135_AT2DataTable T1135_AT2 { get { return this.tableT1135_AT2; } }
+        public T1135_AT3DataTable T1135_AT3 { get { return this.tableT1135_AT3; } }
+        public T1135_AT4DataTable T1135_AT4 { get { return this.tableT1135_AT4; } }
+        public T1135_AT5DataTable T1135_AT5 { get { return this.tableT1135_AT5; } }
+        public T1135_AT6DataTable T1135_AT6 { get { return this.tableT1135_AT6; } }
+        public T1135_AT7DataTable T1135_AT7 { get { return this.tableT1135_AT7; } }
+        public FS8DataTable FS8 { get { return this.tableFS8; } }
+        public FS8QDataTable FS8Q { get { return this.tableFS8Q; } }
+        public T4DataTable T4 { get { return this.tableT4; } }
+        public UserT4ADataTable UserT4A { get { return this.tableUserT4A; } }
+        public RL1DataTable RL1 { get { return this.tableRL1; } }
+        public UserT1Line104DataTable UserT1Line104 { get { return this.tableUserT1Line104; } }
+        public UserT5007DataTable UserT5007 { get { return this.tableUserT5007; } }
+        public UserInfoDataTable UserInfo { get { return this.tableUserInfo; } }
+        public UserIncomeDataTable UserIncome { get { return this.tableUserIncome; } }
+        public UserNetIncomeDataTable UserNetIncome { get { return this.tableUserNetIncome; } }
+        public UserFederalTaxDataTable UserFederalTax { get { return this.tableUserFederalTax; } }
+        public UserNetFederalTaxDataTable UserNetFederalTax { get { return this.tableUserNetFederalTax; } }
+        public UserTaxResultDataTable UserTaxResult { get { return this.tableUserTaxResult; } }
+        public NETFILEDataTable NETFILE { get { return this.tableNETFILE; } }
         internal void InitVars() { this.InitVars(true); }
         internal void InitVars(bool initTable) {
             this.tableT2043Att = ((T2043AttDataTable)(base.Tables["T2043Att"]));
@@ -64,6 +106,48 @@ namespace ZenleRex.TaxEngine {
             if (((initTable == true) && (this.tableT1175P2 != null))) { this.tableT1175P2.InitVars(); }
             this.tableT2124P1 = ((T2124P1DataTable)(base.Tables["T2124P1"]));
             if (((initTable == true) && (this.tableT2124P1 != null))) { this.tableT2124P1.InitVars(); }
+            this.tableT1135_AT1 = ((T1135_AT1DataTable)(base.Tables["T1135_AT1"]));
+            if (((initTable == true) && (this.tableT1135_AT1 != null))) { this.tableT1135_AT1.InitVars(); }
+            this.tableT1135_AT2 = ((T1135_AT2DataTable)(base.Tables["T1135_AT2"]));
+            if (((initTable == true) && (this.tableT1135_AT2 != null))) { this.tableT1135_AT2.InitVars(); }
+            this.tableT1135_AT3 = ((T1135_AT3DataTable)(base.Tables["T1135_AT3"]));
+            if (((initTable == true) && (this.tableT1135_AT3 != null))) { this.tableT1135_AT3.InitVars(); }
+            this.tableT1135_AT4 = ((T1135_AT4DataTable)(base.Tables["T1135_AT4"]));
+            if (((initTable == true) && (this.tableT1135_AT4 != null))) { this.tableT1135_AT4.InitVars(); }
+            this.tableT1135_AT5 = ((T1135_AT5DataTable)(base.Tables["T1135_AT5"]));
+            if (((initTable == true) && (this.tableT1135_AT5 != null))) { this.tableT1135_AT5.InitVars(); }
+            this.tableT1135_AT6 = ((T1135_AT6DataTable)(base.Tables["T1135_AT6"]));
+            if (((initTable == true) && (this.tableT1135_AT6 != null))) { this.tableT1135_AT6.InitVars(); }
+            this.tableT1135_AT7 = ((T1135_AT7DataTable)(base.Tables["T1135_AT7"]));
+            if (((initTable == true) && (this.tableT1135_AT7 != null))) { this.tableT1135_AT7.InitVars(); }
+            this.tableFS8 = ((FS8DataTable)(base.Tables["FS8"]));
+            if (((initTable == true) && (this.tableFS8 != null))) { this.tableFS8.InitVars(); }
+            this.tableFS8Q = ((FS8QDataTable)(base.Tables["FS8Q"]));
+            if (((initTable == true) && (this.tableFS8Q != null))) { this.tableFS8Q.InitVars(); }
+            this.tableT4 = ((T4DataTable)(base.Tables["T4"]));
+            if (((initTable == true) && (this.tableT4 != null))) { this.tableT4.InitVars(); }
+            this.tableUserT4A = ((UserT4ADataTable)(base.Tables["UserT4A"]));
+            if (((initTable == true) && (this.tableUserT4A != null))) { this.tableUserT4A.InitVars(); }
+            this.tableRL1 = ((RL1DataTable)(base.Tables["RL1"]));
+            if (((initTable == true) && (this.tableRL1 != null))) { this.tableRL1.InitVars(); }
+            this.tableUserT1Line104 = ((UserT1Line104DataTable)(base.Tables["UserT1Line104"]));
+            if (((initTable == true) && (this.tableUserT1Line104 != null))) { this.tableUserT1Line104.InitVars(); }
+            this.tableUserT5007 = ((UserT5007DataTable)(base.Tables["UserT5007"]));
+            if (((initTable == true) && (this.tableUserT5007 != null))) { this.tableUserT5007.InitVars(); }
+            this.tableUserInfo = ((UserInfoDataTable)(base.Tables["UserInfo"]));
+            if (((initTable == true) && (this.tableUserInfo != null))) { this.tableUserInfo.InitVars(); }
+            this.tableUserIncome = ((UserIncomeDataTable)(base.Tables["UserIncome"]));
+            if (((initTable == true) && (this.tableUserIncome != null))) { this.tableUserIncome.InitVars(); }
+            this.tableUserNetIncome = ((UserNetIncomeDataTable)(base.Tables["UserNetIncome"]));
+            if (((initTable == true) && (this.tableUserNetIncome != null))) { this.tableUserNetIncome.InitVars(); }
+            this.tableUserFederalTax = ((UserFederalTaxDataTable)(base.Tables["UserFederalTax"]));
+            if (((initTable == true) && (this.tableUserFederalTax != null))) { this.tableUserFederalTax.InitVars(); }
+            this.tableUserNetFederalTax = ((UserNetFederalTaxDataTable)(base.Tables["UserNetFederalTax"]));
+            if (((initTable == true) && (this.tableUserNetFederalTax != null))) { this.tableUserNetFederalTax.InitVars(); }
+            this.tableUserTaxResult = ((UserTaxResultDataTable)(base.Tables["UserTaxResult"]));
+            if (((initTable == true) && (this.tableUserTaxResult != null))) { this.tableUserTaxResult.InitVars(); }
+            this.tableNETFILE = ((NETFILEDataTable)(base.Tables["NETFILE"]));
+            if (((initTable == true) && (this.tableNETFILE != null))) { this.tableNETFILE.InitVars(); }
         }
         private void InitClass() {
             this.DataSetName = "TaxDataRep";
@@ -90,6 +174,48 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableT1175P2);
             this.tableT2124P1 = new T2124P1DataTable();
             base.Tables.Add(this.tableT2124P1);
+            this.tableT1135_AT1 = new T1135_AT1DataTable();
+            base.Tables.Add(this.tableT1135_AT1);
+            this.tableT1135_AT2 = new T1135_AT2DataTable();
+            base.Tables.Add(this.tableT1135_AT2);
+            this.tableT1135_AT3 = new T1135_AT3DataTable();
+            base.Tables.Add(this.tableT1135_AT3);
+            this.tableT1135_AT4 = new T1135_AT4DataTable();
+            base.Tables.Add(this.tableT1135_AT4);
+            this.tableT1135_AT5 = new T1135_AT5DataTable();
+            base.Tables.Add(this.tableT1135_AT5);
+            this.tableT1135_AT6 = new T1135_AT6DataTable();
+            base.Tables.Add(this.tableT1135_AT6);
+            this.tableT1135_AT7 = new T1135_AT7DataTable();
+            base.Tables.Add(this.tableT1135_AT7);
+            this.tableFS8 = new FS8DataTable();
+            base.Tables.Add(this.tableFS8);
+            this.tableFS8Q = new FS8QDataTable();
+            base.Tables.Add(this.tableFS8Q);
+            this.tableT4 = new T4DataTable();
+            base.Tables.Add(this.tableT4);
+            this.tableUserT4A = new UserT4ADataTable();
+            base.Tables.Add(this.tableUserT4A);
+            this.tableRL1 = new RL1DataTable();
+            base.Tables.Add(this.tableRL1);
+            this.tableUserT1Line104 = new UserT1Line104DataTable();
+            base.Tables.Add(this.tableUserT1Line104);
+            this.tableUserT5007 = new UserT5007DataTable();
+            base.Tables.Add(this.tableUserT5007);
+            this.tableUserInfo = new UserInfoDataTable();
+            base.Tables.Add(this.tableUserInfo);
+            this.tableUserIncome = new UserIncomeDataTable();
+            base.Tables.Add(this.tableUserIncome);
+            this.tableUserNetIncome = new UserNetIncomeDataTable();
+            base.Tables.Add(this.tableUserNetIncome);
+            this.tableUserFederalTax = new UserFederalTaxDataTable();
+            base.Tables.Add(this.tableUserFederalTax);
+            this.tableUserNetFederalTax = new UserNetFederalTaxDataTable();
+            base.Tables.Add(this.tableUserNetFederalTax);
+            this.tableUserTaxResult = new UserTaxResultDataTable();
+            base.Tables.Add(this.tableUserTaxResult);
+            this.tableNETFILE = new NETFILEDataTable();
+            base.Tables.Add(this.tableNETFILE);
         }
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); }

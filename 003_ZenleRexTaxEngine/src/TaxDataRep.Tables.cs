@@ -1713,6 +1713,15 @@ namespace ZenleRex.TaxEngine {
             private global::System.Data.DataColumn columnRevenu;
             private global::System.Data.DataColumn columnIncNil;
             private global::System.Data.DataColumn columnGorP;
+            private global::System.Data.DataColumn columnGPNil;
+            private global::System.Data.DataColumn columnL1_4_5;
+            private global::System.Data.DataColumn columnL1_5_5;
+            private global::System.Data.DataColumn columnL2_4_5;
+            private global::System.Data.DataColumn columnL2_6_5;
+            private global::System.Data.DataColumn columnL3_4_5;
+            private global::System.Data.DataColumn columnL3_6_5;
+            private global::System.Data.DataColumn columnL4_4_5;
+            private global::System.Data.DataColumn columnL4_6_5;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T1135DataTable() {
                 this.TableName = "T1135";
@@ -1828,6 +1837,15 @@ namespace ZenleRex.TaxEngine {
             public global::System.Data.DataColumn RevenuColumn { get { return this.columnRevenu; } }
             public global::System.Data.DataColumn IncNilColumn { get { return this.columnIncNil; } }
             public global::System.Data.DataColumn GorPColumn { get { return this.columnGorP; } }
+            public global::System.Data.DataColumn GPNilColumn { get { return this.columnGPNil; } }
+            public global::System.Data.DataColumn L1_4_5Column { get { return this.columnL1_4_5; } }
+            public global::System.Data.DataColumn L1_5_5Column { get { return this.columnL1_5_5; } }
+            public global::System.Data.DataColumn L2_4_5Column { get { return this.columnL2_4_5; } }
+            public global::System.Data.DataColumn L2_6_5Column { get { return this.columnL2_6_5; } }
+            public global::System.Data.DataColumn L3_4_5Column { get { return this.columnL3_4_5; } }
+            public global::System.Data.DataColumn L3_6_5Column { get { return this.columnL3_6_5; } }
+            public global::System.Data.DataColumn L4_4_5Column { get { return this.columnL4_4_5; } }
+            public global::System.Data.DataColumn L4_6_5Column { get { return this.columnL4_6_5; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public T1135Row this[int index] { get { return ((T1135Row)(this.Rows[index])); } }
@@ -1940,6 +1958,15 @@ namespace ZenleRex.TaxEngine {
                 this.columnRevenu = base.Columns["Revenu"];
                 this.columnIncNil = base.Columns["IncNil"];
                 this.columnGorP = base.Columns["GorP"];
+                this.columnGPNil = base.Columns["GPNil"];
+                this.columnL1_4_5 = base.Columns["L1_4_5"];
+                this.columnL1_5_5 = base.Columns["L1_5_5"];
+                this.columnL2_4_5 = base.Columns["L2_4_5"];
+                this.columnL2_6_5 = base.Columns["L2_6_5"];
+                this.columnL3_4_5 = base.Columns["L3_4_5"];
+                this.columnL3_6_5 = base.Columns["L3_6_5"];
+                this.columnL4_4_5 = base.Columns["L4_4_5"];
+                this.columnL4_6_5 = base.Columns["L4_6_5"];
             }
             private void InitClass() {
                 base.Columns.Add(this.columnL5_4_4 = new global::System.Data.DataColumn("L5_4_4", typeof(double)));
@@ -2050,6 +2077,15 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnRevenu = new global::System.Data.DataColumn("Revenu", typeof(double)));
                 base.Columns.Add(this.columnIncNil = new global::System.Data.DataColumn("IncNil", typeof(string)));
                 base.Columns.Add(this.columnGorP = new global::System.Data.DataColumn("GorP", typeof(double)));
+                base.Columns.Add(this.columnGPNil = new global::System.Data.DataColumn("GPNil", typeof(string)));
+                base.Columns.Add(this.columnL1_4_5 = new global::System.Data.DataColumn("L1_4_5", typeof(double)));
+                base.Columns.Add(this.columnL1_5_5 = new global::System.Data.DataColumn("L1_5_5", typeof(double)));
+                base.Columns.Add(this.columnL2_4_5 = new global::System.Data.DataColumn("L2_4_5", typeof(double)));
+                base.Columns.Add(this.columnL2_6_5 = new global::System.Data.DataColumn("L2_6_5", typeof(double)));
+                base.Columns.Add(this.columnL3_4_5 = new global::System.Data.DataColumn("L3_4_5", typeof(double)));
+                base.Columns.Add(this.columnL3_6_5 = new global::System.Data.DataColumn("L3_6_5", typeof(double)));
+                base.Columns.Add(this.columnL4_4_5 = new global::System.Data.DataColumn("L4_4_5", typeof(double)));
+                base.Columns.Add(this.columnL4_6_5 = new global::System.Data.DataColumn("L4_6_5", typeof(double)));
             }
             public T1135Row NewT1135Row() { return ((T1135Row)(this.NewRow())); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new T1135Row(builder); }
@@ -2058,6 +2094,8 @@ namespace ZenleRex.TaxEngine {
         public partial class T1135Row : global::System.Data.DataRow {
             private T1135DataTable tableT1135;
             internal T1135Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableT1135 = ((T1135DataTable)(this.Table)); }
+            public bool Isc_pnameNull() { return this.IsNull(this.tableT1135.c_pnameColumn); }
+            public void Setc_pnameNull() { this[this.tableT1135.c_pnameColumn] = global::System.Convert.DBNull; }
             public int SIN {
                 get { try { return ((int)(this[this.tableT1135.SINColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT1135.SINColumn] = value; }
@@ -2153,6 +2191,44 @@ namespace ZenleRex.TaxEngine {
             public double GorP {
                 get { try { return ((double)(this[this.tableT1135.GorPColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1135.GorPColumn) || (((double)(this[this.tableT1135.GorPColumn])) != value))) { this[this.tableT1135.GorPColumn] = value; } }
+            }
+            public string GPNil {
+                get { try { return ((string)(this[this.tableT1135.GPNilColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135.GPNilColumn] = value; }
+            }
+            public bool IsGPNilNull() { return this.IsNull(this.tableT1135.GPNilColumn); }
+            public void SetGPNilNull() { this[this.tableT1135.GPNilColumn] = global::System.Convert.DBNull; }
+            public double L1_4_5 {
+                get { try { return ((double)(this[this.tableT1135.L1_4_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135.L1_4_5Column) || (((double)(this[this.tableT1135.L1_4_5Column])) != value))) { this[this.tableT1135.L1_4_5Column] = value; } }
+            }
+            public double L1_5_5 {
+                get { try { return ((double)(this[this.tableT1135.L1_5_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135.L1_5_5Column) || (((double)(this[this.tableT1135.L1_5_5Column])) != value))) { this[this.tableT1135.L1_5_5Column] = value; } }
+            }
+            public double L2_4_5 {
+                get { try { return ((double)(this[this.tableT1135.L2_4_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135.L2_4_5Column) || (((double)(this[this.tableT1135.L2_4_5Column])) != value))) { this[this.tableT1135.L2_4_5Column] = value; } }
+            }
+            public double L2_6_5 {
+                get { try { return ((double)(this[this.tableT1135.L2_6_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135.L2_6_5Column) || (((double)(this[this.tableT1135.L2_6_5Column])) != value))) { this[this.tableT1135.L2_6_5Column] = value; } }
+            }
+            public double L3_4_5 {
+                get { try { return ((double)(this[this.tableT1135.L3_4_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135.L3_4_5Column) || (((double)(this[this.tableT1135.L3_4_5Column])) != value))) { this[this.tableT1135.L3_4_5Column] = value; } }
+            }
+            public double L3_6_5 {
+                get { try { return ((double)(this[this.tableT1135.L3_6_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135.L3_6_5Column) || (((double)(this[this.tableT1135.L3_6_5Column])) != value))) { this[this.tableT1135.L3_6_5Column] = value; } }
+            }
+            public double L4_4_5 {
+                get { try { return ((double)(this[this.tableT1135.L4_4_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135.L4_4_5Column) || (((double)(this[this.tableT1135.L4_4_5Column])) != value))) { this[this.tableT1135.L4_4_5Column] = value; } }
+            }
+            public double L4_6_5 {
+                get { try { return ((double)(this[this.tableT1135.L4_6_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135.L4_6_5Column) || (((double)(this[this.tableT1135.L4_6_5Column])) != value))) { this[this.tableT1135.L4_6_5Column] = value; } }
             }
         }
         public partial class T1170_1DataTable : global::System.Data.TypedTableBase<T1170_1Row> {
@@ -3976,6 +4052,3348 @@ namespace ZenleRex.TaxEngine {
             public double Sharinc1 {
                 get { try { return ((double)(this[this.tableT2124P1.Sharinc1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2124P1.Sharinc1Column) || (((double)(this[this.tableT2124P1.Sharinc1Column])) != value))) { this[this.tableT2124P1.Sharinc1Column] = value; } }
+            }
+        }
+        public partial class T1135_AT1DataTable : global::System.Data.TypedTableBase<T1135_AT1Row> {
+            private global::System.Data.DataColumn columnCol1;
+            private global::System.Data.DataColumn columnCol2;
+            private global::System.Data.DataColumn columnCol3;
+            private global::System.Data.DataColumn columnCol4;
+            private global::System.Data.DataColumn columnCol5;
+            private global::System.Data.DataColumn columnDesc;
+            private global::System.Data.DataColumn columnCode;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1135_AT1DataTable() {
+                this.TableName = "T1135_AT1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Col1Column { get { return this.columnCol1; } }
+            public global::System.Data.DataColumn Col2Column { get { return this.columnCol2; } }
+            public global::System.Data.DataColumn Col3Column { get { return this.columnCol3; } }
+            public global::System.Data.DataColumn Col4Column { get { return this.columnCol4; } }
+            public global::System.Data.DataColumn Col5Column { get { return this.columnCol5; } }
+            public global::System.Data.DataColumn DescColumn { get { return this.columnDesc; } }
+            public global::System.Data.DataColumn CodeColumn { get { return this.columnCode; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public T1135_AT1Row this[int index] { get { return ((T1135_AT1Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnCol1 = base.Columns["Col1"];
+                this.columnCol2 = base.Columns["Col2"];
+                this.columnCol3 = base.Columns["Col3"];
+                this.columnCol4 = base.Columns["Col4"];
+                this.columnCol5 = base.Columns["Col5"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnCode = base.Columns["Code"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnCol1 = new global::System.Data.DataColumn("Col1", typeof(double)));
+                base.Columns.Add(this.columnCol2 = new global::System.Data.DataColumn("Col2", typeof(double)));
+                base.Columns.Add(this.columnCol3 = new global::System.Data.DataColumn("Col3", typeof(double)));
+                base.Columns.Add(this.columnCol4 = new global::System.Data.DataColumn("Col4", typeof(double)));
+                base.Columns.Add(this.columnCol5 = new global::System.Data.DataColumn("Col5", typeof(double)));
+                base.Columns.Add(this.columnDesc = new global::System.Data.DataColumn("Desc", typeof(string)));
+                base.Columns.Add(this.columnCode = new global::System.Data.DataColumn("Code", typeof(string)));
+            }
+            public T1135_AT1Row NewT1135_AT1Row() { return ((T1135_AT1Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new T1135_AT1Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(T1135_AT1Row); }
+        }
+        public partial class T1135_AT1Row : global::System.Data.DataRow {
+            private T1135_AT1DataTable tableT1135_AT1;
+            internal T1135_AT1Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableT1135_AT1 = ((T1135_AT1DataTable)(this.Table)); }
+            public double Col1 {
+                get { try { return ((double)(this[this.tableT1135_AT1.Col1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT1.Col1Column) || (((double)(this[this.tableT1135_AT1.Col1Column])) != value))) { this[this.tableT1135_AT1.Col1Column] = value; } }
+            }
+            public double Col2 {
+                get { try { return ((double)(this[this.tableT1135_AT1.Col2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT1.Col2Column) || (((double)(this[this.tableT1135_AT1.Col2Column])) != value))) { this[this.tableT1135_AT1.Col2Column] = value; } }
+            }
+            public double Col3 {
+                get { try { return ((double)(this[this.tableT1135_AT1.Col3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT1.Col3Column) || (((double)(this[this.tableT1135_AT1.Col3Column])) != value))) { this[this.tableT1135_AT1.Col3Column] = value; } }
+            }
+            public double Col4 {
+                get { try { return ((double)(this[this.tableT1135_AT1.Col4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT1.Col4Column) || (((double)(this[this.tableT1135_AT1.Col4Column])) != value))) { this[this.tableT1135_AT1.Col4Column] = value; } }
+            }
+            public double Col5 {
+                get { try { return ((double)(this[this.tableT1135_AT1.Col5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT1.Col5Column) || (((double)(this[this.tableT1135_AT1.Col5Column])) != value))) { this[this.tableT1135_AT1.Col5Column] = value; } }
+            }
+            public string Desc {
+                get { try { return ((string)(this[this.tableT1135_AT1.DescColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT1.DescColumn] = value; }
+            }
+            public string Code {
+                get { try { return ((string)(this[this.tableT1135_AT1.CodeColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT1.CodeColumn] = value; }
+            }
+        }
+        public partial class T1135_AT2DataTable : global::System.Data.TypedTableBase<T1135_AT2Row> {
+            private global::System.Data.DataColumn columnCol1;
+            private global::System.Data.DataColumn columnCol2;
+            private global::System.Data.DataColumn columnCol3;
+            private global::System.Data.DataColumn columnCol4;
+            private global::System.Data.DataColumn columnCol5;
+            private global::System.Data.DataColumn columnDesc;
+            private global::System.Data.DataColumn columnCode;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1135_AT2DataTable() {
+                this.TableName = "T1135_AT2";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Col1Column { get { return this.columnCol1; } }
+            public global::System.Data.DataColumn Col2Column { get { return this.columnCol2; } }
+            public global::System.Data.DataColumn Col3Column { get { return this.columnCol3; } }
+            public global::System.Data.DataColumn Col4Column { get { return this.columnCol4; } }
+            public global::System.Data.DataColumn Col5Column { get { return this.columnCol5; } }
+            public global::System.Data.DataColumn DescColumn { get { return this.columnDesc; } }
+            public global::System.Data.DataColumn CodeColumn { get { return this.columnCode; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public T1135_AT2Row this[int index] { get { return ((T1135_AT2Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnCol1 = base.Columns["Col1"];
+                this.columnCol2 = base.Columns["Col2"];
+                this.columnCol3 = base.Columns["Col3"];
+                this.columnCol4 = base.Columns["Col4"];
+                this.columnCol5 = base.Columns["Col5"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnCode = base.Columns["Code"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnCol1 = new global::System.Data.DataColumn("Col1", typeof(double)));
+                base.Columns.Add(this.columnCol2 = new global::System.Data.DataColumn("Col2", typeof(double)));
+                base.Columns.Add(this.columnCol3 = new global::System.Data.DataColumn("Col3", typeof(double)));
+                base.Columns.Add(this.columnCol4 = new global::System.Data.DataColumn("Col4", typeof(double)));
+                base.Columns.Add(this.columnCol5 = new global::System.Data.DataColumn("Col5", typeof(double)));
+                base.Columns.Add(this.columnDesc = new global::System.Data.DataColumn("Desc", typeof(string)));
+                base.Columns.Add(this.columnCode = new global::System.Data.DataColumn("Code", typeof(string)));
+            }
+            public T1135_AT2Row NewT1135_AT2Row() { return ((T1135_AT2Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new T1135_AT2Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(T1135_AT2Row); }
+        }
+        public partial class T1135_AT2Row : global::System.Data.DataRow {
+            private T1135_AT2DataTable tableT1135_AT2;
+            internal T1135_AT2Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableT1135_AT2 = ((T1135_AT2DataTable)(this.Table)); }
+            public double Col1 {
+                get { try { return ((double)(this[this.tableT1135_AT2.Col1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT2.Col1Column) || (((double)(this[this.tableT1135_AT2.Col1Column])) != value))) { this[this.tableT1135_AT2.Col1Column] = value; } }
+            }
+            public double Col2 {
+                get { try { return ((double)(this[this.tableT1135_AT2.Col2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT2.Col2Column) || (((double)(this[this.tableT1135_AT2.Col2Column])) != value))) { this[this.tableT1135_AT2.Col2Column] = value; } }
+            }
+            public double Col3 {
+                get { try { return ((double)(this[this.tableT1135_AT2.Col3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT2.Col3Column) || (((double)(this[this.tableT1135_AT2.Col3Column])) != value))) { this[this.tableT1135_AT2.Col3Column] = value; } }
+            }
+            public double Col4 {
+                get { try { return ((double)(this[this.tableT1135_AT2.Col4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT2.Col4Column) || (((double)(this[this.tableT1135_AT2.Col4Column])) != value))) { this[this.tableT1135_AT2.Col4Column] = value; } }
+            }
+            public double Col5 {
+                get { try { return ((double)(this[this.tableT1135_AT2.Col5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT2.Col5Column) || (((double)(this[this.tableT1135_AT2.Col5Column])) != value))) { this[this.tableT1135_AT2.Col5Column] = value; } }
+            }
+            public string Desc {
+                get { try { return ((string)(this[this.tableT1135_AT2.DescColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT2.DescColumn] = value; }
+            }
+            public string Code {
+                get { try { return ((string)(this[this.tableT1135_AT2.CodeColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT2.CodeColumn] = value; }
+            }
+        }
+        public partial class T1135_AT3DataTable : global::System.Data.TypedTableBase<T1135_AT3Row> {
+            private global::System.Data.DataColumn columnCol1;
+            private global::System.Data.DataColumn columnCol2;
+            private global::System.Data.DataColumn columnCol3;
+            private global::System.Data.DataColumn columnCol4;
+            private global::System.Data.DataColumn columnCol5;
+            private global::System.Data.DataColumn columnDesc;
+            private global::System.Data.DataColumn columnCode;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1135_AT3DataTable() {
+                this.TableName = "T1135_AT3";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Col1Column { get { return this.columnCol1; } }
+            public global::System.Data.DataColumn Col2Column { get { return this.columnCol2; } }
+            public global::System.Data.DataColumn Col3Column { get { return this.columnCol3; } }
+            public global::System.Data.DataColumn Col4Column { get { return this.columnCol4; } }
+            public global::System.Data.DataColumn Col5Column { get { return this.columnCol5; } }
+            public global::System.Data.DataColumn DescColumn { get { return this.columnDesc; } }
+            public global::System.Data.DataColumn CodeColumn { get { return this.columnCode; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public T1135_AT3Row this[int index] { get { return ((T1135_AT3Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnCol1 = base.Columns["Col1"];
+                this.columnCol2 = base.Columns["Col2"];
+                this.columnCol3 = base.Columns["Col3"];
+                this.columnCol4 = base.Columns["Col4"];
+                this.columnCol5 = base.Columns["Col5"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnCode = base.Columns["Code"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnCol1 = new global::System.Data.DataColumn("Col1", typeof(double)));
+                base.Columns.Add(this.columnCol2 = new global::System.Data.DataColumn("Col2", typeof(double)));
+                base.Columns.Add(this.columnCol3 = new global::System.Data.DataColumn("Col3", typeof(double)));
+                base.Columns.Add(this.columnCol4 = new global::System.Data.DataColumn("Col4", typeof(double)));
+                base.Columns.Add(this.columnCol5 = new global::System.Data.DataColumn("Col5", typeof(double)));
+                base.Columns.Add(this.columnDesc = new global::System.Data.DataColumn("Desc", typeof(string)));
+                base.Columns.Add(this.columnCode = new global::System.Data.DataColumn("Code", typeof(string)));
+            }
+            public T1135_AT3Row NewT1135_AT3Row() { return ((T1135_AT3Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new T1135_AT3Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(T1135_AT3Row); }
+        }
+        public partial class T1135_AT3Row : global::System.Data.DataRow {
+            private T1135_AT3DataTable tableT1135_AT3;
+            internal T1135_AT3Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableT1135_AT3 = ((T1135_AT3DataTable)(this.Table)); }
+            public double Col1 {
+                get { try { return ((double)(this[this.tableT1135_AT3.Col1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT3.Col1Column) || (((double)(this[this.tableT1135_AT3.Col1Column])) != value))) { this[this.tableT1135_AT3.Col1Column] = value; } }
+            }
+            public double Col2 {
+                get { try { return ((double)(this[this.tableT1135_AT3.Col2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT3.Col2Column) || (((double)(this[this.tableT1135_AT3.Col2Column])) != value))) { this[this.tableT1135_AT3.Col2Column] = value; } }
+            }
+            public double Col3 {
+                get { try { return ((double)(this[this.tableT1135_AT3.Col3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT3.Col3Column) || (((double)(this[this.tableT1135_AT3.Col3Column])) != value))) { this[this.tableT1135_AT3.Col3Column] = value; } }
+            }
+            public double Col4 {
+                get { try { return ((double)(this[this.tableT1135_AT3.Col4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT3.Col4Column) || (((double)(this[this.tableT1135_AT3.Col4Column])) != value))) { this[this.tableT1135_AT3.Col4Column] = value; } }
+            }
+            public double Col5 {
+                get { try { return ((double)(this[this.tableT1135_AT3.Col5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT3.Col5Column) || (((double)(this[this.tableT1135_AT3.Col5Column])) != value))) { this[this.tableT1135_AT3.Col5Column] = value; } }
+            }
+            public string Desc {
+                get { try { return ((string)(this[this.tableT1135_AT3.DescColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT3.DescColumn] = value; }
+            }
+            public string Code {
+                get { try { return ((string)(this[this.tableT1135_AT3.CodeColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT3.CodeColumn] = value; }
+            }
+        }
+        public partial class T1135_AT4DataTable : global::System.Data.TypedTableBase<T1135_AT4Row> {
+            private global::System.Data.DataColumn columnCol1;
+            private global::System.Data.DataColumn columnCol2;
+            private global::System.Data.DataColumn columnCol3;
+            private global::System.Data.DataColumn columnCol4;
+            private global::System.Data.DataColumn columnCol5;
+            private global::System.Data.DataColumn columnDesc;
+            private global::System.Data.DataColumn columnCode;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1135_AT4DataTable() {
+                this.TableName = "T1135_AT4";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Col1Column { get { return this.columnCol1; } }
+            public global::System.Data.DataColumn Col2Column { get { return this.columnCol2; } }
+            public global::System.Data.DataColumn Col3Column { get { return this.columnCol3; } }
+            public global::System.Data.DataColumn Col4Column { get { return this.columnCol4; } }
+            public global::System.Data.DataColumn Col5Column { get { return this.columnCol5; } }
+            public global::System.Data.DataColumn DescColumn { get { return this.columnDesc; } }
+            public global::System.Data.DataColumn CodeColumn { get { return this.columnCode; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public T1135_AT4Row this[int index] { get { return ((T1135_AT4Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnCol1 = base.Columns["Col1"];
+                this.columnCol2 = base.Columns["Col2"];
+                this.columnCol3 = base.Columns["Col3"];
+                this.columnCol4 = base.Columns["Col4"];
+                this.columnCol5 = base.Columns["Col5"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnCode = base.Columns["Code"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnCol1 = new global::System.Data.DataColumn("Col1", typeof(double)));
+                base.Columns.Add(this.columnCol2 = new global::System.Data.DataColumn("Col2", typeof(double)));
+                base.Columns.Add(this.columnCol3 = new global::System.Data.DataColumn("Col3", typeof(double)));
+                base.Columns.Add(this.columnCol4 = new global::System.Data.DataColumn("Col4", typeof(double)));
+                base.Columns.Add(this.columnCol5 = new global::System.Data.DataColumn("Col5", typeof(double)));
+                base.Columns.Add(this.columnDesc = new global::System.Data.DataColumn("Desc", typeof(string)));
+                base.Columns.Add(this.columnCode = new global::System.Data.DataColumn("Code", typeof(string)));
+            }
+            public T1135_AT4Row NewT1135_AT4Row() { return ((T1135_AT4Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new T1135_AT4Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(T1135_AT4Row); }
+        }
+        public partial class T1135_AT4Row : global::System.Data.DataRow {
+            private T1135_AT4DataTable tableT1135_AT4;
+            internal T1135_AT4Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableT1135_AT4 = ((T1135_AT4DataTable)(this.Table)); }
+            public double Col1 {
+                get { try { return ((double)(this[this.tableT1135_AT4.Col1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT4.Col1Column) || (((double)(this[this.tableT1135_AT4.Col1Column])) != value))) { this[this.tableT1135_AT4.Col1Column] = value; } }
+            }
+            public double Col2 {
+                get { try { return ((double)(this[this.tableT1135_AT4.Col2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT4.Col2Column) || (((double)(this[this.tableT1135_AT4.Col2Column])) != value))) { this[this.tableT1135_AT4.Col2Column] = value; } }
+            }
+            public double Col3 {
+                get { try { return ((double)(this[this.tableT1135_AT4.Col3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT4.Col3Column) || (((double)(this[this.tableT1135_AT4.Col3Column])) != value))) { this[this.tableT1135_AT4.Col3Column] = value; } }
+            }
+            public double Col4 {
+                get { try { return ((double)(this[this.tableT1135_AT4.Col4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT4.Col4Column) || (((double)(this[this.tableT1135_AT4.Col4Column])) != value))) { this[this.tableT1135_AT4.Col4Column] = value; } }
+            }
+            public double Col5 {
+                get { try { return ((double)(this[this.tableT1135_AT4.Col5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT4.Col5Column) || (((double)(this[this.tableT1135_AT4.Col5Column])) != value))) { this[this.tableT1135_AT4.Col5Column] = value; } }
+            }
+            public string Desc {
+                get { try { return ((string)(this[this.tableT1135_AT4.DescColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT4.DescColumn] = value; }
+            }
+            public string Code {
+                get { try { return ((string)(this[this.tableT1135_AT4.CodeColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT4.CodeColumn] = value; }
+            }
+        }
+        public partial class T1135_AT5DataTable : global::System.Data.TypedTableBase<T1135_AT5Row> {
+            private global::System.Data.DataColumn columnCol1;
+            private global::System.Data.DataColumn columnCol2;
+            private global::System.Data.DataColumn columnCol3;
+            private global::System.Data.DataColumn columnCol4;
+            private global::System.Data.DataColumn columnCol5;
+            private global::System.Data.DataColumn columnDesc;
+            private global::System.Data.DataColumn columnCode;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1135_AT5DataTable() {
+                this.TableName = "T1135_AT5";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Col1Column { get { return this.columnCol1; } }
+            public global::System.Data.DataColumn Col2Column { get { return this.columnCol2; } }
+            public global::System.Data.DataColumn Col3Column { get { return this.columnCol3; } }
+            public global::System.Data.DataColumn Col4Column { get { return this.columnCol4; } }
+            public global::System.Data.DataColumn Col5Column { get { return this.columnCol5; } }
+            public global::System.Data.DataColumn DescColumn { get { return this.columnDesc; } }
+            public global::System.Data.DataColumn CodeColumn { get { return this.columnCode; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public T1135_AT5Row this[int index] { get { return ((T1135_AT5Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnCol1 = base.Columns["Col1"];
+                this.columnCol2 = base.Columns["Col2"];
+                this.columnCol3 = base.Columns["Col3"];
+                this.columnCol4 = base.Columns["Col4"];
+                this.columnCol5 = base.Columns["Col5"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnCode = base.Columns["Code"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnCol1 = new global::System.Data.DataColumn("Col1", typeof(double)));
+                base.Columns.Add(this.columnCol2 = new global::System.Data.DataColumn("Col2", typeof(double)));
+                base.Columns.Add(this.columnCol3 = new global::System.Data.DataColumn("Col3", typeof(double)));
+                base.Columns.Add(this.columnCol4 = new global::System.Data.DataColumn("Col4", typeof(double)));
+                base.Columns.Add(this.columnCol5 = new global::System.Data.DataColumn("Col5", typeof(double)));
+                base.Columns.Add(this.columnDesc = new global::System.Data.DataColumn("Desc", typeof(string)));
+                base.Columns.Add(this.columnCode = new global::System.Data.DataColumn("Code", typeof(string)));
+            }
+            public T1135_AT5Row NewT1135_AT5Row() { return ((T1135_AT5Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new T1135_AT5Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(T1135_AT5Row); }
+        }
+        public partial class T1135_AT5Row : global::System.Data.DataRow {
+            private T1135_AT5DataTable tableT1135_AT5;
+            internal T1135_AT5Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableT1135_AT5 = ((T1135_AT5DataTable)(this.Table)); }
+            public double Col1 {
+                get { try { return ((double)(this[this.tableT1135_AT5.Col1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT5.Col1Column) || (((double)(this[this.tableT1135_AT5.Col1Column])) != value))) { this[this.tableT1135_AT5.Col1Column] = value; } }
+            }
+            public double Col2 {
+                get { try { return ((double)(this[this.tableT1135_AT5.Col2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT5.Col2Column) || (((double)(this[this.tableT1135_AT5.Col2Column])) != value))) { this[this.tableT1135_AT5.Col2Column] = value; } }
+            }
+            public double Col3 {
+                get { try { return ((double)(this[this.tableT1135_AT5.Col3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT5.Col3Column) || (((double)(this[this.tableT1135_AT5.Col3Column])) != value))) { this[this.tableT1135_AT5.Col3Column] = value; } }
+            }
+            public double Col4 {
+                get { try { return ((double)(this[this.tableT1135_AT5.Col4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT5.Col4Column) || (((double)(this[this.tableT1135_AT5.Col4Column])) != value))) { this[this.tableT1135_AT5.Col4Column] = value; } }
+            }
+            public double Col5 {
+                get { try { return ((double)(this[this.tableT1135_AT5.Col5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT5.Col5Column) || (((double)(this[this.tableT1135_AT5.Col5Column])) != value))) { this[this.tableT1135_AT5.Col5Column] = value; } }
+            }
+            public string Desc {
+                get { try { return ((string)(this[this.tableT1135_AT5.DescColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT5.DescColumn] = value; }
+            }
+            public string Code {
+                get { try { return ((string)(this[this.tableT1135_AT5.CodeColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT5.CodeColumn] = value; }
+            }
+        }
+        public partial class T1135_AT6DataTable : global::System.Data.TypedTableBase<T1135_AT6Row> {
+            private global::System.Data.DataColumn columnCol1;
+            private global::System.Data.DataColumn columnCol2;
+            private global::System.Data.DataColumn columnCol3;
+            private global::System.Data.DataColumn columnCol4;
+            private global::System.Data.DataColumn columnCol5;
+            private global::System.Data.DataColumn columnDesc;
+            private global::System.Data.DataColumn columnCode;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1135_AT6DataTable() {
+                this.TableName = "T1135_AT6";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Col1Column { get { return this.columnCol1; } }
+            public global::System.Data.DataColumn Col2Column { get { return this.columnCol2; } }
+            public global::System.Data.DataColumn Col3Column { get { return this.columnCol3; } }
+            public global::System.Data.DataColumn Col4Column { get { return this.columnCol4; } }
+            public global::System.Data.DataColumn Col5Column { get { return this.columnCol5; } }
+            public global::System.Data.DataColumn DescColumn { get { return this.columnDesc; } }
+            public global::System.Data.DataColumn CodeColumn { get { return this.columnCode; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public T1135_AT6Row this[int index] { get { return ((T1135_AT6Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnCol1 = base.Columns["Col1"];
+                this.columnCol2 = base.Columns["Col2"];
+                this.columnCol3 = base.Columns["Col3"];
+                this.columnCol4 = base.Columns["Col4"];
+                this.columnCol5 = base.Columns["Col5"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnCode = base.Columns["Code"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnCol1 = new global::System.Data.DataColumn("Col1", typeof(double)));
+                base.Columns.Add(this.columnCol2 = new global::System.Data.DataColumn("Col2", typeof(double)));
+                base.Columns.Add(this.columnCol3 = new global::System.Data.DataColumn("Col3", typeof(double)));
+                base.Columns.Add(this.columnCol4 = new global::System.Data.DataColumn("Col4", typeof(double)));
+                base.Columns.Add(this.columnCol5 = new global::System.Data.DataColumn("Col5", typeof(double)));
+                base.Columns.Add(this.columnDesc = new global::System.Data.DataColumn("Desc", typeof(string)));
+                base.Columns.Add(this.columnCode = new global::System.Data.DataColumn("Code", typeof(string)));
+            }
+            public T1135_AT6Row NewT1135_AT6Row() { return ((T1135_AT6Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new T1135_AT6Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(T1135_AT6Row); }
+        }
+        public partial class T1135_AT6Row : global::System.Data.DataRow {
+            private T1135_AT6DataTable tableT1135_AT6;
+            internal T1135_AT6Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableT1135_AT6 = ((T1135_AT6DataTable)(this.Table)); }
+            public double Col1 {
+                get { try { return ((double)(this[this.tableT1135_AT6.Col1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT6.Col1Column) || (((double)(this[this.tableT1135_AT6.Col1Column])) != value))) { this[this.tableT1135_AT6.Col1Column] = value; } }
+            }
+            public double Col2 {
+                get { try { return ((double)(this[this.tableT1135_AT6.Col2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT6.Col2Column) || (((double)(this[this.tableT1135_AT6.Col2Column])) != value))) { this[this.tableT1135_AT6.Col2Column] = value; } }
+            }
+            public double Col3 {
+                get { try { return ((double)(this[this.tableT1135_AT6.Col3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT6.Col3Column) || (((double)(this[this.tableT1135_AT6.Col3Column])) != value))) { this[this.tableT1135_AT6.Col3Column] = value; } }
+            }
+            public double Col4 {
+                get { try { return ((double)(this[this.tableT1135_AT6.Col4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT6.Col4Column) || (((double)(this[this.tableT1135_AT6.Col4Column])) != value))) { this[this.tableT1135_AT6.Col4Column] = value; } }
+            }
+            public double Col5 {
+                get { try { return ((double)(this[this.tableT1135_AT6.Col5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT6.Col5Column) || (((double)(this[this.tableT1135_AT6.Col5Column])) != value))) { this[this.tableT1135_AT6.Col5Column] = value; } }
+            }
+            public string Desc {
+                get { try { return ((string)(this[this.tableT1135_AT6.DescColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT6.DescColumn] = value; }
+            }
+            public string Code {
+                get { try { return ((string)(this[this.tableT1135_AT6.CodeColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT6.CodeColumn] = value; }
+            }
+        }
+        public partial class T1135_AT7DataTable : global::System.Data.TypedTableBase<T1135_AT7Row> {
+            private global::System.Data.DataColumn columnCol1;
+            private global::System.Data.DataColumn columnCol2;
+            private global::System.Data.DataColumn columnCol3;
+            private global::System.Data.DataColumn columnCol4;
+            private global::System.Data.DataColumn columnCol5;
+            private global::System.Data.DataColumn columnDesc;
+            private global::System.Data.DataColumn columnCode;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1135_AT7DataTable() {
+                this.TableName = "T1135_AT7";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Col1Column { get { return this.columnCol1; } }
+            public global::System.Data.DataColumn Col2Column { get { return this.columnCol2; } }
+            public global::System.Data.DataColumn Col3Column { get { return this.columnCol3; } }
+            public global::System.Data.DataColumn Col4Column { get { return this.columnCol4; } }
+            public global::System.Data.DataColumn Col5Column { get { return this.columnCol5; } }
+            public global::System.Data.DataColumn DescColumn { get { return this.columnDesc; } }
+            public global::System.Data.DataColumn CodeColumn { get { return this.columnCode; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public T1135_AT7Row this[int index] { get { return ((T1135_AT7Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnCol1 = base.Columns["Col1"];
+                this.columnCol2 = base.Columns["Col2"];
+                this.columnCol3 = base.Columns["Col3"];
+                this.columnCol4 = base.Columns["Col4"];
+                this.columnCol5 = base.Columns["Col5"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnCode = base.Columns["Code"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnCol1 = new global::System.Data.DataColumn("Col1", typeof(double)));
+                base.Columns.Add(this.columnCol2 = new global::System.Data.DataColumn("Col2", typeof(double)));
+                base.Columns.Add(this.columnCol3 = new global::System.Data.DataColumn("Col3", typeof(double)));
+                base.Columns.Add(this.columnCol4 = new global::System.Data.DataColumn("Col4", typeof(double)));
+                base.Columns.Add(this.columnCol5 = new global::System.Data.DataColumn("Col5", typeof(double)));
+                base.Columns.Add(this.columnDesc = new global::System.Data.DataColumn("Desc", typeof(string)));
+                base.Columns.Add(this.columnCode = new global::System.Data.DataColumn("Code", typeof(string)));
+            }
+            public T1135_AT7Row NewT1135_AT7Row() { return ((T1135_AT7Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new T1135_AT7Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(T1135_AT7Row); }
+        }
+        public partial class T1135_AT7Row : global::System.Data.DataRow {
+            private T1135_AT7DataTable tableT1135_AT7;
+            internal T1135_AT7Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableT1135_AT7 = ((T1135_AT7DataTable)(this.Table)); }
+            public double Col1 {
+                get { try { return ((double)(this[this.tableT1135_AT7.Col1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT7.Col1Column) || (((double)(this[this.tableT1135_AT7.Col1Column])) != value))) { this[this.tableT1135_AT7.Col1Column] = value; } }
+            }
+            public double Col2 {
+                get { try { return ((double)(this[this.tableT1135_AT7.Col2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT7.Col2Column) || (((double)(this[this.tableT1135_AT7.Col2Column])) != value))) { this[this.tableT1135_AT7.Col2Column] = value; } }
+            }
+            public double Col3 {
+                get { try { return ((double)(this[this.tableT1135_AT7.Col3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT7.Col3Column) || (((double)(this[this.tableT1135_AT7.Col3Column])) != value))) { this[this.tableT1135_AT7.Col3Column] = value; } }
+            }
+            public double Col4 {
+                get { try { return ((double)(this[this.tableT1135_AT7.Col4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT7.Col4Column) || (((double)(this[this.tableT1135_AT7.Col4Column])) != value))) { this[this.tableT1135_AT7.Col4Column] = value; } }
+            }
+            public double Col5 {
+                get { try { return ((double)(this[this.tableT1135_AT7.Col5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1135_AT7.Col5Column) || (((double)(this[this.tableT1135_AT7.Col5Column])) != value))) { this[this.tableT1135_AT7.Col5Column] = value; } }
+            }
+            public string Desc {
+                get { try { return ((string)(this[this.tableT1135_AT7.DescColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT7.DescColumn] = value; }
+            }
+            public string Code {
+                get { try { return ((string)(this[this.tableT1135_AT7.CodeColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1135_AT7.CodeColumn] = value; }
+            }
+        }
+        public partial class FS8DataTable : global::System.Data.TypedTableBase<FS8Row> {
+            private global::System.Data.DataColumn columnLine5_1;
+            private global::System.Data.DataColumn columnL373;
+            private global::System.Data.DataColumn columnL399;
+            private global::System.Data.DataColumn columnLine3_1;
+            private global::System.Data.DataColumn columnLine3_2;
+            private global::System.Data.DataColumn columnLine3_8;
+            private global::System.Data.DataColumn columnLine3_9;
+            private global::System.Data.DataColumn columnLine3_10;
+            private global::System.Data.DataColumn columnLine3_11;
+            private global::System.Data.DataColumn columnLine3_12;
+            private global::System.Data.DataColumn columnLine3_13;
+            private global::System.Data.DataColumn columnLine3_14;
+            private global::System.Data.DataColumn columnLine3_15;
+            private global::System.Data.DataColumn columnLine3_22;
+            private global::System.Data.DataColumn columnLine3_25;
+            private global::System.Data.DataColumn columnLine3_26;
+            private global::System.Data.DataColumn columnLineC;
+            private global::System.Data.DataColumn columnLineD;
+            private global::System.Data.DataColumn columnLineE;
+            private global::System.Data.DataColumn columnLine5_4;
+            private global::System.Data.DataColumn columnLine5_5;
+            private global::System.Data.DataColumn columnLine5_6;
+            private global::System.Data.DataColumn columnLine5_7;
+            private global::System.Data.DataColumn columnLine5_8;
+            private global::System.Data.DataColumn columnLine5_9;
+            private global::System.Data.DataColumn columnLine5_10;
+            private global::System.Data.DataColumn columnLine5_11;
+            private global::System.Data.DataColumn columnLine5_12;
+            private global::System.Data.DataColumn columnLine5_13;
+            private global::System.Data.DataColumn columnLine5_14;
+            private global::System.Data.DataColumn columnLine5_15;
+            private global::System.Data.DataColumn columnLine5_16;
+            private global::System.Data.DataColumn columnLine5_17;
+            private global::System.Data.DataColumn columnLine5_18;
+            private global::System.Data.DataColumn columnLine5_19;
+            private global::System.Data.DataColumn columnLine5_20;
+            private global::System.Data.DataColumn columnLine5_21;
+            private global::System.Data.DataColumn columnLine5_22;
+            private global::System.Data.DataColumn columnLine5_23;
+            private global::System.Data.DataColumn columnLine5_24;
+            private global::System.Data.DataColumn columnLine5_25;
+            private global::System.Data.DataColumn columnLine5_26;
+            private global::System.Data.DataColumn columnLine5_27;
+            private global::System.Data.DataColumn columnLine5_28;
+            private global::System.Data.DataColumn columnLine5_29;
+            private global::System.Data.DataColumn columnLine5_30;
+            private global::System.Data.DataColumn columnLine5_31;
+            private global::System.Data.DataColumn columnLine5_32;
+            private global::System.Data.DataColumn columnLine5_33;
+            private global::System.Data.DataColumn columnLine5_34;
+            private global::System.Data.DataColumn columnLine5_35;
+            private global::System.Data.DataColumn columnLine5_36;
+            private global::System.Data.DataColumn columnLine5_37;
+            private global::System.Data.DataColumn columnLine5_38;
+            private global::System.Data.DataColumn columnLine5_39;
+            private global::System.Data.DataColumn columnLine5_40;
+            private global::System.Data.DataColumn columnLine5_41;
+            private global::System.Data.DataColumn columnLine5_42;
+            private global::System.Data.DataColumn columnLine5_43;
+            private global::System.Data.DataColumn columnLine5_44;
+            private global::System.Data.DataColumn columnLine5_45;
+            private global::System.Data.DataColumn columnLine5_46;
+            private global::System.Data.DataColumn columnLine5_47;
+            private global::System.Data.DataColumn columnLine5_48;
+            private global::System.Data.DataColumn columnLine5_49;
+            private global::System.Data.DataColumn columnLine5_50;
+            private global::System.Data.DataColumn columnLine5_51;
+            private global::System.Data.DataColumn columnLine5_52;
+            private global::System.Data.DataColumn columnLine5_53;
+            private global::System.Data.DataColumn columnLine5_54;
+            private global::System.Data.DataColumn columnLine5_55;
+            private global::System.Data.DataColumn columnLine5_56;
+            private global::System.Data.DataColumn columnLine5_57;
+            private global::System.Data.DataColumn columnLine5_58;
+            private global::System.Data.DataColumn columnLine5_59;
+            private global::System.Data.DataColumn columnLine5_60;
+            private global::System.Data.DataColumn columnLine5_61;
+            private global::System.Data.DataColumn columnLine5_62;
+            private global::System.Data.DataColumn columnLine5_63;
+            private global::System.Data.DataColumn columnLine5_64;
+            private global::System.Data.DataColumn columnLine5_65;
+            private global::System.Data.DataColumn columnLine5_66;
+            private global::System.Data.DataColumn columnLine5_67;
+            private global::System.Data.DataColumn columnLine5_68;
+            private global::System.Data.DataColumn columnLine5_69;
+            private global::System.Data.DataColumn columnLine5_70;
+            private global::System.Data.DataColumn columnLine5_71;
+            private global::System.Data.DataColumn columnLine5_72;
+            private global::System.Data.DataColumn columnLine5_73;
+            private global::System.Data.DataColumn columnLine5_74;
+            private global::System.Data.DataColumn columnLine5_75;
+            private global::System.Data.DataColumn columnLine5_76;
+            private global::System.Data.DataColumn columnLine5_77;
+            private global::System.Data.DataColumn columnLine5_78;
+            private global::System.Data.DataColumn columnLine5_81;
+            private global::System.Data.DataColumn columnLine5_82;
+            private global::System.Data.DataColumn columnLine5_83;
+            private global::System.Data.DataColumn columnLine5_84;
+            private global::System.Data.DataColumn columnLine5_85;
+            private global::System.Data.DataColumn columnLine5_86;
+            private global::System.Data.DataColumn columnLine5_87;
+            private global::System.Data.DataColumn columnLine5_88;
+            private global::System.Data.DataColumn columnLine5_89;
+            private global::System.Data.DataColumn columnLine5_90;
+            private global::System.Data.DataColumn columnLine5_91;
+            private global::System.Data.DataColumn columnLine5_92;
+            private global::System.Data.DataColumn columnLine5_93;
+            private global::System.Data.DataColumn columnLine5_94;
+            private global::System.Data.DataColumn columnLine5_95;
+            private global::System.Data.DataColumn columnLine5_96;
+            private global::System.Data.DataColumn columnLine5_97;
+            private global::System.Data.DataColumn columnLine5_52_1;
+            private global::System.Data.DataColumn columnLine5_54_1;
+            private global::System.Data.DataColumn columnLine5_83_1;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FS8DataTable() {
+                this.TableName = "FS8";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line5_1Column { get { return this.columnLine5_1; } }
+            public global::System.Data.DataColumn L373Column { get { return this.columnL373; } }
+            public global::System.Data.DataColumn L399Column { get { return this.columnL399; } }
+            public global::System.Data.DataColumn Line3_1Column { get { return this.columnLine3_1; } }
+            public global::System.Data.DataColumn Line3_2Column { get { return this.columnLine3_2; } }
+            public global::System.Data.DataColumn Line3_8Column { get { return this.columnLine3_8; } }
+            public global::System.Data.DataColumn Line3_9Column { get { return this.columnLine3_9; } }
+            public global::System.Data.DataColumn Line3_10Column { get { return this.columnLine3_10; } }
+            public global::System.Data.DataColumn Line3_11Column { get { return this.columnLine3_11; } }
+            public global::System.Data.DataColumn Line3_12Column { get { return this.columnLine3_12; } }
+            public global::System.Data.DataColumn Line3_13Column { get { return this.columnLine3_13; } }
+            public global::System.Data.DataColumn Line3_14Column { get { return this.columnLine3_14; } }
+            public global::System.Data.DataColumn Line3_15Column { get { return this.columnLine3_15; } }
+            public global::System.Data.DataColumn Line3_22Column { get { return this.columnLine3_22; } }
+            public global::System.Data.DataColumn Line3_25Column { get { return this.columnLine3_25; } }
+            public global::System.Data.DataColumn Line3_26Column { get { return this.columnLine3_26; } }
+            public global::System.Data.DataColumn LineCColumn { get { return this.columnLineC; } }
+            public global::System.Data.DataColumn LineDColumn { get { return this.columnLineD; } }
+            public global::System.Data.DataColumn LineEColumn { get { return this.columnLineE; } }
+            public global::System.Data.DataColumn Line5_4Column { get { return this.columnLine5_4; } }
+            public global::System.Data.DataColumn Line5_5Column { get { return this.columnLine5_5; } }
+            public global::System.Data.DataColumn Line5_6Column { get { return this.columnLine5_6; } }
+            public global::System.Data.DataColumn Line5_7Column { get { return this.columnLine5_7; } }
+            public global::System.Data.DataColumn Line5_8Column { get { return this.columnLine5_8; } }
+            public global::System.Data.DataColumn Line5_9Column { get { return this.columnLine5_9; } }
+            public global::System.Data.DataColumn Line5_10Column { get { return this.columnLine5_10; } }
+            public global::System.Data.DataColumn Line5_11Column { get { return this.columnLine5_11; } }
+            public global::System.Data.DataColumn Line5_12Column { get { return this.columnLine5_12; } }
+            public global::System.Data.DataColumn Line5_13Column { get { return this.columnLine5_13; } }
+            public global::System.Data.DataColumn Line5_14Column { get { return this.columnLine5_14; } }
+            public global::System.Data.DataColumn Line5_15Column { get { return this.columnLine5_15; } }
+            public global::System.Data.DataColumn Line5_16Column { get { return this.columnLine5_16; } }
+            public global::System.Data.DataColumn Line5_17Column { get { return this.columnLine5_17; } }
+            public global::System.Data.DataColumn Line5_18Column { get { return this.columnLine5_18; } }
+            public global::System.Data.DataColumn Line5_19Column { get { return this.columnLine5_19; } }
+            public global::System.Data.DataColumn Line5_20Column { get { return this.columnLine5_20; } }
+            public global::System.Data.DataColumn Line5_21Column { get { return this.columnLine5_21; } }
+            public global::System.Data.DataColumn Line5_22Column { get { return this.columnLine5_22; } }
+            public global::System.Data.DataColumn Line5_23Column { get { return this.columnLine5_23; } }
+            public global::System.Data.DataColumn Line5_24Column { get { return this.columnLine5_24; } }
+            public global::System.Data.DataColumn Line5_25Column { get { return this.columnLine5_25; } }
+            public global::System.Data.DataColumn Line5_26Column { get { return this.columnLine5_26; } }
+            public global::System.Data.DataColumn Line5_27Column { get { return this.columnLine5_27; } }
+            public global::System.Data.DataColumn Line5_28Column { get { return this.columnLine5_28; } }
+            public global::System.Data.DataColumn Line5_29Column { get { return this.columnLine5_29; } }
+            public global::System.Data.DataColumn Line5_30Column { get { return this.columnLine5_30; } }
+            public global::System.Data.DataColumn Line5_31Column { get { return this.columnLine5_31; } }
+            public global::System.Data.DataColumn Line5_32Column { get { return this.columnLine5_32; } }
+            public global::System.Data.DataColumn Line5_33Column { get { return this.columnLine5_33; } }
+            public global::System.Data.DataColumn Line5_34Column { get { return this.columnLine5_34; } }
+            public global::System.Data.DataColumn Line5_35Column { get { return this.columnLine5_35; } }
+            public global::System.Data.DataColumn Line5_36Column { get { return this.columnLine5_36; } }
+            public global::System.Data.DataColumn Line5_37Column { get { return this.columnLine5_37; } }
+            public global::System.Data.DataColumn Line5_38Column { get { return this.columnLine5_38; } }
+            public global::System.Data.DataColumn Line5_39Column { get { return this.columnLine5_39; } }
+            public global::System.Data.DataColumn Line5_40Column { get { return this.columnLine5_40; } }
+            public global::System.Data.DataColumn Line5_41Column { get { return this.columnLine5_41; } }
+            public global::System.Data.DataColumn Line5_42Column { get { return this.columnLine5_42; } }
+            public global::System.Data.DataColumn Line5_43Column { get { return this.columnLine5_43; } }
+            public global::System.Data.DataColumn Line5_44Column { get { return this.columnLine5_44; } }
+            public global::System.Data.DataColumn Line5_45Column { get { return this.columnLine5_45; } }
+            public global::System.Data.DataColumn Line5_46Column { get { return this.columnLine5_46; } }
+            public global::System.Data.DataColumn Line5_47Column { get { return this.columnLine5_47; } }
+            public global::System.Data.DataColumn Line5_48Column { get { return this.columnLine5_48; } }
+            public global::System.Data.DataColumn Line5_49Column { get { return this.columnLine5_49; } }
+            public global::System.Data.DataColumn Line5_50Column { get { return this.columnLine5_50; } }
+            public global::System.Data.DataColumn Line5_51Column { get { return this.columnLine5_51; } }
+            public global::System.Data.DataColumn Line5_52Column { get { return this.columnLine5_52; } }
+            public global::System.Data.DataColumn Line5_53Column { get { return this.columnLine5_53; } }
+            public global::System.Data.DataColumn Line5_54Column { get { return this.columnLine5_54; } }
+            public global::System.Data.DataColumn Line5_55Column { get { return this.columnLine5_55; } }
+            public global::System.Data.DataColumn Line5_56Column { get { return this.columnLine5_56; } }
+            public global::System.Data.DataColumn Line5_57Column { get { return this.columnLine5_57; } }
+            public global::System.Data.DataColumn Line5_58Column { get { return this.columnLine5_58; } }
+            public global::System.Data.DataColumn Line5_59Column { get { return this.columnLine5_59; } }
+            public global::System.Data.DataColumn Line5_60Column { get { return this.columnLine5_60; } }
+            public global::System.Data.DataColumn Line5_61Column { get { return this.columnLine5_61; } }
+            public global::System.Data.DataColumn Line5_62Column { get { return this.columnLine5_62; } }
+            public global::System.Data.DataColumn Line5_63Column { get { return this.columnLine5_63; } }
+            public global::System.Data.DataColumn Line5_64Column { get { return this.columnLine5_64; } }
+            public global::System.Data.DataColumn Line5_65Column { get { return this.columnLine5_65; } }
+            public global::System.Data.DataColumn Line5_66Column { get { return this.columnLine5_66; } }
+            public global::System.Data.DataColumn Line5_67Column { get { return this.columnLine5_67; } }
+            public global::System.Data.DataColumn Line5_68Column { get { return this.columnLine5_68; } }
+            public global::System.Data.DataColumn Line5_69Column { get { return this.columnLine5_69; } }
+            public global::System.Data.DataColumn Line5_70Column { get { return this.columnLine5_70; } }
+            public global::System.Data.DataColumn Line5_71Column { get { return this.columnLine5_71; } }
+            public global::System.Data.DataColumn Line5_72Column { get { return this.columnLine5_72; } }
+            public global::System.Data.DataColumn Line5_73Column { get { return this.columnLine5_73; } }
+            public global::System.Data.DataColumn Line5_74Column { get { return this.columnLine5_74; } }
+            public global::System.Data.DataColumn Line5_75Column { get { return this.columnLine5_75; } }
+            public global::System.Data.DataColumn Line5_76Column { get { return this.columnLine5_76; } }
+            public global::System.Data.DataColumn Line5_77Column { get { return this.columnLine5_77; } }
+            public global::System.Data.DataColumn Line5_78Column { get { return this.columnLine5_78; } }
+            public global::System.Data.DataColumn Line5_81Column { get { return this.columnLine5_81; } }
+            public global::System.Data.DataColumn Line5_82Column { get { return this.columnLine5_82; } }
+            public global::System.Data.DataColumn Line5_83Column { get { return this.columnLine5_83; } }
+            public global::System.Data.DataColumn Line5_84Column { get { return this.columnLine5_84; } }
+            public global::System.Data.DataColumn Line5_85Column { get { return this.columnLine5_85; } }
+            public global::System.Data.DataColumn Line5_86Column { get { return this.columnLine5_86; } }
+            public global::System.Data.DataColumn Line5_87Column { get { return this.columnLine5_87; } }
+            public global::System.Data.DataColumn Line5_88Column { get { return this.columnLine5_88; } }
+            public global::System.Data.DataColumn Line5_89Column { get { return this.columnLine5_89; } }
+            public global::System.Data.DataColumn Line5_90Column { get { return this.columnLine5_90; } }
+            public global::System.Data.DataColumn Line5_91Column { get { return this.columnLine5_91; } }
+            public global::System.Data.DataColumn Line5_92Column { get { return this.columnLine5_92; } }
+            public global::System.Data.DataColumn Line5_93Column { get { return this.columnLine5_93; } }
+            public global::System.Data.DataColumn Line5_94Column { get { return this.columnLine5_94; } }
+            public global::System.Data.DataColumn Line5_95Column { get { return this.columnLine5_95; } }
+            public global::System.Data.DataColumn Line5_96Column { get { return this.columnLine5_96; } }
+            public global::System.Data.DataColumn Line5_97Column { get { return this.columnLine5_97; } }
+            public global::System.Data.DataColumn Line5_52_1Column { get { return this.columnLine5_52_1; } }
+            public global::System.Data.DataColumn Line5_54_1Column { get { return this.columnLine5_54_1; } }
+            public global::System.Data.DataColumn Line5_83_1Column { get { return this.columnLine5_83_1; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public FS8Row this[int index] { get { return ((FS8Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine5_1 = base.Columns["Line5_1"];
+                this.columnL373 = base.Columns["L373"];
+                this.columnL399 = base.Columns["L399"];
+                this.columnLine3_1 = base.Columns["Line3_1"];
+                this.columnLine3_2 = base.Columns["Line3_2"];
+                this.columnLine3_8 = base.Columns["Line3_8"];
+                this.columnLine3_9 = base.Columns["Line3_9"];
+                this.columnLine3_10 = base.Columns["Line3_10"];
+                this.columnLine3_11 = base.Columns["Line3_11"];
+                this.columnLine3_12 = base.Columns["Line3_12"];
+                this.columnLine3_13 = base.Columns["Line3_13"];
+                this.columnLine3_14 = base.Columns["Line3_14"];
+                this.columnLine3_15 = base.Columns["Line3_15"];
+                this.columnLine3_22 = base.Columns["Line3_22"];
+                this.columnLine3_25 = base.Columns["Line3_25"];
+                this.columnLine3_26 = base.Columns["Line3_26"];
+                this.columnLineC = base.Columns["LineC"];
+                this.columnLineD = base.Columns["LineD"];
+                this.columnLineE = base.Columns["LineE"];
+                this.columnLine5_4 = base.Columns["Line5_4"];
+                this.columnLine5_5 = base.Columns["Line5_5"];
+                this.columnLine5_6 = base.Columns["Line5_6"];
+                this.columnLine5_7 = base.Columns["Line5_7"];
+                this.columnLine5_8 = base.Columns["Line5_8"];
+                this.columnLine5_9 = base.Columns["Line5_9"];
+                this.columnLine5_10 = base.Columns["Line5_10"];
+                this.columnLine5_11 = base.Columns["Line5_11"];
+                this.columnLine5_12 = base.Columns["Line5_12"];
+                this.columnLine5_13 = base.Columns["Line5_13"];
+                this.columnLine5_14 = base.Columns["Line5_14"];
+                this.columnLine5_15 = base.Columns["Line5_15"];
+                this.columnLine5_16 = base.Columns["Line5_16"];
+                this.columnLine5_17 = base.Columns["Line5_17"];
+                this.columnLine5_18 = base.Columns["Line5_18"];
+                this.columnLine5_19 = base.Columns["Line5_19"];
+                this.columnLine5_20 = base.Columns["Line5_20"];
+                this.columnLine5_21 = base.Columns["Line5_21"];
+                this.columnLine5_22 = base.Columns["Line5_22"];
+                this.columnLine5_23 = base.Columns["Line5_23"];
+                this.columnLine5_24 = base.Columns["Line5_24"];
+                this.columnLine5_25 = base.Columns["Line5_25"];
+                this.columnLine5_26 = base.Columns["Line5_26"];
+                this.columnLine5_27 = base.Columns["Line5_27"];
+                this.columnLine5_28 = base.Columns["Line5_28"];
+                this.columnLine5_29 = base.Columns["Line5_29"];
+                this.columnLine5_30 = base.Columns["Line5_30"];
+                this.columnLine5_31 = base.Columns["Line5_31"];
+                this.columnLine5_32 = base.Columns["Line5_32"];
+                this.columnLine5_33 = base.Columns["Line5_33"];
+                this.columnLine5_34 = base.Columns["Line5_34"];
+                this.columnLine5_35 = base.Columns["Line5_35"];
+                this.columnLine5_36 = base.Columns["Line5_36"];
+                this.columnLine5_37 = base.Columns["Line5_37"];
+                this.columnLine5_38 = base.Columns["Line5_38"];
+                this.columnLine5_39 = base.Columns["Line5_39"];
+                this.columnLine5_40 = base.Columns["Line5_40"];
+                this.columnLine5_41 = base.Columns["Line5_41"];
+                this.columnLine5_42 = base.Columns["Line5_42"];
+                this.columnLine5_43 = base.Columns["Line5_43"];
+                this.columnLine5_44 = base.Columns["Line5_44"];
+                this.columnLine5_45 = base.Columns["Line5_45"];
+                this.columnLine5_46 = base.Columns["Line5_46"];
+                this.columnLine5_47 = base.Columns["Line5_47"];
+                this.columnLine5_48 = base.Columns["Line5_48"];
+                this.columnLine5_49 = base.Columns["Line5_49"];
+                this.columnLine5_50 = base.Columns["Line5_50"];
+                this.columnLine5_51 = base.Columns["Line5_51"];
+                this.columnLine5_52 = base.Columns["Line5_52"];
+                this.columnLine5_53 = base.Columns["Line5_53"];
+                this.columnLine5_54 = base.Columns["Line5_54"];
+                this.columnLine5_55 = base.Columns["Line5_55"];
+                this.columnLine5_56 = base.Columns["Line5_56"];
+                this.columnLine5_57 = base.Columns["Line5_57"];
+                this.columnLine5_58 = base.Columns["Line5_58"];
+                this.columnLine5_59 = base.Columns["Line5_59"];
+                this.columnLine5_60 = base.Columns["Line5_60"];
+                this.columnLine5_61 = base.Columns["Line5_61"];
+                this.columnLine5_62 = base.Columns["Line5_62"];
+                this.columnLine5_63 = base.Columns["Line5_63"];
+                this.columnLine5_64 = base.Columns["Line5_64"];
+                this.columnLine5_65 = base.Columns["Line5_65"];
+                this.columnLine5_66 = base.Columns["Line5_66"];
+                this.columnLine5_67 = base.Columns["Line5_67"];
+                this.columnLine5_68 = base.Columns["Line5_68"];
+                this.columnLine5_69 = base.Columns["Line5_69"];
+                this.columnLine5_70 = base.Columns["Line5_70"];
+                this.columnLine5_71 = base.Columns["Line5_71"];
+                this.columnLine5_72 = base.Columns["Line5_72"];
+                this.columnLine5_73 = base.Columns["Line5_73"];
+                this.columnLine5_74 = base.Columns["Line5_74"];
+                this.columnLine5_75 = base.Columns["Line5_75"];
+                this.columnLine5_76 = base.Columns["Line5_76"];
+                this.columnLine5_77 = base.Columns["Line5_77"];
+                this.columnLine5_78 = base.Columns["Line5_78"];
+                this.columnLine5_81 = base.Columns["Line5_81"];
+                this.columnLine5_82 = base.Columns["Line5_82"];
+                this.columnLine5_83 = base.Columns["Line5_83"];
+                this.columnLine5_84 = base.Columns["Line5_84"];
+                this.columnLine5_85 = base.Columns["Line5_85"];
+                this.columnLine5_86 = base.Columns["Line5_86"];
+                this.columnLine5_87 = base.Columns["Line5_87"];
+                this.columnLine5_88 = base.Columns["Line5_88"];
+                this.columnLine5_89 = base.Columns["Line5_89"];
+                this.columnLine5_90 = base.Columns["Line5_90"];
+                this.columnLine5_91 = base.Columns["Line5_91"];
+                this.columnLine5_92 = base.Columns["Line5_92"];
+                this.columnLine5_93 = base.Columns["Line5_93"];
+                this.columnLine5_94 = base.Columns["Line5_94"];
+                this.columnLine5_95 = base.Columns["Line5_95"];
+                this.columnLine5_96 = base.Columns["Line5_96"];
+                this.columnLine5_97 = base.Columns["Line5_97"];
+                this.columnLine5_52_1 = base.Columns["Line5_52_1"];
+                this.columnLine5_54_1 = base.Columns["Line5_54_1"];
+                this.columnLine5_83_1 = base.Columns["Line5_83_1"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine5_1 = new global::System.Data.DataColumn("Line5_1", typeof(double)));
+                base.Columns.Add(this.columnL373 = new global::System.Data.DataColumn("L373", typeof(double)));
+                base.Columns.Add(this.columnL399 = new global::System.Data.DataColumn("L399", typeof(double)));
+                base.Columns.Add(this.columnLine3_1 = new global::System.Data.DataColumn("Line3_1", typeof(double)));
+                base.Columns.Add(this.columnLine3_2 = new global::System.Data.DataColumn("Line3_2", typeof(double)));
+                base.Columns.Add(this.columnLine3_8 = new global::System.Data.DataColumn("Line3_8", typeof(double)));
+                base.Columns.Add(this.columnLine3_9 = new global::System.Data.DataColumn("Line3_9", typeof(double)));
+                base.Columns.Add(this.columnLine3_10 = new global::System.Data.DataColumn("Line3_10", typeof(double)));
+                base.Columns.Add(this.columnLine3_11 = new global::System.Data.DataColumn("Line3_11", typeof(double)));
+                base.Columns.Add(this.columnLine3_12 = new global::System.Data.DataColumn("Line3_12", typeof(double)));
+                base.Columns.Add(this.columnLine3_13 = new global::System.Data.DataColumn("Line3_13", typeof(double)));
+                base.Columns.Add(this.columnLine3_14 = new global::System.Data.DataColumn("Line3_14", typeof(double)));
+                base.Columns.Add(this.columnLine3_15 = new global::System.Data.DataColumn("Line3_15", typeof(double)));
+                base.Columns.Add(this.columnLine3_22 = new global::System.Data.DataColumn("Line3_22", typeof(double)));
+                base.Columns.Add(this.columnLine3_25 = new global::System.Data.DataColumn("Line3_25", typeof(double)));
+                base.Columns.Add(this.columnLine3_26 = new global::System.Data.DataColumn("Line3_26", typeof(double)));
+                base.Columns.Add(this.columnLineC = new global::System.Data.DataColumn("LineC", typeof(double)));
+                this.columnLineC.DefaultValue = ((double)(68500));
+                base.Columns.Add(this.columnLineD = new global::System.Data.DataColumn("LineD", typeof(double)));
+                this.columnLineD.DefaultValue = ((double)(3500));
+                base.Columns.Add(this.columnLineE = new global::System.Data.DataColumn("LineE", typeof(double)));
+                this.columnLineE.DefaultValue = ((double)(4700));
+                base.Columns.Add(this.columnLine5_4 = new global::System.Data.DataColumn("Line5_4", typeof(double)));
+                base.Columns.Add(this.columnLine5_5 = new global::System.Data.DataColumn("Line5_5", typeof(double)));
+                base.Columns.Add(this.columnLine5_6 = new global::System.Data.DataColumn("Line5_6", typeof(double)));
+                base.Columns.Add(this.columnLine5_7 = new global::System.Data.DataColumn("Line5_7", typeof(double)));
+                base.Columns.Add(this.columnLine5_8 = new global::System.Data.DataColumn("Line5_8", typeof(double)));
+                base.Columns.Add(this.columnLine5_9 = new global::System.Data.DataColumn("Line5_9", typeof(double)));
+                base.Columns.Add(this.columnLine5_10 = new global::System.Data.DataColumn("Line5_10", typeof(double)));
+                base.Columns.Add(this.columnLine5_11 = new global::System.Data.DataColumn("Line5_11", typeof(double)));
+                base.Columns.Add(this.columnLine5_12 = new global::System.Data.DataColumn("Line5_12", typeof(double)));
+                base.Columns.Add(this.columnLine5_13 = new global::System.Data.DataColumn("Line5_13", typeof(double)));
+                base.Columns.Add(this.columnLine5_14 = new global::System.Data.DataColumn("Line5_14", typeof(double)));
+                base.Columns.Add(this.columnLine5_15 = new global::System.Data.DataColumn("Line5_15", typeof(double)));
+                base.Columns.Add(this.columnLine5_16 = new global::System.Data.DataColumn("Line5_16", typeof(double)));
+                base.Columns.Add(this.columnLine5_17 = new global::System.Data.DataColumn("Line5_17", typeof(double)));
+                base.Columns.Add(this.columnLine5_18 = new global::System.Data.DataColumn("Line5_18", typeof(double)));
+                base.Columns.Add(this.columnLine5_19 = new global::System.Data.DataColumn("Line5_19", typeof(double)));
+                base.Columns.Add(this.columnLine5_20 = new global::System.Data.DataColumn("Line5_20", typeof(double)));
+                base.Columns.Add(this.columnLine5_21 = new global::System.Data.DataColumn("Line5_21", typeof(double)));
+                base.Columns.Add(this.columnLine5_22 = new global::System.Data.DataColumn("Line5_22", typeof(double)));
+                base.Columns.Add(this.columnLine5_23 = new global::System.Data.DataColumn("Line5_23", typeof(double)));
+                base.Columns.Add(this.columnLine5_24 = new global::System.Data.DataColumn("Line5_24", typeof(double)));
+                base.Columns.Add(this.columnLine5_25 = new global::System.Data.DataColumn("Line5_25", typeof(double)));
+                base.Columns.Add(this.columnLine5_26 = new global::System.Data.DataColumn("Line5_26", typeof(double)));
+                base.Columns.Add(this.columnLine5_27 = new global::System.Data.DataColumn("Line5_27", typeof(double)));
+                base.Columns.Add(this.columnLine5_28 = new global::System.Data.DataColumn("Line5_28", typeof(double)));
+                base.Columns.Add(this.columnLine5_29 = new global::System.Data.DataColumn("Line5_29", typeof(double)));
+                base.Columns.Add(this.columnLine5_30 = new global::System.Data.DataColumn("Line5_30", typeof(double)));
+                base.Columns.Add(this.columnLine5_31 = new global::System.Data.DataColumn("Line5_31", typeof(double)));
+                base.Columns.Add(this.columnLine5_32 = new global::System.Data.DataColumn("Line5_32", typeof(double)));
+                base.Columns.Add(this.columnLine5_33 = new global::System.Data.DataColumn("Line5_33", typeof(double)));
+                base.Columns.Add(this.columnLine5_34 = new global::System.Data.DataColumn("Line5_34", typeof(double)));
+                base.Columns.Add(this.columnLine5_35 = new global::System.Data.DataColumn("Line5_35", typeof(double)));
+                base.Columns.Add(this.columnLine5_36 = new global::System.Data.DataColumn("Line5_36", typeof(double)));
+                base.Columns.Add(this.columnLine5_37 = new global::System.Data.DataColumn("Line5_37", typeof(double)));
+                base.Columns.Add(this.columnLine5_38 = new global::System.Data.DataColumn("Line5_38", typeof(double)));
+                base.Columns.Add(this.columnLine5_39 = new global::System.Data.DataColumn("Line5_39", typeof(double)));
+                base.Columns.Add(this.columnLine5_40 = new global::System.Data.DataColumn("Line5_40", typeof(double)));
+                base.Columns.Add(this.columnLine5_41 = new global::System.Data.DataColumn("Line5_41", typeof(double)));
+                base.Columns.Add(this.columnLine5_42 = new global::System.Data.DataColumn("Line5_42", typeof(double)));
+                base.Columns.Add(this.columnLine5_43 = new global::System.Data.DataColumn("Line5_43", typeof(double)));
+                base.Columns.Add(this.columnLine5_44 = new global::System.Data.DataColumn("Line5_44", typeof(double)));
+                base.Columns.Add(this.columnLine5_45 = new global::System.Data.DataColumn("Line5_45", typeof(double)));
+                base.Columns.Add(this.columnLine5_46 = new global::System.Data.DataColumn("Line5_46", typeof(double)));
+                base.Columns.Add(this.columnLine5_47 = new global::System.Data.DataColumn("Line5_47", typeof(double)));
+                base.Columns.Add(this.columnLine5_48 = new global::System.Data.DataColumn("Line5_48", typeof(double)));
+                base.Columns.Add(this.columnLine5_49 = new global::System.Data.DataColumn("Line5_49", typeof(double)));
+                base.Columns.Add(this.columnLine5_50 = new global::System.Data.DataColumn("Line5_50", typeof(double)));
+                base.Columns.Add(this.columnLine5_51 = new global::System.Data.DataColumn("Line5_51", typeof(double)));
+                base.Columns.Add(this.columnLine5_52 = new global::System.Data.DataColumn("Line5_52", typeof(double)));
+                base.Columns.Add(this.columnLine5_53 = new global::System.Data.DataColumn("Line5_53", typeof(double)));
+                base.Columns.Add(this.columnLine5_54 = new global::System.Data.DataColumn("Line5_54", typeof(double)));
+                base.Columns.Add(this.columnLine5_55 = new global::System.Data.DataColumn("Line5_55", typeof(double)));
+                base.Columns.Add(this.columnLine5_56 = new global::System.Data.DataColumn("Line5_56", typeof(double)));
+                base.Columns.Add(this.columnLine5_57 = new global::System.Data.DataColumn("Line5_57", typeof(double)));
+                base.Columns.Add(this.columnLine5_58 = new global::System.Data.DataColumn("Line5_58", typeof(double)));
+                base.Columns.Add(this.columnLine5_59 = new global::System.Data.DataColumn("Line5_59", typeof(double)));
+                base.Columns.Add(this.columnLine5_60 = new global::System.Data.DataColumn("Line5_60", typeof(double)));
+                base.Columns.Add(this.columnLine5_61 = new global::System.Data.DataColumn("Line5_61", typeof(double)));
+                base.Columns.Add(this.columnLine5_62 = new global::System.Data.DataColumn("Line5_62", typeof(double)));
+                base.Columns.Add(this.columnLine5_63 = new global::System.Data.DataColumn("Line5_63", typeof(double)));
+                base.Columns.Add(this.columnLine5_64 = new global::System.Data.DataColumn("Line5_64", typeof(double)));
+                base.Columns.Add(this.columnLine5_65 = new global::System.Data.DataColumn("Line5_65", typeof(double)));
+                base.Columns.Add(this.columnLine5_66 = new global::System.Data.DataColumn("Line5_66", typeof(double)));
+                base.Columns.Add(this.columnLine5_67 = new global::System.Data.DataColumn("Line5_67", typeof(double)));
+                base.Columns.Add(this.columnLine5_68 = new global::System.Data.DataColumn("Line5_68", typeof(double)));
+                base.Columns.Add(this.columnLine5_69 = new global::System.Data.DataColumn("Line5_69", typeof(double)));
+                base.Columns.Add(this.columnLine5_70 = new global::System.Data.DataColumn("Line5_70", typeof(double)));
+                base.Columns.Add(this.columnLine5_71 = new global::System.Data.DataColumn("Line5_71", typeof(double)));
+                base.Columns.Add(this.columnLine5_72 = new global::System.Data.DataColumn("Line5_72", typeof(double)));
+                base.Columns.Add(this.columnLine5_73 = new global::System.Data.DataColumn("Line5_73", typeof(double)));
+                base.Columns.Add(this.columnLine5_74 = new global::System.Data.DataColumn("Line5_74", typeof(double)));
+                base.Columns.Add(this.columnLine5_75 = new global::System.Data.DataColumn("Line5_75", typeof(double)));
+                base.Columns.Add(this.columnLine5_76 = new global::System.Data.DataColumn("Line5_76", typeof(double)));
+                base.Columns.Add(this.columnLine5_77 = new global::System.Data.DataColumn("Line5_77", typeof(double)));
+                base.Columns.Add(this.columnLine5_78 = new global::System.Data.DataColumn("Line5_78", typeof(double)));
+                base.Columns.Add(this.columnLine5_81 = new global::System.Data.DataColumn("Line5_81", typeof(double)));
+                base.Columns.Add(this.columnLine5_82 = new global::System.Data.DataColumn("Line5_82", typeof(double)));
+                base.Columns.Add(this.columnLine5_83 = new global::System.Data.DataColumn("Line5_83", typeof(double)));
+                base.Columns.Add(this.columnLine5_84 = new global::System.Data.DataColumn("Line5_84", typeof(double)));
+                base.Columns.Add(this.columnLine5_85 = new global::System.Data.DataColumn("Line5_85", typeof(double)));
+                base.Columns.Add(this.columnLine5_86 = new global::System.Data.DataColumn("Line5_86", typeof(double)));
+                base.Columns.Add(this.columnLine5_87 = new global::System.Data.DataColumn("Line5_87", typeof(double)));
+                base.Columns.Add(this.columnLine5_88 = new global::System.Data.DataColumn("Line5_88", typeof(double)));
+                base.Columns.Add(this.columnLine5_89 = new global::System.Data.DataColumn("Line5_89", typeof(double)));
+                base.Columns.Add(this.columnLine5_90 = new global::System.Data.DataColumn("Line5_90", typeof(double)));
+                base.Columns.Add(this.columnLine5_91 = new global::System.Data.DataColumn("Line5_91", typeof(double)));
+                base.Columns.Add(this.columnLine5_92 = new global::System.Data.DataColumn("Line5_92", typeof(double)));
+                base.Columns.Add(this.columnLine5_93 = new global::System.Data.DataColumn("Line5_93", typeof(double)));
+                base.Columns.Add(this.columnLine5_94 = new global::System.Data.DataColumn("Line5_94", typeof(double)));
+                base.Columns.Add(this.columnLine5_95 = new global::System.Data.DataColumn("Line5_95", typeof(double)));
+                base.Columns.Add(this.columnLine5_96 = new global::System.Data.DataColumn("Line5_96", typeof(double)));
+                base.Columns.Add(this.columnLine5_97 = new global::System.Data.DataColumn("Line5_97", typeof(double)));
+                base.Columns.Add(this.columnLine5_52_1 = new global::System.Data.DataColumn("Line5_52_1", typeof(double)));
+                base.Columns.Add(this.columnLine5_54_1 = new global::System.Data.DataColumn("Line5_54_1", typeof(double)));
+                base.Columns.Add(this.columnLine5_83_1 = new global::System.Data.DataColumn("Line5_83_1", typeof(double)));
+            }
+            public FS8Row NewFS8Row() { return ((FS8Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new FS8Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(FS8Row); }
+        }
+        public partial class FS8Row : global::System.Data.DataRow {
+            private FS8DataTable tableFS8;
+            internal FS8Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableFS8 = ((FS8DataTable)(this.Table)); }
+            public double Line5_1 {
+                get { try { return ((double)(this[this.tableFS8.Line5_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_1Column) || (((double)(this[this.tableFS8.Line5_1Column])) != value))) { this[this.tableFS8.Line5_1Column] = value; } }
+            }
+            public double L373 {
+                get { try { return ((double)(this[this.tableFS8.L373Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.L373Column) || (((double)(this[this.tableFS8.L373Column])) != value))) { this[this.tableFS8.L373Column] = value; } }
+            }
+            public double L399 {
+                get { try { return ((double)(this[this.tableFS8.L399Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.L399Column) || (((double)(this[this.tableFS8.L399Column])) != value))) { this[this.tableFS8.L399Column] = value; } }
+            }
+            public double Line3_1 {
+                get { try { return ((double)(this[this.tableFS8.Line3_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_1Column) || (((double)(this[this.tableFS8.Line3_1Column])) != value))) { this[this.tableFS8.Line3_1Column] = value; } }
+            }
+            public double Line3_2 {
+                get { try { return ((double)(this[this.tableFS8.Line3_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_2Column) || (((double)(this[this.tableFS8.Line3_2Column])) != value))) { this[this.tableFS8.Line3_2Column] = value; } }
+            }
+            public double Line3_8 {
+                get { try { return ((double)(this[this.tableFS8.Line3_8Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_8Column) || (((double)(this[this.tableFS8.Line3_8Column])) != value))) { this[this.tableFS8.Line3_8Column] = value; } }
+            }
+            public double Line3_9 {
+                get { try { return ((double)(this[this.tableFS8.Line3_9Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_9Column) || (((double)(this[this.tableFS8.Line3_9Column])) != value))) { this[this.tableFS8.Line3_9Column] = value; } }
+            }
+            public double Line3_10 {
+                get { try { return ((double)(this[this.tableFS8.Line3_10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_10Column) || (((double)(this[this.tableFS8.Line3_10Column])) != value))) { this[this.tableFS8.Line3_10Column] = value; } }
+            }
+            public double Line3_11 {
+                get { try { return ((double)(this[this.tableFS8.Line3_11Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_11Column) || (((double)(this[this.tableFS8.Line3_11Column])) != value))) { this[this.tableFS8.Line3_11Column] = value; } }
+            }
+            public double Line3_12 {
+                get { try { return ((double)(this[this.tableFS8.Line3_12Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_12Column) || (((double)(this[this.tableFS8.Line3_12Column])) != value))) { this[this.tableFS8.Line3_12Column] = value; } }
+            }
+            public double Line3_13 {
+                get { try { return ((double)(this[this.tableFS8.Line3_13Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_13Column) || (((double)(this[this.tableFS8.Line3_13Column])) != value))) { this[this.tableFS8.Line3_13Column] = value; } }
+            }
+            public double Line3_14 {
+                get { try { return ((double)(this[this.tableFS8.Line3_14Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_14Column) || (((double)(this[this.tableFS8.Line3_14Column])) != value))) { this[this.tableFS8.Line3_14Column] = value; } }
+            }
+            public double Line3_15 {
+                get { try { return ((double)(this[this.tableFS8.Line3_15Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_15Column) || (((double)(this[this.tableFS8.Line3_15Column])) != value))) { this[this.tableFS8.Line3_15Column] = value; } }
+            }
+            public double Line3_22 {
+                get { try { return ((double)(this[this.tableFS8.Line3_22Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_22Column) || (((double)(this[this.tableFS8.Line3_22Column])) != value))) { this[this.tableFS8.Line3_22Column] = value; } }
+            }
+            public double Line3_25 {
+                get { try { return ((double)(this[this.tableFS8.Line3_25Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_25Column) || (((double)(this[this.tableFS8.Line3_25Column])) != value))) { this[this.tableFS8.Line3_25Column] = value; } }
+            }
+            public double Line3_26 {
+                get { try { return ((double)(this[this.tableFS8.Line3_26Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line3_26Column) || (((double)(this[this.tableFS8.Line3_26Column])) != value))) { this[this.tableFS8.Line3_26Column] = value; } }
+            }
+            public double LineC {
+                get { try { return ((double)(this[this.tableFS8.LineCColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.LineCColumn) || (((double)(this[this.tableFS8.LineCColumn])) != value))) { this[this.tableFS8.LineCColumn] = value; } }
+            }
+            public double LineD {
+                get { try { return ((double)(this[this.tableFS8.LineDColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.LineDColumn) || (((double)(this[this.tableFS8.LineDColumn])) != value))) { this[this.tableFS8.LineDColumn] = value; } }
+            }
+            public double LineE {
+                get { try { return ((double)(this[this.tableFS8.LineEColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.LineEColumn) || (((double)(this[this.tableFS8.LineEColumn])) != value))) { this[this.tableFS8.LineEColumn] = value; } }
+            }
+            public double Line5_4 {
+                get { try { return ((double)(this[this.tableFS8.Line5_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_4Column) || (((double)(this[this.tableFS8.Line5_4Column])) != value))) { this[this.tableFS8.Line5_4Column] = value; } }
+            }
+            public double Line5_5 {
+                get { try { return ((double)(this[this.tableFS8.Line5_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_5Column) || (((double)(this[this.tableFS8.Line5_5Column])) != value))) { this[this.tableFS8.Line5_5Column] = value; } }
+            }
+            public double Line5_6 {
+                get { try { return ((double)(this[this.tableFS8.Line5_6Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_6Column) || (((double)(this[this.tableFS8.Line5_6Column])) != value))) { this[this.tableFS8.Line5_6Column] = value; } }
+            }
+            public double Line5_7 {
+                get { try { return ((double)(this[this.tableFS8.Line5_7Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_7Column) || (((double)(this[this.tableFS8.Line5_7Column])) != value))) { this[this.tableFS8.Line5_7Column] = value; } }
+            }
+            public double Line5_8 {
+                get { try { return ((double)(this[this.tableFS8.Line5_8Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_8Column) || (((double)(this[this.tableFS8.Line5_8Column])) != value))) { this[this.tableFS8.Line5_8Column] = value; } }
+            }
+            public double Line5_9 {
+                get { try { return ((double)(this[this.tableFS8.Line5_9Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_9Column) || (((double)(this[this.tableFS8.Line5_9Column])) != value))) { this[this.tableFS8.Line5_9Column] = value; } }
+            }
+            public double Line5_10 {
+                get { try { return ((double)(this[this.tableFS8.Line5_10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_10Column) || (((double)(this[this.tableFS8.Line5_10Column])) != value))) { this[this.tableFS8.Line5_10Column] = value; } }
+            }
+            public double Line5_11 {
+                get { try { return ((double)(this[this.tableFS8.Line5_11Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_11Column) || (((double)(this[this.tableFS8.Line5_11Column])) != value))) { this[this.tableFS8.Line5_11Column] = value; } }
+            }
+            public double Line5_12 {
+                get { try { return ((double)(this[this.tableFS8.Line5_12Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_12Column) || (((double)(this[this.tableFS8.Line5_12Column])) != value))) { this[this.tableFS8.Line5_12Column] = value; } }
+            }
+            public double Line5_13 {
+                get { try { return ((double)(this[this.tableFS8.Line5_13Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_13Column) || (((double)(this[this.tableFS8.Line5_13Column])) != value))) { this[this.tableFS8.Line5_13Column] = value; } }
+            }
+            public double Line5_14 {
+                get { try { return ((double)(this[this.tableFS8.Line5_14Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_14Column) || (((double)(this[this.tableFS8.Line5_14Column])) != value))) { this[this.tableFS8.Line5_14Column] = value; } }
+            }
+            public double Line5_15 {
+                get { try { return ((double)(this[this.tableFS8.Line5_15Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_15Column) || (((double)(this[this.tableFS8.Line5_15Column])) != value))) { this[this.tableFS8.Line5_15Column] = value; } }
+            }
+            public double Line5_16 {
+                get { try { return ((double)(this[this.tableFS8.Line5_16Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_16Column) || (((double)(this[this.tableFS8.Line5_16Column])) != value))) { this[this.tableFS8.Line5_16Column] = value; } }
+            }
+            public double Line5_17 {
+                get { try { return ((double)(this[this.tableFS8.Line5_17Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_17Column) || (((double)(this[this.tableFS8.Line5_17Column])) != value))) { this[this.tableFS8.Line5_17Column] = value; } }
+            }
+            public double Line5_18 {
+                get { try { return ((double)(this[this.tableFS8.Line5_18Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_18Column) || (((double)(this[this.tableFS8.Line5_18Column])) != value))) { this[this.tableFS8.Line5_18Column] = value; } }
+            }
+            public double Line5_19 {
+                get { try { return ((double)(this[this.tableFS8.Line5_19Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_19Column) || (((double)(this[this.tableFS8.Line5_19Column])) != value))) { this[this.tableFS8.Line5_19Column] = value; } }
+            }
+            public double Line5_20 {
+                get { try { return ((double)(this[this.tableFS8.Line5_20Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_20Column) || (((double)(this[this.tableFS8.Line5_20Column])) != value))) { this[this.tableFS8.Line5_20Column] = value; } }
+            }
+            public double Line5_21 {
+                get { try { return ((double)(this[this.tableFS8.Line5_21Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_21Column) || (((double)(this[this.tableFS8.Line5_21Column])) != value))) { this[this.tableFS8.Line5_21Column] = value; } }
+            }
+            public double Line5_22 {
+                get { try { return ((double)(this[this.tableFS8.Line5_22Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_22Column) || (((double)(this[this.tableFS8.Line5_22Column])) != value))) { this[this.tableFS8.Line5_22Column] = value; } }
+            }
+            public double Line5_23 {
+                get { try { return ((double)(this[this.tableFS8.Line5_23Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_23Column) || (((double)(this[this.tableFS8.Line5_23Column])) != value))) { this[this.tableFS8.Line5_23Column] = value; } }
+            }
+            public double Line5_24 {
+                get { try { return ((double)(this[this.tableFS8.Line5_24Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_24Column) || (((double)(this[this.tableFS8.Line5_24Column])) != value))) { this[this.tableFS8.Line5_24Column] = value; } }
+            }
+            public double Line5_25 {
+                get { try { return ((double)(this[this.tableFS8.Line5_25Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_25Column) || (((double)(this[this.tableFS8.Line5_25Column])) != value))) { this[this.tableFS8.Line5_25Column] = value; } }
+            }
+            public double Line5_26 {
+                get { try { return ((double)(this[this.tableFS8.Line5_26Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_26Column) || (((double)(this[this.tableFS8.Line5_26Column])) != value))) { this[this.tableFS8.Line5_26Column] = value; } }
+            }
+            public double Line5_27 {
+                get { try { return ((double)(this[this.tableFS8.Line5_27Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_27Column) || (((double)(this[this.tableFS8.Line5_27Column])) != value))) { this[this.tableFS8.Line5_27Column] = value; } }
+            }
+            public double Line5_28 {
+                get { try { return ((double)(this[this.tableFS8.Line5_28Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_28Column) || (((double)(this[this.tableFS8.Line5_28Column])) != value))) { this[this.tableFS8.Line5_28Column] = value; } }
+            }
+            public double Line5_29 {
+                get { try { return ((double)(this[this.tableFS8.Line5_29Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_29Column) || (((double)(this[this.tableFS8.Line5_29Column])) != value))) { this[this.tableFS8.Line5_29Column] = value; } }
+            }
+            public double Line5_30 {
+                get { try { return ((double)(this[this.tableFS8.Line5_30Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_30Column) || (((double)(this[this.tableFS8.Line5_30Column])) != value))) { this[this.tableFS8.Line5_30Column] = value; } }
+            }
+            public double Line5_31 {
+                get { try { return ((double)(this[this.tableFS8.Line5_31Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_31Column) || (((double)(this[this.tableFS8.Line5_31Column])) != value))) { this[this.tableFS8.Line5_31Column] = value; } }
+            }
+            public double Line5_32 {
+                get { try { return ((double)(this[this.tableFS8.Line5_32Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_32Column) || (((double)(this[this.tableFS8.Line5_32Column])) != value))) { this[this.tableFS8.Line5_32Column] = value; } }
+            }
+            public double Line5_33 {
+                get { try { return ((double)(this[this.tableFS8.Line5_33Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_33Column) || (((double)(this[this.tableFS8.Line5_33Column])) != value))) { this[this.tableFS8.Line5_33Column] = value; } }
+            }
+            public double Line5_34 {
+                get { try { return ((double)(this[this.tableFS8.Line5_34Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_34Column) || (((double)(this[this.tableFS8.Line5_34Column])) != value))) { this[this.tableFS8.Line5_34Column] = value; } }
+            }
+            public double Line5_35 {
+                get { try { return ((double)(this[this.tableFS8.Line5_35Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_35Column) || (((double)(this[this.tableFS8.Line5_35Column])) != value))) { this[this.tableFS8.Line5_35Column] = value; } }
+            }
+            public double Line5_36 {
+                get { try { return ((double)(this[this.tableFS8.Line5_36Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_36Column) || (((double)(this[this.tableFS8.Line5_36Column])) != value))) { this[this.tableFS8.Line5_36Column] = value; } }
+            }
+            public double Line5_37 {
+                get { try { return ((double)(this[this.tableFS8.Line5_37Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_37Column) || (((double)(this[this.tableFS8.Line5_37Column])) != value))) { this[this.tableFS8.Line5_37Column] = value; } }
+            }
+            public double Line5_38 {
+                get { try { return ((double)(this[this.tableFS8.Line5_38Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_38Column) || (((double)(this[this.tableFS8.Line5_38Column])) != value))) { this[this.tableFS8.Line5_38Column] = value; } }
+            }
+            public double Line5_39 {
+                get { try { return ((double)(this[this.tableFS8.Line5_39Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_39Column) || (((double)(this[this.tableFS8.Line5_39Column])) != value))) { this[this.tableFS8.Line5_39Column] = value; } }
+            }
+            public double Line5_40 {
+                get { try { return ((double)(this[this.tableFS8.Line5_40Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_40Column) || (((double)(this[this.tableFS8.Line5_40Column])) != value))) { this[this.tableFS8.Line5_40Column] = value; } }
+            }
+            public double Line5_41 {
+                get { try { return ((double)(this[this.tableFS8.Line5_41Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_41Column) || (((double)(this[this.tableFS8.Line5_41Column])) != value))) { this[this.tableFS8.Line5_41Column] = value; } }
+            }
+            public double Line5_42 {
+                get { try { return ((double)(this[this.tableFS8.Line5_42Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_42Column) || (((double)(this[this.tableFS8.Line5_42Column])) != value))) { this[this.tableFS8.Line5_42Column] = value; } }
+            }
+            public double Line5_43 {
+                get { try { return ((double)(this[this.tableFS8.Line5_43Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_43Column) || (((double)(this[this.tableFS8.Line5_43Column])) != value))) { this[this.tableFS8.Line5_43Column] = value; } }
+            }
+            public double Line5_44 {
+                get { try { return ((double)(this[this.tableFS8.Line5_44Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_44Column) || (((double)(this[this.tableFS8.Line5_44Column])) != value))) { this[this.tableFS8.Line5_44Column] = value; } }
+            }
+            public double Line5_45 {
+                get { try { return ((double)(this[this.tableFS8.Line5_45Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_45Column) || (((double)(this[this.tableFS8.Line5_45Column])) != value))) { this[this.tableFS8.Line5_45Column] = value; } }
+            }
+            public double Line5_46 {
+                get { try { return ((double)(this[this.tableFS8.Line5_46Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_46Column) || (((double)(this[this.tableFS8.Line5_46Column])) != value))) { this[this.tableFS8.Line5_46Column] = value; } }
+            }
+            public double Line5_47 {
+                get { try { return ((double)(this[this.tableFS8.Line5_47Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_47Column) || (((double)(this[this.tableFS8.Line5_47Column])) != value))) { this[this.tableFS8.Line5_47Column] = value; } }
+            }
+            public double Line5_48 {
+                get { try { return ((double)(this[this.tableFS8.Line5_48Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_48Column) || (((double)(this[this.tableFS8.Line5_48Column])) != value))) { this[this.tableFS8.Line5_48Column] = value; } }
+            }
+            public double Line5_49 {
+                get { try { return ((double)(this[this.tableFS8.Line5_49Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_49Column) || (((double)(this[this.tableFS8.Line5_49Column])) != value))) { this[this.tableFS8.Line5_49Column] = value; } }
+            }
+            public double Line5_50 {
+                get { try { return ((double)(this[this.tableFS8.Line5_50Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_50Column) || (((double)(this[this.tableFS8.Line5_50Column])) != value))) { this[this.tableFS8.Line5_50Column] = value; } }
+            }
+            public double Line5_51 {
+                get { try { return ((double)(this[this.tableFS8.Line5_51Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_51Column) || (((double)(this[this.tableFS8.Line5_51Column])) != value))) { this[this.tableFS8.Line5_51Column] = value; } }
+            }
+            public double Line5_52 {
+                get { try { return ((double)(this[this.tableFS8.Line5_52Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_52Column) || (((double)(this[this.tableFS8.Line5_52Column])) != value))) { this[this.tableFS8.Line5_52Column] = value; } }
+            }
+            public double Line5_53 {
+                get { try { return ((double)(this[this.tableFS8.Line5_53Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_53Column) || (((double)(this[this.tableFS8.Line5_53Column])) != value))) { this[this.tableFS8.Line5_53Column] = value; } }
+            }
+            public double Line5_54 {
+                get { try { return ((double)(this[this.tableFS8.Line5_54Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_54Column) || (((double)(this[this.tableFS8.Line5_54Column])) != value))) { this[this.tableFS8.Line5_54Column] = value; } }
+            }
+            public double Line5_55 {
+                get { try { return ((double)(this[this.tableFS8.Line5_55Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_55Column) || (((double)(this[this.tableFS8.Line5_55Column])) != value))) { this[this.tableFS8.Line5_55Column] = value; } }
+            }
+            public double Line5_56 {
+                get { try { return ((double)(this[this.tableFS8.Line5_56Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_56Column) || (((double)(this[this.tableFS8.Line5_56Column])) != value))) { this[this.tableFS8.Line5_56Column] = value; } }
+            }
+            public double Line5_57 {
+                get { try { return ((double)(this[this.tableFS8.Line5_57Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_57Column) || (((double)(this[this.tableFS8.Line5_57Column])) != value))) { this[this.tableFS8.Line5_57Column] = value; } }
+            }
+            public double Line5_58 {
+                get { try { return ((double)(this[this.tableFS8.Line5_58Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_58Column) || (((double)(this[this.tableFS8.Line5_58Column])) != value))) { this[this.tableFS8.Line5_58Column] = value; } }
+            }
+            public double Line5_59 {
+                get { try { return ((double)(this[this.tableFS8.Line5_59Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_59Column) || (((double)(this[this.tableFS8.Line5_59Column])) != value))) { this[this.tableFS8.Line5_59Column] = value; } }
+            }
+            public double Line5_60 {
+                get { try { return ((double)(this[this.tableFS8.Line5_60Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_60Column) || (((double)(this[this.tableFS8.Line5_60Column])) != value))) { this[this.tableFS8.Line5_60Column] = value; } }
+            }
+            public double Line5_61 {
+                get { try { return ((double)(this[this.tableFS8.Line5_61Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_61Column) || (((double)(this[this.tableFS8.Line5_61Column])) != value))) { this[this.tableFS8.Line5_61Column] = value; } }
+            }
+            public double Line5_62 {
+                get { try { return ((double)(this[this.tableFS8.Line5_62Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_62Column) || (((double)(this[this.tableFS8.Line5_62Column])) != value))) { this[this.tableFS8.Line5_62Column] = value; } }
+            }
+            public double Line5_63 {
+                get { try { return ((double)(this[this.tableFS8.Line5_63Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_63Column) || (((double)(this[this.tableFS8.Line5_63Column])) != value))) { this[this.tableFS8.Line5_63Column] = value; } }
+            }
+            public double Line5_64 {
+                get { try { return ((double)(this[this.tableFS8.Line5_64Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_64Column) || (((double)(this[this.tableFS8.Line5_64Column])) != value))) { this[this.tableFS8.Line5_64Column] = value; } }
+            }
+            public double Line5_65 {
+                get { try { return ((double)(this[this.tableFS8.Line5_65Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_65Column) || (((double)(this[this.tableFS8.Line5_65Column])) != value))) { this[this.tableFS8.Line5_65Column] = value; } }
+            }
+            public double Line5_66 {
+                get { try { return ((double)(this[this.tableFS8.Line5_66Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_66Column) || (((double)(this[this.tableFS8.Line5_66Column])) != value))) { this[this.tableFS8.Line5_66Column] = value; } }
+            }
+            public double Line5_67 {
+                get { try { return ((double)(this[this.tableFS8.Line5_67Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_67Column) || (((double)(this[this.tableFS8.Line5_67Column])) != value))) { this[this.tableFS8.Line5_67Column] = value; } }
+            }
+            public double Line5_68 {
+                get { try { return ((double)(this[this.tableFS8.Line5_68Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_68Column) || (((double)(this[this.tableFS8.Line5_68Column])) != value))) { this[this.tableFS8.Line5_68Column] = value; } }
+            }
+            public double Line5_69 {
+                get { try { return ((double)(this[this.tableFS8.Line5_69Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_69Column) || (((double)(this[this.tableFS8.Line5_69Column])) != value))) { this[this.tableFS8.Line5_69Column] = value; } }
+            }
+            public double Line5_70 {
+                get { try { return ((double)(this[this.tableFS8.Line5_70Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_70Column) || (((double)(this[this.tableFS8.Line5_70Column])) != value))) { this[this.tableFS8.Line5_70Column] = value; } }
+            }
+            public double Line5_71 {
+                get { try { return ((double)(this[this.tableFS8.Line5_71Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_71Column) || (((double)(this[this.tableFS8.Line5_71Column])) != value))) { this[this.tableFS8.Line5_71Column] = value; } }
+            }
+            public double Line5_72 {
+                get { try { return ((double)(this[this.tableFS8.Line5_72Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_72Column) || (((double)(this[this.tableFS8.Line5_72Column])) != value))) { this[this.tableFS8.Line5_72Column] = value; } }
+            }
+            public double Line5_73 {
+                get { try { return ((double)(this[this.tableFS8.Line5_73Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_73Column) || (((double)(this[this.tableFS8.Line5_73Column])) != value))) { this[this.tableFS8.Line5_73Column] = value; } }
+            }
+            public double Line5_74 {
+                get { try { return ((double)(this[this.tableFS8.Line5_74Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_74Column) || (((double)(this[this.tableFS8.Line5_74Column])) != value))) { this[this.tableFS8.Line5_74Column] = value; } }
+            }
+            public double Line5_75 {
+                get { try { return ((double)(this[this.tableFS8.Line5_75Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_75Column) || (((double)(this[this.tableFS8.Line5_75Column])) != value))) { this[this.tableFS8.Line5_75Column] = value; } }
+            }
+            public double Line5_76 {
+                get { try { return ((double)(this[this.tableFS8.Line5_76Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_76Column) || (((double)(this[this.tableFS8.Line5_76Column])) != value))) { this[this.tableFS8.Line5_76Column] = value; } }
+            }
+            public double Line5_77 {
+                get { try { return ((double)(this[this.tableFS8.Line5_77Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_77Column) || (((double)(this[this.tableFS8.Line5_77Column])) != value))) { this[this.tableFS8.Line5_77Column] = value; } }
+            }
+            public double Line5_78 {
+                get { try { return ((double)(this[this.tableFS8.Line5_78Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_78Column) || (((double)(this[this.tableFS8.Line5_78Column])) != value))) { this[this.tableFS8.Line5_78Column] = value; } }
+            }
+            public double Line5_81 {
+                get { try { return ((double)(this[this.tableFS8.Line5_81Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_81Column) || (((double)(this[this.tableFS8.Line5_81Column])) != value))) { this[this.tableFS8.Line5_81Column] = value; } }
+            }
+            public double Line5_82 {
+                get { try { return ((double)(this[this.tableFS8.Line5_82Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_82Column) || (((double)(this[this.tableFS8.Line5_82Column])) != value))) { this[this.tableFS8.Line5_82Column] = value; } }
+            }
+            public double Line5_83 {
+                get { try { return ((double)(this[this.tableFS8.Line5_83Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_83Column) || (((double)(this[this.tableFS8.Line5_83Column])) != value))) { this[this.tableFS8.Line5_83Column] = value; } }
+            }
+            public double Line5_84 {
+                get { try { return ((double)(this[this.tableFS8.Line5_84Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_84Column) || (((double)(this[this.tableFS8.Line5_84Column])) != value))) { this[this.tableFS8.Line5_84Column] = value; } }
+            }
+            public double Line5_85 {
+                get { try { return ((double)(this[this.tableFS8.Line5_85Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_85Column) || (((double)(this[this.tableFS8.Line5_85Column])) != value))) { this[this.tableFS8.Line5_85Column] = value; } }
+            }
+            public double Line5_86 {
+                get { try { return ((double)(this[this.tableFS8.Line5_86Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_86Column) || (((double)(this[this.tableFS8.Line5_86Column])) != value))) { this[this.tableFS8.Line5_86Column] = value; } }
+            }
+            public double Line5_87 {
+                get { try { return ((double)(this[this.tableFS8.Line5_87Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_87Column) || (((double)(this[this.tableFS8.Line5_87Column])) != value))) { this[this.tableFS8.Line5_87Column] = value; } }
+            }
+            public double Line5_88 {
+                get { try { return ((double)(this[this.tableFS8.Line5_88Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_88Column) || (((double)(this[this.tableFS8.Line5_88Column])) != value))) { this[this.tableFS8.Line5_88Column] = value; } }
+            }
+            public double Line5_89 {
+                get { try { return ((double)(this[this.tableFS8.Line5_89Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_89Column) || (((double)(this[this.tableFS8.Line5_89Column])) != value))) { this[this.tableFS8.Line5_89Column] = value; } }
+            }
+            public double Line5_90 {
+                get { try { return ((double)(this[this.tableFS8.Line5_90Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_90Column) || (((double)(this[this.tableFS8.Line5_90Column])) != value))) { this[this.tableFS8.Line5_90Column] = value; } }
+            }
+            public double Line5_91 {
+                get { try { return ((double)(this[this.tableFS8.Line5_91Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_91Column) || (((double)(this[this.tableFS8.Line5_91Column])) != value))) { this[this.tableFS8.Line5_91Column] = value; } }
+            }
+            public double Line5_92 {
+                get { try { return ((double)(this[this.tableFS8.Line5_92Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_92Column) || (((double)(this[this.tableFS8.Line5_92Column])) != value))) { this[this.tableFS8.Line5_92Column] = value; } }
+            }
+            public double Line5_93 {
+                get { try { return ((double)(this[this.tableFS8.Line5_93Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_93Column) || (((double)(this[this.tableFS8.Line5_93Column])) != value))) { this[this.tableFS8.Line5_93Column] = value; } }
+            }
+            public double Line5_94 {
+                get { try { return ((double)(this[this.tableFS8.Line5_94Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_94Column) || (((double)(this[this.tableFS8.Line5_94Column])) != value))) { this[this.tableFS8.Line5_94Column] = value; } }
+            }
+            public double Line5_95 {
+                get { try { return ((double)(this[this.tableFS8.Line5_95Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_95Column) || (((double)(this[this.tableFS8.Line5_95Column])) != value))) { this[this.tableFS8.Line5_95Column] = value; } }
+            }
+            public double Line5_96 {
+                get { try { return ((double)(this[this.tableFS8.Line5_96Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_96Column) || (((double)(this[this.tableFS8.Line5_96Column])) != value))) { this[this.tableFS8.Line5_96Column] = value; } }
+            }
+            public double Line5_97 {
+                get { try { return ((double)(this[this.tableFS8.Line5_97Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_97Column) || (((double)(this[this.tableFS8.Line5_97Column])) != value))) { this[this.tableFS8.Line5_97Column] = value; } }
+            }
+            public double Line5_52_1 {
+                get { try { return ((double)(this[this.tableFS8.Line5_52_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_52_1Column) || (((double)(this[this.tableFS8.Line5_52_1Column])) != value))) { this[this.tableFS8.Line5_52_1Column] = value; } }
+            }
+            public double Line5_54_1 {
+                get { try { return ((double)(this[this.tableFS8.Line5_54_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_54_1Column) || (((double)(this[this.tableFS8.Line5_54_1Column])) != value))) { this[this.tableFS8.Line5_54_1Column] = value; } }
+            }
+            public double Line5_83_1 {
+                get { try { return ((double)(this[this.tableFS8.Line5_83_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8.Line5_83_1Column) || (((double)(this[this.tableFS8.Line5_83_1Column])) != value))) { this[this.tableFS8.Line5_83_1Column] = value; } }
+            }
+        }
+        public partial class FS8QDataTable : global::System.Data.TypedTableBase<FS8QRow> {
+            private global::System.Data.DataColumn columnL371;
+            private global::System.Data.DataColumn columnL373;
+            private global::System.Data.DataColumn columnLineB;
+            private global::System.Data.DataColumn columnLineC;
+            private global::System.Data.DataColumn columnLineD;
+            private global::System.Data.DataColumn columnLineE;
+            private global::System.Data.DataColumn columnLine2_1;
+            private global::System.Data.DataColumn columnLine2_2;
+            private global::System.Data.DataColumn columnLine2_3;
+            private global::System.Data.DataColumn columnLine2_4;
+            private global::System.Data.DataColumn columnLine2_5;
+            private global::System.Data.DataColumn columnLine2_6;
+            private global::System.Data.DataColumn columnLine2_7;
+            private global::System.Data.DataColumn columnLine2_8;
+            private global::System.Data.DataColumn columnLine2_9;
+            private global::System.Data.DataColumn columnLine2_10;
+            private global::System.Data.DataColumn columnLine2_11;
+            private global::System.Data.DataColumn columnLine2_12;
+            private global::System.Data.DataColumn columnLine2_13;
+            private global::System.Data.DataColumn columnLine2_14;
+            private global::System.Data.DataColumn columnLine2_15;
+            private global::System.Data.DataColumn columnLine2_16;
+            private global::System.Data.DataColumn columnLine2_17;
+            private global::System.Data.DataColumn columnLine2_18;
+            private global::System.Data.DataColumn columnLine2_19;
+            private global::System.Data.DataColumn columnLine2_20;
+            private global::System.Data.DataColumn columnLine2_21;
+            private global::System.Data.DataColumn columnLine2_22;
+            private global::System.Data.DataColumn columnLine2_23;
+            private global::System.Data.DataColumn columnLine2_24;
+            private global::System.Data.DataColumn columnLine2_25;
+            private global::System.Data.DataColumn columnLine2_26;
+            private global::System.Data.DataColumn columnLine2_27;
+            private global::System.Data.DataColumn columnLine2_28;
+            private global::System.Data.DataColumn columnLine2_29;
+            private global::System.Data.DataColumn columnLine2_30;
+            private global::System.Data.DataColumn columnLine2_31;
+            private global::System.Data.DataColumn columnLine2_32;
+            private global::System.Data.DataColumn columnLine2_33;
+            private global::System.Data.DataColumn columnLine2_34;
+            private global::System.Data.DataColumn columnLine2_35;
+            private global::System.Data.DataColumn columnLine2_36;
+            private global::System.Data.DataColumn columnLine2_37;
+            private global::System.Data.DataColumn columnLine2_38;
+            private global::System.Data.DataColumn columnLine2_39;
+            private global::System.Data.DataColumn columnLine2_40;
+            private global::System.Data.DataColumn columnLine2_41;
+            private global::System.Data.DataColumn columnLine2_42;
+            private global::System.Data.DataColumn columnLine3_1;
+            private global::System.Data.DataColumn columnLine3_2;
+            private global::System.Data.DataColumn columnLine3_3;
+            private global::System.Data.DataColumn columnLine3_4;
+            private global::System.Data.DataColumn columnLine3_5;
+            private global::System.Data.DataColumn columnLine3_6;
+            private global::System.Data.DataColumn columnLine3_7;
+            private global::System.Data.DataColumn columnLine3_8;
+            private global::System.Data.DataColumn columnLine3_9;
+            private global::System.Data.DataColumn columnLine3_10;
+            private global::System.Data.DataColumn columnLine3_11;
+            private global::System.Data.DataColumn columnLine3_12;
+            private global::System.Data.DataColumn columnLine3_13;
+            private global::System.Data.DataColumn columnLine3_14;
+            private global::System.Data.DataColumn columnLine3_15;
+            private global::System.Data.DataColumn columnLine4_1;
+            private global::System.Data.DataColumn columnLine4_2;
+            private global::System.Data.DataColumn columnLine4_3;
+            private global::System.Data.DataColumn columnLine4_4;
+            private global::System.Data.DataColumn columnLine4_5;
+            private global::System.Data.DataColumn columnLine4_6;
+            private global::System.Data.DataColumn columnLine4_7;
+            private global::System.Data.DataColumn columnLine4_8;
+            private global::System.Data.DataColumn columnLine4_9;
+            private global::System.Data.DataColumn columnLine4_10;
+            private global::System.Data.DataColumn columnLine4_11;
+            private global::System.Data.DataColumn columnLine4_12;
+            private global::System.Data.DataColumn columnLine4_13;
+            private global::System.Data.DataColumn columnLine4_14;
+            private global::System.Data.DataColumn columnLine4_15;
+            private global::System.Data.DataColumn columnLine4_16;
+            private global::System.Data.DataColumn columnLine4_17;
+            private global::System.Data.DataColumn columnLine4_18;
+            private global::System.Data.DataColumn columnLine4_19;
+            private global::System.Data.DataColumn columnLine4_20;
+            private global::System.Data.DataColumn columnLine4_21;
+            private global::System.Data.DataColumn columnLine4_22;
+            private global::System.Data.DataColumn columnLine4_23;
+            private global::System.Data.DataColumn columnLine4_24;
+            private global::System.Data.DataColumn columnLine4_25;
+            private global::System.Data.DataColumn columnLine4_26;
+            private global::System.Data.DataColumn columnLine4_27;
+            private global::System.Data.DataColumn columnLine4_28;
+            private global::System.Data.DataColumn columnLine4_29;
+            private global::System.Data.DataColumn columnLine4_30;
+            private global::System.Data.DataColumn columnLine4_31;
+            private global::System.Data.DataColumn columnLine4_32;
+            private global::System.Data.DataColumn columnLine4_33;
+            private global::System.Data.DataColumn columnLine4_34;
+            private global::System.Data.DataColumn columnLine4_35;
+            private global::System.Data.DataColumn columnLine4_36;
+            private global::System.Data.DataColumn columnLine4_37;
+            private global::System.Data.DataColumn columnLine4_38;
+            private global::System.Data.DataColumn columnLine4_39;
+            private global::System.Data.DataColumn columnLine4_40;
+            private global::System.Data.DataColumn columnLine4_41;
+            private global::System.Data.DataColumn columnLine4_42;
+            private global::System.Data.DataColumn columnLine4_43;
+            private global::System.Data.DataColumn columnLine4_44;
+            private global::System.Data.DataColumn columnLine4_45;
+            private global::System.Data.DataColumn columnLine4_46;
+            private global::System.Data.DataColumn columnLine4_47;
+            private global::System.Data.DataColumn columnLine4_48;
+            private global::System.Data.DataColumn columnLine4_49;
+            private global::System.Data.DataColumn columnLine4_50;
+            private global::System.Data.DataColumn columnLine4_51;
+            private global::System.Data.DataColumn columnLine4_52;
+            private global::System.Data.DataColumn columnLine4_53;
+            private global::System.Data.DataColumn columnLine4_54;
+            private global::System.Data.DataColumn columnLine4_55;
+            private global::System.Data.DataColumn columnLine4_56;
+            private global::System.Data.DataColumn columnLine4_57;
+            private global::System.Data.DataColumn columnLine4_58;
+            private global::System.Data.DataColumn columnLine4_59;
+            private global::System.Data.DataColumn columnLine4_60;
+            private global::System.Data.DataColumn columnLine4_61;
+            private global::System.Data.DataColumn columnLine4_62;
+            private global::System.Data.DataColumn columnLine4_63;
+            private global::System.Data.DataColumn columnLine4_64;
+            private global::System.Data.DataColumn columnLine4_65;
+            private global::System.Data.DataColumn columnLine4_66;
+            private global::System.Data.DataColumn columnLine4_67;
+            private global::System.Data.DataColumn columnLine4_68;
+            private global::System.Data.DataColumn columnLine4_69;
+            private global::System.Data.DataColumn columnLine4_70;
+            private global::System.Data.DataColumn columnLine4_71;
+            private global::System.Data.DataColumn columnLine4_72;
+            private global::System.Data.DataColumn columnLine4_73;
+            private global::System.Data.DataColumn columnLine4_74;
+            private global::System.Data.DataColumn columnLine4_75;
+            private global::System.Data.DataColumn columnLine4_76;
+            private global::System.Data.DataColumn columnLine4_79;
+            private global::System.Data.DataColumn columnLine4_80;
+            private global::System.Data.DataColumn columnLine4_81;
+            private global::System.Data.DataColumn columnLine4_82;
+            private global::System.Data.DataColumn columnLine4_83;
+            private global::System.Data.DataColumn columnLine4_84;
+            private global::System.Data.DataColumn columnLine4_85;
+            private global::System.Data.DataColumn columnLine4_86;
+            private global::System.Data.DataColumn columnLine4_87;
+            private global::System.Data.DataColumn columnLine4_88;
+            private global::System.Data.DataColumn columnLine4_89;
+            private global::System.Data.DataColumn columnLine4_90;
+            private global::System.Data.DataColumn columnLine4_91;
+            private global::System.Data.DataColumn columnLine4_92;
+            private global::System.Data.DataColumn columnLine4_93;
+            private global::System.Data.DataColumn columnLine4_94;
+            private global::System.Data.DataColumn columnLine4_95;
+            private global::System.Data.DataColumn columnLine4_22215;
+            private global::System.Data.DataColumn columnLine4_53_1;
+            private global::System.Data.DataColumn columnLine4_81_1;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FS8QDataTable() {
+                this.TableName = "FS8Q";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn L371Column { get { return this.columnL371; } }
+            public global::System.Data.DataColumn L373Column { get { return this.columnL373; } }
+            public global::System.Data.DataColumn LineBColumn { get { return this.columnLineB; } }
+            public global::System.Data.DataColumn LineCColumn { get { return this.columnLineC; } }
+            public global::System.Data.DataColumn LineDColumn { get { return this.columnLineD; } }
+            public global::System.Data.DataColumn LineEColumn { get { return this.columnLineE; } }
+            public global::System.Data.DataColumn Line2_1Column { get { return this.columnLine2_1; } }
+            public global::System.Data.DataColumn Line2_2Column { get { return this.columnLine2_2; } }
+            public global::System.Data.DataColumn Line2_3Column { get { return this.columnLine2_3; } }
+            public global::System.Data.DataColumn Line2_4Column { get { return this.columnLine2_4; } }
+            public global::System.Data.DataColumn Line2_5Column { get { return this.columnLine2_5; } }
+            public global::System.Data.DataColumn Line2_6Column { get { return this.columnLine2_6; } }
+            public global::System.Data.DataColumn Line2_7Column { get { return this.columnLine2_7; } }
+            public global::System.Data.DataColumn Line2_8Column { get { return this.columnLine2_8; } }
+            public global::System.Data.DataColumn Line2_9Column { get { return this.columnLine2_9; } }
+            public global::System.Data.DataColumn Line2_10Column { get { return this.columnLine2_10; } }
+            public global::System.Data.DataColumn Line2_11Column { get { return this.columnLine2_11; } }
+            public global::System.Data.DataColumn Line2_12Column { get { return this.columnLine2_12; } }
+            public global::System.Data.DataColumn Line2_13Column { get { return this.columnLine2_13; } }
+            public global::System.Data.DataColumn Line2_14Column { get { return this.columnLine2_14; } }
+            public global::System.Data.DataColumn Line2_15Column { get { return this.columnLine2_15; } }
+            public global::System.Data.DataColumn Line2_16Column { get { return this.columnLine2_16; } }
+            public global::System.Data.DataColumn Line2_17Column { get { return this.columnLine2_17; } }
+            public global::System.Data.DataColumn Line2_18Column { get { return this.columnLine2_18; } }
+            public global::System.Data.DataColumn Line2_19Column { get { return this.columnLine2_19; } }
+            public global::System.Data.DataColumn Line2_20Column { get { return this.columnLine2_20; } }
+            public global::System.Data.DataColumn Line2_21Column { get { return this.columnLine2_21; } }
+            public global::System.Data.DataColumn Line2_22Column { get { return this.columnLine2_22; } }
+            public global::System.Data.DataColumn Line2_23Column { get { return this.columnLine2_23; } }
+            public global::System.Data.DataColumn Line2_24Column { get { return this.columnLine2_24; } }
+            public global::System.Data.DataColumn Line2_25Column { get { return this.columnLine2_25; } }
+            public global::System.Data.DataColumn Line2_26Column { get { return this.columnLine2_26; } }
+            public global::System.Data.DataColumn Line2_27Column { get { return this.columnLine2_27; } }
+            public global::System.Data.DataColumn Line2_28Column { get { return this.columnLine2_28; } }
+            public global::System.Data.DataColumn Line2_29Column { get { return this.columnLine2_29; } }
+            public global::System.Data.DataColumn Line2_30Column { get { return this.columnLine2_30; } }
+            public global::System.Data.DataColumn Line2_31Column { get { return this.columnLine2_31; } }
+            public global::System.Data.DataColumn Line2_32Column { get { return this.columnLine2_32; } }
+            public global::System.Data.DataColumn Line2_33Column { get { return this.columnLine2_33; } }
+            public global::System.Data.DataColumn Line2_34Column { get { return this.columnLine2_34; } }
+            public global::System.Data.DataColumn Line2_35Column { get { return this.columnLine2_35; } }
+            public global::System.Data.DataColumn Line2_36Column { get { return this.columnLine2_36; } }
+            public global::System.Data.DataColumn Line2_37Column { get { return this.columnLine2_37; } }
+            public global::System.Data.DataColumn Line2_38Column { get { return this.columnLine2_38; } }
+            public global::System.Data.DataColumn Line2_39Column { get { return this.columnLine2_39; } }
+            public global::System.Data.DataColumn Line2_40Column { get { return this.columnLine2_40; } }
+            public global::System.Data.DataColumn Line2_41Column { get { return this.columnLine2_41; } }
+            public global::System.Data.DataColumn Line2_42Column { get { return this.columnLine2_42; } }
+            public global::System.Data.DataColumn Line3_1Column { get { return this.columnLine3_1; } }
+            public global::System.Data.DataColumn Line3_2Column { get { return this.columnLine3_2; } }
+            public global::System.Data.DataColumn Line3_3Column { get { return this.columnLine3_3; } }
+            public global::System.Data.DataColumn Line3_4Column { get { return this.columnLine3_4; } }
+            public global::System.Data.DataColumn Line3_5Column { get { return this.columnLine3_5; } }
+            public global::System.Data.DataColumn Line3_6Column { get { return this.columnLine3_6; } }
+            public global::System.Data.DataColumn Line3_7Column { get { return this.columnLine3_7; } }
+            public global::System.Data.DataColumn Line3_8Column { get { return this.columnLine3_8; } }
+            public global::System.Data.DataColumn Line3_9Column { get { return this.columnLine3_9; } }
+            public global::System.Data.DataColumn Line3_10Column { get { return this.columnLine3_10; } }
+            public global::System.Data.DataColumn Line3_11Column { get { return this.columnLine3_11; } }
+            public global::System.Data.DataColumn Line3_12Column { get { return this.columnLine3_12; } }
+            public global::System.Data.DataColumn Line3_13Column { get { return this.columnLine3_13; } }
+            public global::System.Data.DataColumn Line3_14Column { get { return this.columnLine3_14; } }
+            public global::System.Data.DataColumn Line3_15Column { get { return this.columnLine3_15; } }
+            public global::System.Data.DataColumn Line4_1Column { get { return this.columnLine4_1; } }
+            public global::System.Data.DataColumn Line4_2Column { get { return this.columnLine4_2; } }
+            public global::System.Data.DataColumn Line4_3Column { get { return this.columnLine4_3; } }
+            public global::System.Data.DataColumn Line4_4Column { get { return this.columnLine4_4; } }
+            public global::System.Data.DataColumn Line4_5Column { get { return this.columnLine4_5; } }
+            public global::System.Data.DataColumn Line4_6Column { get { return this.columnLine4_6; } }
+            public global::System.Data.DataColumn Line4_7Column { get { return this.columnLine4_7; } }
+            public global::System.Data.DataColumn Line4_8Column { get { return this.columnLine4_8; } }
+            public global::System.Data.DataColumn Line4_9Column { get { return this.columnLine4_9; } }
+            public global::System.Data.DataColumn Line4_10Column { get { return this.columnLine4_10; } }
+            public global::System.Data.DataColumn Line4_11Column { get { return this.columnLine4_11; } }
+            public global::System.Data.DataColumn Line4_12Column { get { return this.columnLine4_12; } }
+            public global::System.Data.DataColumn Line4_13Column { get { return this.columnLine4_13; } }
+            public global::System.Data.DataColumn Line4_14Column { get { return this.columnLine4_14; } }
+            public global::System.Data.DataColumn Line4_15Column { get { return this.columnLine4_15; } }
+            public global::System.Data.DataColumn Line4_16Column { get { return this.columnLine4_16; } }
+            public global::System.Data.DataColumn Line4_17Column { get { return this.columnLine4_17; } }
+            public global::System.Data.DataColumn Line4_18Column { get { return this.columnLine4_18; } }
+            public global::System.Data.DataColumn Line4_19Column { get { return this.columnLine4_19; } }
+            public global::System.Data.DataColumn Line4_20Column { get { return this.columnLine4_20; } }
+            public global::System.Data.DataColumn Line4_21Column { get { return this.columnLine4_21; } }
+            public global::System.Data.DataColumn Line4_22Column { get { return this.columnLine4_22; } }
+            public global::System.Data.DataColumn Line4_23Column { get { return this.columnLine4_23; } }
+            public global::System.Data.DataColumn Line4_24Column { get { return this.columnLine4_24; } }
+            public global::System.Data.DataColumn Line4_25Column { get { return this.columnLine4_25; } }
+            public global::System.Data.DataColumn Line4_26Column { get { return this.columnLine4_26; } }
+            public global::System.Data.DataColumn Line4_27Column { get { return this.columnLine4_27; } }
+            public global::System.Data.DataColumn Line4_28Column { get { return this.columnLine4_28; } }
+            public global::System.Data.DataColumn Line4_29Column { get { return this.columnLine4_29; } }
+            public global::System.Data.DataColumn Line4_30Column { get { return this.columnLine4_30; } }
+            public global::System.Data.DataColumn Line4_31Column { get { return this.columnLine4_31; } }
+            public global::System.Data.DataColumn Line4_32Column { get { return this.columnLine4_32; } }
+            public global::System.Data.DataColumn Line4_33Column { get { return this.columnLine4_33; } }
+            public global::System.Data.DataColumn Line4_34Column { get { return this.columnLine4_34; } }
+            public global::System.Data.DataColumn Line4_35Column { get { return this.columnLine4_35; } }
+            public global::System.Data.DataColumn Line4_36Column { get { return this.columnLine4_36; } }
+            public global::System.Data.DataColumn Line4_37Column { get { return this.columnLine4_37; } }
+            public global::System.Data.DataColumn Line4_38Column { get { return this.columnLine4_38; } }
+            public global::System.Data.DataColumn Line4_39Column { get { return this.columnLine4_39; } }
+            public global::System.Data.DataColumn Line4_40Column { get { return this.columnLine4_40; } }
+            public global::System.Data.DataColumn Line4_41Column { get { return this.columnLine4_41; } }
+            public global::System.Data.DataColumn Line4_42Column { get { return this.columnLine4_42; } }
+            public global::System.Data.DataColumn Line4_43Column { get { return this.columnLine4_43; } }
+            public global::System.Data.DataColumn Line4_44Column { get { return this.columnLine4_44; } }
+            public global::System.Data.DataColumn Line4_45Column { get { return this.columnLine4_45; } }
+            public global::System.Data.DataColumn Line4_46Column { get { return this.columnLine4_46; } }
+            public global::System.Data.DataColumn Line4_47Column { get { return this.columnLine4_47; } }
+            public global::System.Data.DataColumn Line4_48Column { get { return this.columnLine4_48; } }
+            public global::System.Data.DataColumn Line4_49Column { get { return this.columnLine4_49; } }
+            public global::System.Data.DataColumn Line4_50Column { get { return this.columnLine4_50; } }
+            public global::System.Data.DataColumn Line4_51Column { get { return this.columnLine4_51; } }
+            public global::System.Data.DataColumn Line4_52Column { get { return this.columnLine4_52; } }
+            public global::System.Data.DataColumn Line4_53Column { get { return this.columnLine4_53; } }
+            public global::System.Data.DataColumn Line4_54Column { get { return this.columnLine4_54; } }
+            public global::System.Data.DataColumn Line4_55Column { get { return this.columnLine4_55; } }
+            public global::System.Data.DataColumn Line4_56Column { get { return this.columnLine4_56; } }
+            public global::System.Data.DataColumn Line4_57Column { get { return this.columnLine4_57; } }
+            public global::System.Data.DataColumn Line4_58Column { get { return this.columnLine4_58; } }
+            public global::System.Data.DataColumn Line4_59Column { get { return this.columnLine4_59; } }
+            public global::System.Data.DataColumn Line4_60Column { get { return this.columnLine4_60; } }
+            public global::System.Data.DataColumn Line4_61Column { get { return this.columnLine4_61; } }
+            public global::System.Data.DataColumn Line4_62Column { get { return this.columnLine4_62; } }
+            public global::System.Data.DataColumn Line4_63Column { get { return this.columnLine4_63; } }
+            public global::System.Data.DataColumn Line4_64Column { get { return this.columnLine4_64; } }
+            public global::System.Data.DataColumn Line4_65Column { get { return this.columnLine4_65; } }
+            public global::System.Data.DataColumn Line4_66Column { get { return this.columnLine4_66; } }
+            public global::System.Data.DataColumn Line4_67Column { get { return this.columnLine4_67; } }
+            public global::System.Data.DataColumn Line4_68Column { get { return this.columnLine4_68; } }
+            public global::System.Data.DataColumn Line4_69Column { get { return this.columnLine4_69; } }
+            public global::System.Data.DataColumn Line4_70Column { get { return this.columnLine4_70; } }
+            public global::System.Data.DataColumn Line4_71Column { get { return this.columnLine4_71; } }
+            public global::System.Data.DataColumn Line4_72Column { get { return this.columnLine4_72; } }
+            public global::System.Data.DataColumn Line4_73Column { get { return this.columnLine4_73; } }
+            public global::System.Data.DataColumn Line4_74Column { get { return this.columnLine4_74; } }
+            public global::System.Data.DataColumn Line4_75Column { get { return this.columnLine4_75; } }
+            public global::System.Data.DataColumn Line4_76Column { get { return this.columnLine4_76; } }
+            public global::System.Data.DataColumn Line4_79Column { get { return this.columnLine4_79; } }
+            public global::System.Data.DataColumn Line4_80Column { get { return this.columnLine4_80; } }
+            public global::System.Data.DataColumn Line4_81Column { get { return this.columnLine4_81; } }
+            public global::System.Data.DataColumn Line4_82Column { get { return this.columnLine4_82; } }
+            public global::System.Data.DataColumn Line4_83Column { get { return this.columnLine4_83; } }
+            public global::System.Data.DataColumn Line4_84Column { get { return this.columnLine4_84; } }
+            public global::System.Data.DataColumn Line4_85Column { get { return this.columnLine4_85; } }
+            public global::System.Data.DataColumn Line4_86Column { get { return this.columnLine4_86; } }
+            public global::System.Data.DataColumn Line4_87Column { get { return this.columnLine4_87; } }
+            public global::System.Data.DataColumn Line4_88Column { get { return this.columnLine4_88; } }
+            public global::System.Data.DataColumn Line4_89Column { get { return this.columnLine4_89; } }
+            public global::System.Data.DataColumn Line4_90Column { get { return this.columnLine4_90; } }
+            public global::System.Data.DataColumn Line4_91Column { get { return this.columnLine4_91; } }
+            public global::System.Data.DataColumn Line4_92Column { get { return this.columnLine4_92; } }
+            public global::System.Data.DataColumn Line4_93Column { get { return this.columnLine4_93; } }
+            public global::System.Data.DataColumn Line4_94Column { get { return this.columnLine4_94; } }
+            public global::System.Data.DataColumn Line4_95Column { get { return this.columnLine4_95; } }
+            public global::System.Data.DataColumn Line4_22215Column { get { return this.columnLine4_22215; } }
+            public global::System.Data.DataColumn Line4_53_1Column { get { return this.columnLine4_53_1; } }
+            public global::System.Data.DataColumn Line4_81_1Column { get { return this.columnLine4_81_1; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public FS8QRow this[int index] { get { return ((FS8QRow)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnL371 = base.Columns["L371"];
+                this.columnL373 = base.Columns["L373"];
+                this.columnLineB = base.Columns["LineB"];
+                this.columnLineC = base.Columns["LineC"];
+                this.columnLineD = base.Columns["LineD"];
+                this.columnLineE = base.Columns["LineE"];
+                this.columnLine2_1 = base.Columns["Line2_1"];
+                this.columnLine2_2 = base.Columns["Line2_2"];
+                this.columnLine2_3 = base.Columns["Line2_3"];
+                this.columnLine2_4 = base.Columns["Line2_4"];
+                this.columnLine2_5 = base.Columns["Line2_5"];
+                this.columnLine2_6 = base.Columns["Line2_6"];
+                this.columnLine2_7 = base.Columns["Line2_7"];
+                this.columnLine2_8 = base.Columns["Line2_8"];
+                this.columnLine2_9 = base.Columns["Line2_9"];
+                this.columnLine2_10 = base.Columns["Line2_10"];
+                this.columnLine2_11 = base.Columns["Line2_11"];
+                this.columnLine2_12 = base.Columns["Line2_12"];
+                this.columnLine2_13 = base.Columns["Line2_13"];
+                this.columnLine2_14 = base.Columns["Line2_14"];
+                this.columnLine2_15 = base.Columns["Line2_15"];
+                this.columnLine2_16 = base.Columns["Line2_16"];
+                this.columnLine2_17 = base.Columns["Line2_17"];
+                this.columnLine2_18 = base.Columns["Line2_18"];
+                this.columnLine2_19 = base.Columns["Line2_19"];
+                this.columnLine2_20 = base.Columns["Line2_20"];
+                this.columnLine2_21 = base.Columns["Line2_21"];
+                this.columnLine2_22 = base.Columns["Line2_22"];
+                this.columnLine2_23 = base.Columns["Line2_23"];
+                this.columnLine2_24 = base.Columns["Line2_24"];
+                this.columnLine2_25 = base.Columns["Line2_25"];
+                this.columnLine2_26 = base.Columns["Line2_26"];
+                this.columnLine2_27 = base.Columns["Line2_27"];
+                this.columnLine2_28 = base.Columns["Line2_28"];
+                this.columnLine2_29 = base.Columns["Line2_29"];
+                this.columnLine2_30 = base.Columns["Line2_30"];
+                this.columnLine2_31 = base.Columns["Line2_31"];
+                this.columnLine2_32 = base.Columns["Line2_32"];
+                this.columnLine2_33 = base.Columns["Line2_33"];
+                this.columnLine2_34 = base.Columns["Line2_34"];
+                this.columnLine2_35 = base.Columns["Line2_35"];
+                this.columnLine2_36 = base.Columns["Line2_36"];
+                this.columnLine2_37 = base.Columns["Line2_37"];
+                this.columnLine2_38 = base.Columns["Line2_38"];
+                this.columnLine2_39 = base.Columns["Line2_39"];
+                this.columnLine2_40 = base.Columns["Line2_40"];
+                this.columnLine2_41 = base.Columns["Line2_41"];
+                this.columnLine2_42 = base.Columns["Line2_42"];
+                this.columnLine3_1 = base.Columns["Line3_1"];
+                this.columnLine3_2 = base.Columns["Line3_2"];
+                this.columnLine3_3 = base.Columns["Line3_3"];
+                this.columnLine3_4 = base.Columns["Line3_4"];
+                this.columnLine3_5 = base.Columns["Line3_5"];
+                this.columnLine3_6 = base.Columns["Line3_6"];
+                this.columnLine3_7 = base.Columns["Line3_7"];
+                this.columnLine3_8 = base.Columns["Line3_8"];
+                this.columnLine3_9 = base.Columns["Line3_9"];
+                this.columnLine3_10 = base.Columns["Line3_10"];
+                this.columnLine3_11 = base.Columns["Line3_11"];
+                this.columnLine3_12 = base.Columns["Line3_12"];
+                this.columnLine3_13 = base.Columns["Line3_13"];
+                this.columnLine3_14 = base.Columns["Line3_14"];
+                this.columnLine3_15 = base.Columns["Line3_15"];
+                this.columnLine4_1 = base.Columns["Line4_1"];
+                this.columnLine4_2 = base.Columns["Line4_2"];
+                this.columnLine4_3 = base.Columns["Line4_3"];
+                this.columnLine4_4 = base.Columns["Line4_4"];
+                this.columnLine4_5 = base.Columns["Line4_5"];
+                this.columnLine4_6 = base.Columns["Line4_6"];
+                this.columnLine4_7 = base.Columns["Line4_7"];
+                this.columnLine4_8 = base.Columns["Line4_8"];
+                this.columnLine4_9 = base.Columns["Line4_9"];
+                this.columnLine4_10 = base.Columns["Line4_10"];
+                this.columnLine4_11 = base.Columns["Line4_11"];
+                this.columnLine4_12 = base.Columns["Line4_12"];
+                this.columnLine4_13 = base.Columns["Line4_13"];
+                this.columnLine4_14 = base.Columns["Line4_14"];
+                this.columnLine4_15 = base.Columns["Line4_15"];
+                this.columnLine4_16 = base.Columns["Line4_16"];
+                this.columnLine4_17 = base.Columns["Line4_17"];
+                this.columnLine4_18 = base.Columns["Line4_18"];
+                this.columnLine4_19 = base.Columns["Line4_19"];
+                this.columnLine4_20 = base.Columns["Line4_20"];
+                this.columnLine4_21 = base.Columns["Line4_21"];
+                this.columnLine4_22 = base.Columns["Line4_22"];
+                this.columnLine4_23 = base.Columns["Line4_23"];
+                this.columnLine4_24 = base.Columns["Line4_24"];
+                this.columnLine4_25 = base.Columns["Line4_25"];
+                this.columnLine4_26 = base.Columns["Line4_26"];
+                this.columnLine4_27 = base.Columns["Line4_27"];
+                this.columnLine4_28 = base.Columns["Line4_28"];
+                this.columnLine4_29 = base.Columns["Line4_29"];
+                this.columnLine4_30 = base.Columns["Line4_30"];
+                this.columnLine4_31 = base.Columns["Line4_31"];
+                this.columnLine4_32 = base.Columns["Line4_32"];
+                this.columnLine4_33 = base.Columns["Line4_33"];
+                this.columnLine4_34 = base.Columns["Line4_34"];
+                this.columnLine4_35 = base.Columns["Line4_35"];
+                this.columnLine4_36 = base.Columns["Line4_36"];
+                this.columnLine4_37 = base.Columns["Line4_37"];
+                this.columnLine4_38 = base.Columns["Line4_38"];
+                this.columnLine4_39 = base.Columns["Line4_39"];
+                this.columnLine4_40 = base.Columns["Line4_40"];
+                this.columnLine4_41 = base.Columns["Line4_41"];
+                this.columnLine4_42 = base.Columns["Line4_42"];
+                this.columnLine4_43 = base.Columns["Line4_43"];
+                this.columnLine4_44 = base.Columns["Line4_44"];
+                this.columnLine4_45 = base.Columns["Line4_45"];
+                this.columnLine4_46 = base.Columns["Line4_46"];
+                this.columnLine4_47 = base.Columns["Line4_47"];
+                this.columnLine4_48 = base.Columns["Line4_48"];
+                this.columnLine4_49 = base.Columns["Line4_49"];
+                this.columnLine4_50 = base.Columns["Line4_50"];
+                this.columnLine4_51 = base.Columns["Line4_51"];
+                this.columnLine4_52 = base.Columns["Line4_52"];
+                this.columnLine4_53 = base.Columns["Line4_53"];
+                this.columnLine4_54 = base.Columns["Line4_54"];
+                this.columnLine4_55 = base.Columns["Line4_55"];
+                this.columnLine4_56 = base.Columns["Line4_56"];
+                this.columnLine4_57 = base.Columns["Line4_57"];
+                this.columnLine4_58 = base.Columns["Line4_58"];
+                this.columnLine4_59 = base.Columns["Line4_59"];
+                this.columnLine4_60 = base.Columns["Line4_60"];
+                this.columnLine4_61 = base.Columns["Line4_61"];
+                this.columnLine4_62 = base.Columns["Line4_62"];
+                this.columnLine4_63 = base.Columns["Line4_63"];
+                this.columnLine4_64 = base.Columns["Line4_64"];
+                this.columnLine4_65 = base.Columns["Line4_65"];
+                this.columnLine4_66 = base.Columns["Line4_66"];
+                this.columnLine4_67 = base.Columns["Line4_67"];
+                this.columnLine4_68 = base.Columns["Line4_68"];
+                this.columnLine4_69 = base.Columns["Line4_69"];
+                this.columnLine4_70 = base.Columns["Line4_70"];
+                this.columnLine4_71 = base.Columns["Line4_71"];
+                this.columnLine4_72 = base.Columns["Line4_72"];
+                this.columnLine4_73 = base.Columns["Line4_73"];
+                this.columnLine4_74 = base.Columns["Line4_74"];
+                this.columnLine4_75 = base.Columns["Line4_75"];
+                this.columnLine4_76 = base.Columns["Line4_76"];
+                this.columnLine4_79 = base.Columns["Line4_79"];
+                this.columnLine4_80 = base.Columns["Line4_80"];
+                this.columnLine4_81 = base.Columns["Line4_81"];
+                this.columnLine4_82 = base.Columns["Line4_82"];
+                this.columnLine4_83 = base.Columns["Line4_83"];
+                this.columnLine4_84 = base.Columns["Line4_84"];
+                this.columnLine4_85 = base.Columns["Line4_85"];
+                this.columnLine4_86 = base.Columns["Line4_86"];
+                this.columnLine4_87 = base.Columns["Line4_87"];
+                this.columnLine4_88 = base.Columns["Line4_88"];
+                this.columnLine4_89 = base.Columns["Line4_89"];
+                this.columnLine4_90 = base.Columns["Line4_90"];
+                this.columnLine4_91 = base.Columns["Line4_91"];
+                this.columnLine4_92 = base.Columns["Line4_92"];
+                this.columnLine4_93 = base.Columns["Line4_93"];
+                this.columnLine4_94 = base.Columns["Line4_94"];
+                this.columnLine4_95 = base.Columns["Line4_95"];
+                this.columnLine4_22215 = base.Columns["Line4_22215"];
+                this.columnLine4_53_1 = base.Columns["Line4_53_1"];
+                this.columnLine4_81_1 = base.Columns["Line4_81_1"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnL371 = new global::System.Data.DataColumn("L371", typeof(double)));
+                base.Columns.Add(this.columnL373 = new global::System.Data.DataColumn("L373", typeof(double)));
+                base.Columns.Add(this.columnLineB = new global::System.Data.DataColumn("LineB", typeof(double)));
+                this.columnLineB.DefaultValue = ((double)(73200));
+                base.Columns.Add(this.columnLineC = new global::System.Data.DataColumn("LineC", typeof(double)));
+                this.columnLineC.DefaultValue = ((double)(68500));
+                base.Columns.Add(this.columnLineD = new global::System.Data.DataColumn("LineD", typeof(double)));
+                this.columnLineD.DefaultValue = ((double)(3500));
+                base.Columns.Add(this.columnLineE = new global::System.Data.DataColumn("LineE", typeof(double)));
+                this.columnLineE.DefaultValue = ((double)(4700));
+                base.Columns.Add(this.columnLine2_1 = new global::System.Data.DataColumn("Line2_1", typeof(double)));
+                base.Columns.Add(this.columnLine2_2 = new global::System.Data.DataColumn("Line2_2", typeof(double)));
+                base.Columns.Add(this.columnLine2_3 = new global::System.Data.DataColumn("Line2_3", typeof(double)));
+                base.Columns.Add(this.columnLine2_4 = new global::System.Data.DataColumn("Line2_4", typeof(double)));
+                base.Columns.Add(this.columnLine2_5 = new global::System.Data.DataColumn("Line2_5", typeof(double)));
+                base.Columns.Add(this.columnLine2_6 = new global::System.Data.DataColumn("Line2_6", typeof(double)));
+                base.Columns.Add(this.columnLine2_7 = new global::System.Data.DataColumn("Line2_7", typeof(double)));
+                base.Columns.Add(this.columnLine2_8 = new global::System.Data.DataColumn("Line2_8", typeof(double)));
+                base.Columns.Add(this.columnLine2_9 = new global::System.Data.DataColumn("Line2_9", typeof(double)));
+                base.Columns.Add(this.columnLine2_10 = new global::System.Data.DataColumn("Line2_10", typeof(double)));
+                base.Columns.Add(this.columnLine2_11 = new global::System.Data.DataColumn("Line2_11", typeof(double)));
+                base.Columns.Add(this.columnLine2_12 = new global::System.Data.DataColumn("Line2_12", typeof(double)));
+                base.Columns.Add(this.columnLine2_13 = new global::System.Data.DataColumn("Line2_13", typeof(double)));
+                base.Columns.Add(this.columnLine2_14 = new global::System.Data.DataColumn("Line2_14", typeof(double)));
+                base.Columns.Add(this.columnLine2_15 = new global::System.Data.DataColumn("Line2_15", typeof(double)));
+                base.Columns.Add(this.columnLine2_16 = new global::System.Data.DataColumn("Line2_16", typeof(double)));
+                base.Columns.Add(this.columnLine2_17 = new global::System.Data.DataColumn("Line2_17", typeof(double)));
+                base.Columns.Add(this.columnLine2_18 = new global::System.Data.DataColumn("Line2_18", typeof(double)));
+                base.Columns.Add(this.columnLine2_19 = new global::System.Data.DataColumn("Line2_19", typeof(double)));
+                base.Columns.Add(this.columnLine2_20 = new global::System.Data.DataColumn("Line2_20", typeof(double)));
+                base.Columns.Add(this.columnLine2_21 = new global::System.Data.DataColumn("Line2_21", typeof(double)));
+                base.Columns.Add(this.columnLine2_22 = new global::System.Data.DataColumn("Line2_22", typeof(double)));
+                base.Columns.Add(this.columnLine2_23 = new global::System.Data.DataColumn("Line2_23", typeof(double)));
+                base.Columns.Add(this.columnLine2_24 = new global::System.Data.DataColumn("Line2_24", typeof(double)));
+                base.Columns.Add(this.columnLine2_25 = new global::System.Data.DataColumn("Line2_25", typeof(double)));
+                base.Columns.Add(this.columnLine2_26 = new global::System.Data.DataColumn("Line2_26", typeof(double)));
+                base.Columns.Add(this.columnLine2_27 = new global::System.Data.DataColumn("Line2_27", typeof(double)));
+                base.Columns.Add(this.columnLine2_28 = new global::System.Data.DataColumn("Line2_28", typeof(double)));
+                base.Columns.Add(this.columnLine2_29 = new global::System.Data.DataColumn("Line2_29", typeof(double)));
+                base.Columns.Add(this.columnLine2_30 = new global::System.Data.DataColumn("Line2_30", typeof(double)));
+                base.Columns.Add(this.columnLine2_31 = new global::System.Data.DataColumn("Line2_31", typeof(double)));
+                base.Columns.Add(this.columnLine2_32 = new global::System.Data.DataColumn("Line2_32", typeof(double)));
+                base.Columns.Add(this.columnLine2_33 = new global::System.Data.DataColumn("Line2_33", typeof(double)));
+                base.Columns.Add(this.columnLine2_34 = new global::System.Data.DataColumn("Line2_34", typeof(double)));
+                base.Columns.Add(this.columnLine2_35 = new global::System.Data.DataColumn("Line2_35", typeof(double)));
+                base.Columns.Add(this.columnLine2_36 = new global::System.Data.DataColumn("Line2_36", typeof(double)));
+                base.Columns.Add(this.columnLine2_37 = new global::System.Data.DataColumn("Line2_37", typeof(double)));
+                base.Columns.Add(this.columnLine2_38 = new global::System.Data.DataColumn("Line2_38", typeof(double)));
+                base.Columns.Add(this.columnLine2_39 = new global::System.Data.DataColumn("Line2_39", typeof(double)));
+                base.Columns.Add(this.columnLine2_40 = new global::System.Data.DataColumn("Line2_40", typeof(double)));
+                base.Columns.Add(this.columnLine2_41 = new global::System.Data.DataColumn("Line2_41", typeof(double)));
+                base.Columns.Add(this.columnLine2_42 = new global::System.Data.DataColumn("Line2_42", typeof(double)));
+                base.Columns.Add(this.columnLine3_1 = new global::System.Data.DataColumn("Line3_1", typeof(double)));
+                base.Columns.Add(this.columnLine3_2 = new global::System.Data.DataColumn("Line3_2", typeof(double)));
+                base.Columns.Add(this.columnLine3_3 = new global::System.Data.DataColumn("Line3_3", typeof(double)));
+                base.Columns.Add(this.columnLine3_4 = new global::System.Data.DataColumn("Line3_4", typeof(double)));
+                base.Columns.Add(this.columnLine3_5 = new global::System.Data.DataColumn("Line3_5", typeof(double)));
+                base.Columns.Add(this.columnLine3_6 = new global::System.Data.DataColumn("Line3_6", typeof(double)));
+                base.Columns.Add(this.columnLine3_7 = new global::System.Data.DataColumn("Line3_7", typeof(double)));
+                base.Columns.Add(this.columnLine3_8 = new global::System.Data.DataColumn("Line3_8", typeof(double)));
+                base.Columns.Add(this.columnLine3_9 = new global::System.Data.DataColumn("Line3_9", typeof(double)));
+                base.Columns.Add(this.columnLine3_10 = new global::System.Data.DataColumn("Line3_10", typeof(double)));
+                base.Columns.Add(this.columnLine3_11 = new global::System.Data.DataColumn("Line3_11", typeof(double)));
+                base.Columns.Add(this.columnLine3_12 = new global::System.Data.DataColumn("Line3_12", typeof(double)));
+                base.Columns.Add(this.columnLine3_13 = new global::System.Data.DataColumn("Line3_13", typeof(double)));
+                base.Columns.Add(this.columnLine3_14 = new global::System.Data.DataColumn("Line3_14", typeof(double)));
+                base.Columns.Add(this.columnLine3_15 = new global::System.Data.DataColumn("Line3_15", typeof(double)));
+                base.Columns.Add(this.columnLine4_1 = new global::System.Data.DataColumn("Line4_1", typeof(double)));
+                base.Columns.Add(this.columnLine4_2 = new global::System.Data.DataColumn("Line4_2", typeof(double)));
+                base.Columns.Add(this.columnLine4_3 = new global::System.Data.DataColumn("Line4_3", typeof(double)));
+                base.Columns.Add(this.columnLine4_4 = new global::System.Data.DataColumn("Line4_4", typeof(double)));
+                base.Columns.Add(this.columnLine4_5 = new global::System.Data.DataColumn("Line4_5", typeof(double)));
+                base.Columns.Add(this.columnLine4_6 = new global::System.Data.DataColumn("Line4_6", typeof(double)));
+                base.Columns.Add(this.columnLine4_7 = new global::System.Data.DataColumn("Line4_7", typeof(double)));
+                base.Columns.Add(this.columnLine4_8 = new global::System.Data.DataColumn("Line4_8", typeof(double)));
+                base.Columns.Add(this.columnLine4_9 = new global::System.Data.DataColumn("Line4_9", typeof(double)));
+                base.Columns.Add(this.columnLine4_10 = new global::System.Data.DataColumn("Line4_10", typeof(double)));
+                base.Columns.Add(this.columnLine4_11 = new global::System.Data.DataColumn("Line4_11", typeof(double)));
+                base.Columns.Add(this.columnLine4_12 = new global::System.Data.DataColumn("Line4_12", typeof(double)));
+                base.Columns.Add(this.columnLine4_13 = new global::System.Data.DataColumn("Line4_13", typeof(double)));
+                base.Columns.Add(this.columnLine4_14 = new global::System.Data.DataColumn("Line4_14", typeof(double)));
+                base.Columns.Add(this.columnLine4_15 = new global::System.Data.DataColumn("Line4_15", typeof(double)));
+                base.Columns.Add(this.columnLine4_16 = new global::System.Data.DataColumn("Line4_16", typeof(double)));
+                base.Columns.Add(this.columnLine4_17 = new global::System.Data.DataColumn("Line4_17", typeof(double)));
+                base.Columns.Add(this.columnLine4_18 = new global::System.Data.DataColumn("Line4_18", typeof(double)));
+                base.Columns.Add(this.columnLine4_19 = new global::System.Data.DataColumn("Line4_19", typeof(double)));
+                base.Columns.Add(this.columnLine4_20 = new global::System.Data.DataColumn("Line4_20", typeof(double)));
+                base.Columns.Add(this.columnLine4_21 = new global::System.Data.DataColumn("Line4_21", typeof(double)));
+                base.Columns.Add(this.columnLine4_22 = new global::System.Data.DataColumn("Line4_22", typeof(double)));
+                base.Columns.Add(this.columnLine4_23 = new global::System.Data.DataColumn("Line4_23", typeof(double)));
+                base.Columns.Add(this.columnLine4_24 = new global::System.Data.DataColumn("Line4_24", typeof(double)));
+                base.Columns.Add(this.columnLine4_25 = new global::System.Data.DataColumn("Line4_25", typeof(double)));
+                base.Columns.Add(this.columnLine4_26 = new global::System.Data.DataColumn("Line4_26", typeof(double)));
+                base.Columns.Add(this.columnLine4_27 = new global::System.Data.DataColumn("Line4_27", typeof(double)));
+                base.Columns.Add(this.columnLine4_28 = new global::System.Data.DataColumn("Line4_28", typeof(double)));
+                base.Columns.Add(this.columnLine4_29 = new global::System.Data.DataColumn("Line4_29", typeof(double)));
+                base.Columns.Add(this.columnLine4_30 = new global::System.Data.DataColumn("Line4_30", typeof(double)));
+                base.Columns.Add(this.columnLine4_31 = new global::System.Data.DataColumn("Line4_31", typeof(double)));
+                base.Columns.Add(this.columnLine4_32 = new global::System.Data.DataColumn("Line4_32", typeof(double)));
+                base.Columns.Add(this.columnLine4_33 = new global::System.Data.DataColumn("Line4_33", typeof(double)));
+                base.Columns.Add(this.columnLine4_34 = new global::System.Data.DataColumn("Line4_34", typeof(double)));
+                base.Columns.Add(this.columnLine4_35 = new global::System.Data.DataColumn("Line4_35", typeof(double)));
+                base.Columns.Add(this.columnLine4_36 = new global::System.Data.DataColumn("Line4_36", typeof(double)));
+                base.Columns.Add(this.columnLine4_37 = new global::System.Data.DataColumn("Line4_37", typeof(double)));
+                base.Columns.Add(this.columnLine4_38 = new global::System.Data.DataColumn("Line4_38", typeof(double)));
+                base.Columns.Add(this.columnLine4_39 = new global::System.Data.DataColumn("Line4_39", typeof(double)));
+                base.Columns.Add(this.columnLine4_40 = new global::System.Data.DataColumn("Line4_40", typeof(double)));
+                base.Columns.Add(this.columnLine4_41 = new global::System.Data.DataColumn("Line4_41", typeof(double)));
+                base.Columns.Add(this.columnLine4_42 = new global::System.Data.DataColumn("Line4_42", typeof(double)));
+                base.Columns.Add(this.columnLine4_43 = new global::System.Data.DataColumn("Line4_43", typeof(double)));
+                base.Columns.Add(this.columnLine4_44 = new global::System.Data.DataColumn("Line4_44", typeof(double)));
+                base.Columns.Add(this.columnLine4_45 = new global::System.Data.DataColumn("Line4_45", typeof(double)));
+                base.Columns.Add(this.columnLine4_46 = new global::System.Data.DataColumn("Line4_46", typeof(double)));
+                base.Columns.Add(this.columnLine4_47 = new global::System.Data.DataColumn("Line4_47", typeof(double)));
+                base.Columns.Add(this.columnLine4_48 = new global::System.Data.DataColumn("Line4_48", typeof(double)));
+                base.Columns.Add(this.columnLine4_49 = new global::System.Data.DataColumn("Line4_49", typeof(double)));
+                base.Columns.Add(this.columnLine4_50 = new global::System.Data.DataColumn("Line4_50", typeof(double)));
+                base.Columns.Add(this.columnLine4_51 = new global::System.Data.DataColumn("Line4_51", typeof(double)));
+                base.Columns.Add(this.columnLine4_52 = new global::System.Data.DataColumn("Line4_52", typeof(double)));
+                base.Columns.Add(this.columnLine4_53 = new global::System.Data.DataColumn("Line4_53", typeof(double)));
+                base.Columns.Add(this.columnLine4_54 = new global::System.Data.DataColumn("Line4_54", typeof(double)));
+                base.Columns.Add(this.columnLine4_55 = new global::System.Data.DataColumn("Line4_55", typeof(double)));
+                base.Columns.Add(this.columnLine4_56 = new global::System.Data.DataColumn("Line4_56", typeof(double)));
+                base.Columns.Add(this.columnLine4_57 = new global::System.Data.DataColumn("Line4_57", typeof(double)));
+                base.Columns.Add(this.columnLine4_58 = new global::System.Data.DataColumn("Line4_58", typeof(double)));
+                base.Columns.Add(this.columnLine4_59 = new global::System.Data.DataColumn("Line4_59", typeof(double)));
+                base.Columns.Add(this.columnLine4_60 = new global::System.Data.DataColumn("Line4_60", typeof(double)));
+                base.Columns.Add(this.columnLine4_61 = new global::System.Data.DataColumn("Line4_61", typeof(double)));
+                base.Columns.Add(this.columnLine4_62 = new global::System.Data.DataColumn("Line4_62", typeof(double)));
+                base.Columns.Add(this.columnLine4_63 = new global::System.Data.DataColumn("Line4_63", typeof(double)));
+                base.Columns.Add(this.columnLine4_64 = new global::System.Data.DataColumn("Line4_64", typeof(double)));
+                base.Columns.Add(this.columnLine4_65 = new global::System.Data.DataColumn("Line4_65", typeof(double)));
+                base.Columns.Add(this.columnLine4_66 = new global::System.Data.DataColumn("Line4_66", typeof(double)));
+                base.Columns.Add(this.columnLine4_67 = new global::System.Data.DataColumn("Line4_67", typeof(double)));
+                base.Columns.Add(this.columnLine4_68 = new global::System.Data.DataColumn("Line4_68", typeof(double)));
+                base.Columns.Add(this.columnLine4_69 = new global::System.Data.DataColumn("Line4_69", typeof(double)));
+                base.Columns.Add(this.columnLine4_70 = new global::System.Data.DataColumn("Line4_70", typeof(double)));
+                base.Columns.Add(this.columnLine4_71 = new global::System.Data.DataColumn("Line4_71", typeof(double)));
+                base.Columns.Add(this.columnLine4_72 = new global::System.Data.DataColumn("Line4_72", typeof(double)));
+                base.Columns.Add(this.columnLine4_73 = new global::System.Data.DataColumn("Line4_73", typeof(double)));
+                base.Columns.Add(this.columnLine4_74 = new global::System.Data.DataColumn("Line4_74", typeof(double)));
+                base.Columns.Add(this.columnLine4_75 = new global::System.Data.DataColumn("Line4_75", typeof(double)));
+                base.Columns.Add(this.columnLine4_76 = new global::System.Data.DataColumn("Line4_76", typeof(double)));
+                base.Columns.Add(this.columnLine4_79 = new global::System.Data.DataColumn("Line4_79", typeof(double)));
+                base.Columns.Add(this.columnLine4_80 = new global::System.Data.DataColumn("Line4_80", typeof(double)));
+                base.Columns.Add(this.columnLine4_81 = new global::System.Data.DataColumn("Line4_81", typeof(double)));
+                base.Columns.Add(this.columnLine4_82 = new global::System.Data.DataColumn("Line4_82", typeof(double)));
+                base.Columns.Add(this.columnLine4_83 = new global::System.Data.DataColumn("Line4_83", typeof(double)));
+                base.Columns.Add(this.columnLine4_84 = new global::System.Data.DataColumn("Line4_84", typeof(double)));
+                base.Columns.Add(this.columnLine4_85 = new global::System.Data.DataColumn("Line4_85", typeof(double)));
+                base.Columns.Add(this.columnLine4_86 = new global::System.Data.DataColumn("Line4_86", typeof(double)));
+                base.Columns.Add(this.columnLine4_87 = new global::System.Data.DataColumn("Line4_87", typeof(double)));
+                base.Columns.Add(this.columnLine4_88 = new global::System.Data.DataColumn("Line4_88", typeof(double)));
+                base.Columns.Add(this.columnLine4_89 = new global::System.Data.DataColumn("Line4_89", typeof(double)));
+                base.Columns.Add(this.columnLine4_90 = new global::System.Data.DataColumn("Line4_90", typeof(double)));
+                base.Columns.Add(this.columnLine4_91 = new global::System.Data.DataColumn("Line4_91", typeof(double)));
+                base.Columns.Add(this.columnLine4_92 = new global::System.Data.DataColumn("Line4_92", typeof(double)));
+                base.Columns.Add(this.columnLine4_93 = new global::System.Data.DataColumn("Line4_93", typeof(double)));
+                base.Columns.Add(this.columnLine4_94 = new global::System.Data.DataColumn("Line4_94", typeof(double)));
+                base.Columns.Add(this.columnLine4_95 = new global::System.Data.DataColumn("Line4_95", typeof(double)));
+                base.Columns.Add(this.columnLine4_22215 = new global::System.Data.DataColumn("Line4_22215", typeof(double)));
+                base.Columns.Add(this.columnLine4_53_1 = new global::System.Data.DataColumn("Line4_53_1", typeof(double)));
+                base.Columns.Add(this.columnLine4_81_1 = new global::System.Data.DataColumn("Line4_81_1", typeof(double)));
+            }
+            public FS8QRow NewFS8QRow() { return ((FS8QRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new FS8QRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(FS8QRow); }
+        }
+        public partial class FS8QRow : global::System.Data.DataRow {
+            private FS8QDataTable tableFS8Q;
+            internal FS8QRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableFS8Q = ((FS8QDataTable)(this.Table)); }
+            public double L371 {
+                get { try { return ((double)(this[this.tableFS8Q.L371Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.L371Column) || (((double)(this[this.tableFS8Q.L371Column])) != value))) { this[this.tableFS8Q.L371Column] = value; } }
+            }
+            public double L373 {
+                get { try { return ((double)(this[this.tableFS8Q.L373Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.L373Column) || (((double)(this[this.tableFS8Q.L373Column])) != value))) { this[this.tableFS8Q.L373Column] = value; } }
+            }
+            public double LineB {
+                get { try { return ((double)(this[this.tableFS8Q.LineBColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.LineBColumn) || (((double)(this[this.tableFS8Q.LineBColumn])) != value))) { this[this.tableFS8Q.LineBColumn] = value; } }
+            }
+            public double LineC {
+                get { try { return ((double)(this[this.tableFS8Q.LineCColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.LineCColumn) || (((double)(this[this.tableFS8Q.LineCColumn])) != value))) { this[this.tableFS8Q.LineCColumn] = value; } }
+            }
+            public double LineD {
+                get { try { return ((double)(this[this.tableFS8Q.LineDColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.LineDColumn) || (((double)(this[this.tableFS8Q.LineDColumn])) != value))) { this[this.tableFS8Q.LineDColumn] = value; } }
+            }
+            public double LineE {
+                get { try { return ((double)(this[this.tableFS8Q.LineEColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.LineEColumn) || (((double)(this[this.tableFS8Q.LineEColumn])) != value))) { this[this.tableFS8Q.LineEColumn] = value; } }
+            }
+            public double Line2_1 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_1Column) || (((double)(this[this.tableFS8Q.Line2_1Column])) != value))) { this[this.tableFS8Q.Line2_1Column] = value; } }
+            }
+            public double Line2_2 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_2Column) || (((double)(this[this.tableFS8Q.Line2_2Column])) != value))) { this[this.tableFS8Q.Line2_2Column] = value; } }
+            }
+            public double Line2_3 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_3Column) || (((double)(this[this.tableFS8Q.Line2_3Column])) != value))) { this[this.tableFS8Q.Line2_3Column] = value; } }
+            }
+            public double Line2_4 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_4Column) || (((double)(this[this.tableFS8Q.Line2_4Column])) != value))) { this[this.tableFS8Q.Line2_4Column] = value; } }
+            }
+            public double Line2_5 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_5Column) || (((double)(this[this.tableFS8Q.Line2_5Column])) != value))) { this[this.tableFS8Q.Line2_5Column] = value; } }
+            }
+            public double Line2_6 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_6Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_6Column) || (((double)(this[this.tableFS8Q.Line2_6Column])) != value))) { this[this.tableFS8Q.Line2_6Column] = value; } }
+            }
+            public double Line2_7 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_7Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_7Column) || (((double)(this[this.tableFS8Q.Line2_7Column])) != value))) { this[this.tableFS8Q.Line2_7Column] = value; } }
+            }
+            public double Line2_8 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_8Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_8Column) || (((double)(this[this.tableFS8Q.Line2_8Column])) != value))) { this[this.tableFS8Q.Line2_8Column] = value; } }
+            }
+            public double Line2_9 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_9Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_9Column) || (((double)(this[this.tableFS8Q.Line2_9Column])) != value))) { this[this.tableFS8Q.Line2_9Column] = value; } }
+            }
+            public double Line2_10 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_10Column) || (((double)(this[this.tableFS8Q.Line2_10Column])) != value))) { this[this.tableFS8Q.Line2_10Column] = value; } }
+            }
+            public double Line2_11 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_11Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_11Column) || (((double)(this[this.tableFS8Q.Line2_11Column])) != value))) { this[this.tableFS8Q.Line2_11Column] = value; } }
+            }
+            public double Line2_12 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_12Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_12Column) || (((double)(this[this.tableFS8Q.Line2_12Column])) != value))) { this[this.tableFS8Q.Line2_12Column] = value; } }
+            }
+            public double Line2_13 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_13Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_13Column) || (((double)(this[this.tableFS8Q.Line2_13Column])) != value))) { this[this.tableFS8Q.Line2_13Column] = value; } }
+            }
+            public double Line2_14 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_14Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_14Column) || (((double)(this[this.tableFS8Q.Line2_14Column])) != value))) { this[this.tableFS8Q.Line2_14Column] = value; } }
+            }
+            public double Line2_15 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_15Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_15Column) || (((double)(this[this.tableFS8Q.Line2_15Column])) != value))) { this[this.tableFS8Q.Line2_15Column] = value; } }
+            }
+            public double Line2_16 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_16Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_16Column) || (((double)(this[this.tableFS8Q.Line2_16Column])) != value))) { this[this.tableFS8Q.Line2_16Column] = value; } }
+            }
+            public double Line2_17 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_17Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_17Column) || (((double)(this[this.tableFS8Q.Line2_17Column])) != value))) { this[this.tableFS8Q.Line2_17Column] = value; } }
+            }
+            public double Line2_18 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_18Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_18Column) || (((double)(this[this.tableFS8Q.Line2_18Column])) != value))) { this[this.tableFS8Q.Line2_18Column] = value; } }
+            }
+            public double Line2_19 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_19Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_19Column) || (((double)(this[this.tableFS8Q.Line2_19Column])) != value))) { this[this.tableFS8Q.Line2_19Column] = value; } }
+            }
+            public double Line2_20 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_20Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_20Column) || (((double)(this[this.tableFS8Q.Line2_20Column])) != value))) { this[this.tableFS8Q.Line2_20Column] = value; } }
+            }
+            public double Line2_21 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_21Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_21Column) || (((double)(this[this.tableFS8Q.Line2_21Column])) != value))) { this[this.tableFS8Q.Line2_21Column] = value; } }
+            }
+            public double Line2_22 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_22Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_22Column) || (((double)(this[this.tableFS8Q.Line2_22Column])) != value))) { this[this.tableFS8Q.Line2_22Column] = value; } }
+            }
+            public double Line2_23 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_23Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_23Column) || (((double)(this[this.tableFS8Q.Line2_23Column])) != value))) { this[this.tableFS8Q.Line2_23Column] = value; } }
+            }
+            public double Line2_24 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_24Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_24Column) || (((double)(this[this.tableFS8Q.Line2_24Column])) != value))) { this[this.tableFS8Q.Line2_24Column] = value; } }
+            }
+            public double Line2_25 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_25Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_25Column) || (((double)(this[this.tableFS8Q.Line2_25Column])) != value))) { this[this.tableFS8Q.Line2_25Column] = value; } }
+            }
+            public double Line2_26 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_26Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_26Column) || (((double)(this[this.tableFS8Q.Line2_26Column])) != value))) { this[this.tableFS8Q.Line2_26Column] = value; } }
+            }
+            public double Line2_27 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_27Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_27Column) || (((double)(this[this.tableFS8Q.Line2_27Column])) != value))) { this[this.tableFS8Q.Line2_27Column] = value; } }
+            }
+            public double Line2_28 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_28Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_28Column) || (((double)(this[this.tableFS8Q.Line2_28Column])) != value))) { this[this.tableFS8Q.Line2_28Column] = value; } }
+            }
+            public double Line2_29 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_29Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_29Column) || (((double)(this[this.tableFS8Q.Line2_29Column])) != value))) { this[this.tableFS8Q.Line2_29Column] = value; } }
+            }
+            public double Line2_30 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_30Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_30Column) || (((double)(this[this.tableFS8Q.Line2_30Column])) != value))) { this[this.tableFS8Q.Line2_30Column] = value; } }
+            }
+            public double Line2_31 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_31Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_31Column) || (((double)(this[this.tableFS8Q.Line2_31Column])) != value))) { this[this.tableFS8Q.Line2_31Column] = value; } }
+            }
+            public double Line2_32 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_32Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_32Column) || (((double)(this[this.tableFS8Q.Line2_32Column])) != value))) { this[this.tableFS8Q.Line2_32Column] = value; } }
+            }
+            public double Line2_33 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_33Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_33Column) || (((double)(this[this.tableFS8Q.Line2_33Column])) != value))) { this[this.tableFS8Q.Line2_33Column] = value; } }
+            }
+            public double Line2_34 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_34Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_34Column) || (((double)(this[this.tableFS8Q.Line2_34Column])) != value))) { this[this.tableFS8Q.Line2_34Column] = value; } }
+            }
+            public double Line2_35 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_35Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_35Column) || (((double)(this[this.tableFS8Q.Line2_35Column])) != value))) { this[this.tableFS8Q.Line2_35Column] = value; } }
+            }
+            public double Line2_36 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_36Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_36Column) || (((double)(this[this.tableFS8Q.Line2_36Column])) != value))) { this[this.tableFS8Q.Line2_36Column] = value; } }
+            }
+            public double Line2_37 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_37Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_37Column) || (((double)(this[this.tableFS8Q.Line2_37Column])) != value))) { this[this.tableFS8Q.Line2_37Column] = value; } }
+            }
+            public double Line2_38 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_38Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_38Column) || (((double)(this[this.tableFS8Q.Line2_38Column])) != value))) { this[this.tableFS8Q.Line2_38Column] = value; } }
+            }
+            public double Line2_39 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_39Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_39Column) || (((double)(this[this.tableFS8Q.Line2_39Column])) != value))) { this[this.tableFS8Q.Line2_39Column] = value; } }
+            }
+            public double Line2_40 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_40Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_40Column) || (((double)(this[this.tableFS8Q.Line2_40Column])) != value))) { this[this.tableFS8Q.Line2_40Column] = value; } }
+            }
+            public double Line2_41 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_41Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_41Column) || (((double)(this[this.tableFS8Q.Line2_41Column])) != value))) { this[this.tableFS8Q.Line2_41Column] = value; } }
+            }
+            public double Line2_42 {
+                get { try { return ((double)(this[this.tableFS8Q.Line2_42Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line2_42Column) || (((double)(this[this.tableFS8Q.Line2_42Column])) != value))) { this[this.tableFS8Q.Line2_42Column] = value; } }
+            }
+            public double Line3_1 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_1Column) || (((double)(this[this.tableFS8Q.Line3_1Column])) != value))) { this[this.tableFS8Q.Line3_1Column] = value; } }
+            }
+            public double Line3_2 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_2Column) || (((double)(this[this.tableFS8Q.Line3_2Column])) != value))) { this[this.tableFS8Q.Line3_2Column] = value; } }
+            }
+            public double Line3_3 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_3Column) || (((double)(this[this.tableFS8Q.Line3_3Column])) != value))) { this[this.tableFS8Q.Line3_3Column] = value; } }
+            }
+            public double Line3_4 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_4Column) || (((double)(this[this.tableFS8Q.Line3_4Column])) != value))) { this[this.tableFS8Q.Line3_4Column] = value; } }
+            }
+            public double Line3_5 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_5Column) || (((double)(this[this.tableFS8Q.Line3_5Column])) != value))) { this[this.tableFS8Q.Line3_5Column] = value; } }
+            }
+            public double Line3_6 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_6Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_6Column) || (((double)(this[this.tableFS8Q.Line3_6Column])) != value))) { this[this.tableFS8Q.Line3_6Column] = value; } }
+            }
+            public double Line3_7 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_7Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_7Column) || (((double)(this[this.tableFS8Q.Line3_7Column])) != value))) { this[this.tableFS8Q.Line3_7Column] = value; } }
+            }
+            public double Line3_8 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_8Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_8Column) || (((double)(this[this.tableFS8Q.Line3_8Column])) != value))) { this[this.tableFS8Q.Line3_8Column] = value; } }
+            }
+            public double Line3_9 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_9Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_9Column) || (((double)(this[this.tableFS8Q.Line3_9Column])) != value))) { this[this.tableFS8Q.Line3_9Column] = value; } }
+            }
+            public double Line3_10 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_10Column) || (((double)(this[this.tableFS8Q.Line3_10Column])) != value))) { this[this.tableFS8Q.Line3_10Column] = value; } }
+            }
+            public double Line3_11 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_11Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_11Column) || (((double)(this[this.tableFS8Q.Line3_11Column])) != value))) { this[this.tableFS8Q.Line3_11Column] = value; } }
+            }
+            public double Line3_12 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_12Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_12Column) || (((double)(this[this.tableFS8Q.Line3_12Column])) != value))) { this[this.tableFS8Q.Line3_12Column] = value; } }
+            }
+            public double Line3_13 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_13Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_13Column) || (((double)(this[this.tableFS8Q.Line3_13Column])) != value))) { this[this.tableFS8Q.Line3_13Column] = value; } }
+            }
+            public double Line3_14 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_14Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_14Column) || (((double)(this[this.tableFS8Q.Line3_14Column])) != value))) { this[this.tableFS8Q.Line3_14Column] = value; } }
+            }
+            public double Line3_15 {
+                get { try { return ((double)(this[this.tableFS8Q.Line3_15Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line3_15Column) || (((double)(this[this.tableFS8Q.Line3_15Column])) != value))) { this[this.tableFS8Q.Line3_15Column] = value; } }
+            }
+            public double Line4_1 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_1Column) || (((double)(this[this.tableFS8Q.Line4_1Column])) != value))) { this[this.tableFS8Q.Line4_1Column] = value; } }
+            }
+            public double Line4_2 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_2Column) || (((double)(this[this.tableFS8Q.Line4_2Column])) != value))) { this[this.tableFS8Q.Line4_2Column] = value; } }
+            }
+            public double Line4_3 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_3Column) || (((double)(this[this.tableFS8Q.Line4_3Column])) != value))) { this[this.tableFS8Q.Line4_3Column] = value; } }
+            }
+            public double Line4_4 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_4Column) || (((double)(this[this.tableFS8Q.Line4_4Column])) != value))) { this[this.tableFS8Q.Line4_4Column] = value; } }
+            }
+            public double Line4_5 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_5Column) || (((double)(this[this.tableFS8Q.Line4_5Column])) != value))) { this[this.tableFS8Q.Line4_5Column] = value; } }
+            }
+            public double Line4_6 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_6Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_6Column) || (((double)(this[this.tableFS8Q.Line4_6Column])) != value))) { this[this.tableFS8Q.Line4_6Column] = value; } }
+            }
+            public double Line4_7 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_7Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_7Column) || (((double)(this[this.tableFS8Q.Line4_7Column])) != value))) { this[this.tableFS8Q.Line4_7Column] = value; } }
+            }
+            public double Line4_8 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_8Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_8Column) || (((double)(this[this.tableFS8Q.Line4_8Column])) != value))) { this[this.tableFS8Q.Line4_8Column] = value; } }
+            }
+            public double Line4_9 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_9Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_9Column) || (((double)(this[this.tableFS8Q.Line4_9Column])) != value))) { this[this.tableFS8Q.Line4_9Column] = value; } }
+            }
+            public double Line4_10 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_10Column) || (((double)(this[this.tableFS8Q.Line4_10Column])) != value))) { this[this.tableFS8Q.Line4_10Column] = value; } }
+            }
+            public double Line4_11 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_11Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_11Column) || (((double)(this[this.tableFS8Q.Line4_11Column])) != value))) { this[this.tableFS8Q.Line4_11Column] = value; } }
+            }
+            public double Line4_12 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_12Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_12Column) || (((double)(this[this.tableFS8Q.Line4_12Column])) != value))) { this[this.tableFS8Q.Line4_12Column] = value; } }
+            }
+            public double Line4_13 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_13Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_13Column) || (((double)(this[this.tableFS8Q.Line4_13Column])) != value))) { this[this.tableFS8Q.Line4_13Column] = value; } }
+            }
+            public double Line4_14 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_14Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_14Column) || (((double)(this[this.tableFS8Q.Line4_14Column])) != value))) { this[this.tableFS8Q.Line4_14Column] = value; } }
+            }
+            public double Line4_15 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_15Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_15Column) || (((double)(this[this.tableFS8Q.Line4_15Column])) != value))) { this[this.tableFS8Q.Line4_15Column] = value; } }
+            }
+            public double Line4_16 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_16Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_16Column) || (((double)(this[this.tableFS8Q.Line4_16Column])) != value))) { this[this.tableFS8Q.Line4_16Column] = value; } }
+            }
+            public double Line4_17 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_17Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_17Column) || (((double)(this[this.tableFS8Q.Line4_17Column])) != value))) { this[this.tableFS8Q.Line4_17Column] = value; } }
+            }
+            public double Line4_18 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_18Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_18Column) || (((double)(this[this.tableFS8Q.Line4_18Column])) != value))) { this[this.tableFS8Q.Line4_18Column] = value; } }
+            }
+            public double Line4_19 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_19Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_19Column) || (((double)(this[this.tableFS8Q.Line4_19Column])) != value))) { this[this.tableFS8Q.Line4_19Column] = value; } }
+            }
+            public double Line4_20 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_20Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_20Column) || (((double)(this[this.tableFS8Q.Line4_20Column])) != value))) { this[this.tableFS8Q.Line4_20Column] = value; } }
+            }
+            public double Line4_21 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_21Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_21Column) || (((double)(this[this.tableFS8Q.Line4_21Column])) != value))) { this[this.tableFS8Q.Line4_21Column] = value; } }
+            }
+            public double Line4_22 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_22Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_22Column) || (((double)(this[this.tableFS8Q.Line4_22Column])) != value))) { this[this.tableFS8Q.Line4_22Column] = value; } }
+            }
+            public double Line4_23 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_23Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_23Column) || (((double)(this[this.tableFS8Q.Line4_23Column])) != value))) { this[this.tableFS8Q.Line4_23Column] = value; } }
+            }
+            public double Line4_24 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_24Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_24Column) || (((double)(this[this.tableFS8Q.Line4_24Column])) != value))) { this[this.tableFS8Q.Line4_24Column] = value; } }
+            }
+            public double Line4_25 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_25Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_25Column) || (((double)(this[this.tableFS8Q.Line4_25Column])) != value))) { this[this.tableFS8Q.Line4_25Column] = value; } }
+            }
+            public double Line4_26 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_26Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_26Column) || (((double)(this[this.tableFS8Q.Line4_26Column])) != value))) { this[this.tableFS8Q.Line4_26Column] = value; } }
+            }
+            public double Line4_27 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_27Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_27Column) || (((double)(this[this.tableFS8Q.Line4_27Column])) != value))) { this[this.tableFS8Q.Line4_27Column] = value; } }
+            }
+            public double Line4_28 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_28Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_28Column) || (((double)(this[this.tableFS8Q.Line4_28Column])) != value))) { this[this.tableFS8Q.Line4_28Column] = value; } }
+            }
+            public double Line4_29 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_29Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_29Column) || (((double)(this[this.tableFS8Q.Line4_29Column])) != value))) { this[this.tableFS8Q.Line4_29Column] = value; } }
+            }
+            public double Line4_30 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_30Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_30Column) || (((double)(this[this.tableFS8Q.Line4_30Column])) != value))) { this[this.tableFS8Q.Line4_30Column] = value; } }
+            }
+            public double Line4_31 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_31Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_31Column) || (((double)(this[this.tableFS8Q.Line4_31Column])) != value))) { this[this.tableFS8Q.Line4_31Column] = value; } }
+            }
+            public double Line4_32 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_32Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_32Column) || (((double)(this[this.tableFS8Q.Line4_32Column])) != value))) { this[this.tableFS8Q.Line4_32Column] = value; } }
+            }
+            public double Line4_33 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_33Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_33Column) || (((double)(this[this.tableFS8Q.Line4_33Column])) != value))) { this[this.tableFS8Q.Line4_33Column] = value; } }
+            }
+            public double Line4_34 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_34Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_34Column) || (((double)(this[this.tableFS8Q.Line4_34Column])) != value))) { this[this.tableFS8Q.Line4_34Column] = value; } }
+            }
+            public double Line4_35 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_35Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_35Column) || (((double)(this[this.tableFS8Q.Line4_35Column])) != value))) { this[this.tableFS8Q.Line4_35Column] = value; } }
+            }
+            public double Line4_36 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_36Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_36Column) || (((double)(this[this.tableFS8Q.Line4_36Column])) != value))) { this[this.tableFS8Q.Line4_36Column] = value; } }
+            }
+            public double Line4_37 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_37Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_37Column) || (((double)(this[this.tableFS8Q.Line4_37Column])) != value))) { this[this.tableFS8Q.Line4_37Column] = value; } }
+            }
+            public double Line4_38 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_38Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_38Column) || (((double)(this[this.tableFS8Q.Line4_38Column])) != value))) { this[this.tableFS8Q.Line4_38Column] = value; } }
+            }
+            public double Line4_39 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_39Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_39Column) || (((double)(this[this.tableFS8Q.Line4_39Column])) != value))) { this[this.tableFS8Q.Line4_39Column] = value; } }
+            }
+            public double Line4_40 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_40Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_40Column) || (((double)(this[this.tableFS8Q.Line4_40Column])) != value))) { this[this.tableFS8Q.Line4_40Column] = value; } }
+            }
+            public double Line4_41 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_41Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_41Column) || (((double)(this[this.tableFS8Q.Line4_41Column])) != value))) { this[this.tableFS8Q.Line4_41Column] = value; } }
+            }
+            public double Line4_42 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_42Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_42Column) || (((double)(this[this.tableFS8Q.Line4_42Column])) != value))) { this[this.tableFS8Q.Line4_42Column] = value; } }
+            }
+            public double Line4_43 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_43Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_43Column) || (((double)(this[this.tableFS8Q.Line4_43Column])) != value))) { this[this.tableFS8Q.Line4_43Column] = value; } }
+            }
+            public double Line4_44 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_44Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_44Column) || (((double)(this[this.tableFS8Q.Line4_44Column])) != value))) { this[this.tableFS8Q.Line4_44Column] = value; } }
+            }
+            public double Line4_45 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_45Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_45Column) || (((double)(this[this.tableFS8Q.Line4_45Column])) != value))) { this[this.tableFS8Q.Line4_45Column] = value; } }
+            }
+            public double Line4_46 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_46Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_46Column) || (((double)(this[this.tableFS8Q.Line4_46Column])) != value))) { this[this.tableFS8Q.Line4_46Column] = value; } }
+            }
+            public double Line4_47 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_47Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_47Column) || (((double)(this[this.tableFS8Q.Line4_47Column])) != value))) { this[this.tableFS8Q.Line4_47Column] = value; } }
+            }
+            public double Line4_48 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_48Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_48Column) || (((double)(this[this.tableFS8Q.Line4_48Column])) != value))) { this[this.tableFS8Q.Line4_48Column] = value; } }
+            }
+            public double Line4_49 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_49Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_49Column) || (((double)(this[this.tableFS8Q.Line4_49Column])) != value))) { this[this.tableFS8Q.Line4_49Column] = value; } }
+            }
+            public double Line4_50 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_50Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_50Column) || (((double)(this[this.tableFS8Q.Line4_50Column])) != value))) { this[this.tableFS8Q.Line4_50Column] = value; } }
+            }
+            public double Line4_51 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_51Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_51Column) || (((double)(this[this.tableFS8Q.Line4_51Column])) != value))) { this[this.tableFS8Q.Line4_51Column] = value; } }
+            }
+            public double Line4_52 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_52Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_52Column) || (((double)(this[this.tableFS8Q.Line4_52Column])) != value))) { this[this.tableFS8Q.Line4_52Column] = value; } }
+            }
+            public double Line4_53 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_53Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_53Column) || (((double)(this[this.tableFS8Q.Line4_53Column])) != value))) { this[this.tableFS8Q.Line4_53Column] = value; } }
+            }
+            public double Line4_54 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_54Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_54Column) || (((double)(this[this.tableFS8Q.Line4_54Column])) != value))) { this[this.tableFS8Q.Line4_54Column] = value; } }
+            }
+            public double Line4_55 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_55Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_55Column) || (((double)(this[this.tableFS8Q.Line4_55Column])) != value))) { this[this.tableFS8Q.Line4_55Column] = value; } }
+            }
+            public double Line4_56 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_56Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_56Column) || (((double)(this[this.tableFS8Q.Line4_56Column])) != value))) { this[this.tableFS8Q.Line4_56Column] = value; } }
+            }
+            public double Line4_57 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_57Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_57Column) || (((double)(this[this.tableFS8Q.Line4_57Column])) != value))) { this[this.tableFS8Q.Line4_57Column] = value; } }
+            }
+            public double Line4_58 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_58Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_58Column) || (((double)(this[this.tableFS8Q.Line4_58Column])) != value))) { this[this.tableFS8Q.Line4_58Column] = value; } }
+            }
+            public double Line4_59 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_59Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_59Column) || (((double)(this[this.tableFS8Q.Line4_59Column])) != value))) { this[this.tableFS8Q.Line4_59Column] = value; } }
+            }
+            public double Line4_60 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_60Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_60Column) || (((double)(this[this.tableFS8Q.Line4_60Column])) != value))) { this[this.tableFS8Q.Line4_60Column] = value; } }
+            }
+            public double Line4_61 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_61Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_61Column) || (((double)(this[this.tableFS8Q.Line4_61Column])) != value))) { this[this.tableFS8Q.Line4_61Column] = value; } }
+            }
+            public double Line4_62 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_62Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_62Column) || (((double)(this[this.tableFS8Q.Line4_62Column])) != value))) { this[this.tableFS8Q.Line4_62Column] = value; } }
+            }
+            public double Line4_63 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_63Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_63Column) || (((double)(this[this.tableFS8Q.Line4_63Column])) != value))) { this[this.tableFS8Q.Line4_63Column] = value; } }
+            }
+            public double Line4_64 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_64Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_64Column) || (((double)(this[this.tableFS8Q.Line4_64Column])) != value))) { this[this.tableFS8Q.Line4_64Column] = value; } }
+            }
+            public double Line4_65 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_65Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_65Column) || (((double)(this[this.tableFS8Q.Line4_65Column])) != value))) { this[this.tableFS8Q.Line4_65Column] = value; } }
+            }
+            public double Line4_66 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_66Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_66Column) || (((double)(this[this.tableFS8Q.Line4_66Column])) != value))) { this[this.tableFS8Q.Line4_66Column] = value; } }
+            }
+            public double Line4_67 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_67Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_67Column) || (((double)(this[this.tableFS8Q.Line4_67Column])) != value))) { this[this.tableFS8Q.Line4_67Column] = value; } }
+            }
+            public double Line4_68 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_68Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_68Column) || (((double)(this[this.tableFS8Q.Line4_68Column])) != value))) { this[this.tableFS8Q.Line4_68Column] = value; } }
+            }
+            public double Line4_69 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_69Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_69Column) || (((double)(this[this.tableFS8Q.Line4_69Column])) != value))) { this[this.tableFS8Q.Line4_69Column] = value; } }
+            }
+            public double Line4_70 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_70Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_70Column) || (((double)(this[this.tableFS8Q.Line4_70Column])) != value))) { this[this.tableFS8Q.Line4_70Column] = value; } }
+            }
+            public double Line4_71 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_71Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_71Column) || (((double)(this[this.tableFS8Q.Line4_71Column])) != value))) { this[this.tableFS8Q.Line4_71Column] = value; } }
+            }
+            public double Line4_72 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_72Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_72Column) || (((double)(this[this.tableFS8Q.Line4_72Column])) != value))) { this[this.tableFS8Q.Line4_72Column] = value; } }
+            }
+            public double Line4_73 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_73Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_73Column) || (((double)(this[this.tableFS8Q.Line4_73Column])) != value))) { this[this.tableFS8Q.Line4_73Column] = value; } }
+            }
+            public double Line4_74 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_74Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_74Column) || (((double)(this[this.tableFS8Q.Line4_74Column])) != value))) { this[this.tableFS8Q.Line4_74Column] = value; } }
+            }
+            public double Line4_75 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_75Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_75Column) || (((double)(this[this.tableFS8Q.Line4_75Column])) != value))) { this[this.tableFS8Q.Line4_75Column] = value; } }
+            }
+            public double Line4_76 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_76Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_76Column) || (((double)(this[this.tableFS8Q.Line4_76Column])) != value))) { this[this.tableFS8Q.Line4_76Column] = value; } }
+            }
+            public double Line4_79 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_79Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_79Column) || (((double)(this[this.tableFS8Q.Line4_79Column])) != value))) { this[this.tableFS8Q.Line4_79Column] = value; } }
+            }
+            public double Line4_80 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_80Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_80Column) || (((double)(this[this.tableFS8Q.Line4_80Column])) != value))) { this[this.tableFS8Q.Line4_80Column] = value; } }
+            }
+            public double Line4_81 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_81Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_81Column) || (((double)(this[this.tableFS8Q.Line4_81Column])) != value))) { this[this.tableFS8Q.Line4_81Column] = value; } }
+            }
+            public double Line4_82 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_82Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_82Column) || (((double)(this[this.tableFS8Q.Line4_82Column])) != value))) { this[this.tableFS8Q.Line4_82Column] = value; } }
+            }
+            public double Line4_83 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_83Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_83Column) || (((double)(this[this.tableFS8Q.Line4_83Column])) != value))) { this[this.tableFS8Q.Line4_83Column] = value; } }
+            }
+            public double Line4_84 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_84Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_84Column) || (((double)(this[this.tableFS8Q.Line4_84Column])) != value))) { this[this.tableFS8Q.Line4_84Column] = value; } }
+            }
+            public double Line4_85 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_85Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_85Column) || (((double)(this[this.tableFS8Q.Line4_85Column])) != value))) { this[this.tableFS8Q.Line4_85Column] = value; } }
+            }
+            public double Line4_86 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_86Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_86Column) || (((double)(this[this.tableFS8Q.Line4_86Column])) != value))) { this[this.tableFS8Q.Line4_86Column] = value; } }
+            }
+            public double Line4_87 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_87Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_87Column) || (((double)(this[this.tableFS8Q.Line4_87Column])) != value))) { this[this.tableFS8Q.Line4_87Column] = value; } }
+            }
+            public double Line4_88 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_88Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_88Column) || (((double)(this[this.tableFS8Q.Line4_88Column])) != value))) { this[this.tableFS8Q.Line4_88Column] = value; } }
+            }
+            public double Line4_89 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_89Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_89Column) || (((double)(this[this.tableFS8Q.Line4_89Column])) != value))) { this[this.tableFS8Q.Line4_89Column] = value; } }
+            }
+            public double Line4_90 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_90Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_90Column) || (((double)(this[this.tableFS8Q.Line4_90Column])) != value))) { this[this.tableFS8Q.Line4_90Column] = value; } }
+            }
+            public double Line4_91 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_91Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_91Column) || (((double)(this[this.tableFS8Q.Line4_91Column])) != value))) { this[this.tableFS8Q.Line4_91Column] = value; } }
+            }
+            public double Line4_92 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_92Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_92Column) || (((double)(this[this.tableFS8Q.Line4_92Column])) != value))) { this[this.tableFS8Q.Line4_92Column] = value; } }
+            }
+            public double Line4_93 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_93Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_93Column) || (((double)(this[this.tableFS8Q.Line4_93Column])) != value))) { this[this.tableFS8Q.Line4_93Column] = value; } }
+            }
+            public double Line4_94 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_94Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_94Column) || (((double)(this[this.tableFS8Q.Line4_94Column])) != value))) { this[this.tableFS8Q.Line4_94Column] = value; } }
+            }
+            public double Line4_95 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_95Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_95Column) || (((double)(this[this.tableFS8Q.Line4_95Column])) != value))) { this[this.tableFS8Q.Line4_95Column] = value; } }
+            }
+            public double Line4_22215 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_22215Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_22215Column) || (((double)(this[this.tableFS8Q.Line4_22215Column])) != value))) { this[this.tableFS8Q.Line4_22215Column] = value; } }
+            }
+            public double Line4_53_1 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_53_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_53_1Column) || (((double)(this[this.tableFS8Q.Line4_53_1Column])) != value))) { this[this.tableFS8Q.Line4_53_1Column] = value; } }
+            }
+            public double Line4_81_1 {
+                get { try { return ((double)(this[this.tableFS8Q.Line4_81_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS8Q.Line4_81_1Column) || (((double)(this[this.tableFS8Q.Line4_81_1Column])) != value))) { this[this.tableFS8Q.Line4_81_1Column] = value; } }
+            }
+        }
+        public partial class T4DataTable : global::System.Data.TypedTableBase<T4Row> {
+            private global::System.Data.DataColumn columnLine10;
+            private global::System.Data.DataColumn columnLine17;
+            private global::System.Data.DataColumn columnLine17A;
+            private global::System.Data.DataColumn columnLine22;
+            private global::System.Data.DataColumn columnLine44;
+            private global::System.Data.DataColumn columnLine55;
+            private global::System.Data.DataColumn columnLine85;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T4DataTable() {
+                this.TableName = "T4";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line10Column { get { return this.columnLine10; } }
+            public global::System.Data.DataColumn Line17Column { get { return this.columnLine17; } }
+            public global::System.Data.DataColumn Line17AColumn { get { return this.columnLine17A; } }
+            public global::System.Data.DataColumn Line22Column { get { return this.columnLine22; } }
+            public global::System.Data.DataColumn Line44Column { get { return this.columnLine44; } }
+            public global::System.Data.DataColumn Line55Column { get { return this.columnLine55; } }
+            public global::System.Data.DataColumn Line85Column { get { return this.columnLine85; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public T4Row this[int index] { get { return ((T4Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine10 = base.Columns["Line10"];
+                this.columnLine17 = base.Columns["Line17"];
+                this.columnLine17A = base.Columns["Line17A"];
+                this.columnLine22 = base.Columns["Line22"];
+                this.columnLine44 = base.Columns["Line44"];
+                this.columnLine55 = base.Columns["Line55"];
+                this.columnLine85 = base.Columns["Line85"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine10 = new global::System.Data.DataColumn("Line10", typeof(string)));
+                base.Columns.Add(this.columnLine17 = new global::System.Data.DataColumn("Line17", typeof(double)));
+                base.Columns.Add(this.columnLine17A = new global::System.Data.DataColumn("Line17A", typeof(double)));
+                base.Columns.Add(this.columnLine22 = new global::System.Data.DataColumn("Line22", typeof(double)));
+                base.Columns.Add(this.columnLine44 = new global::System.Data.DataColumn("Line44", typeof(double)));
+                base.Columns.Add(this.columnLine55 = new global::System.Data.DataColumn("Line55", typeof(double)));
+                base.Columns.Add(this.columnLine85 = new global::System.Data.DataColumn("Line85", typeof(double)));
+            }
+            public T4Row NewT4Row() { return ((T4Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new T4Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(T4Row); }
+        }
+        public partial class T4Row : global::System.Data.DataRow {
+            private T4DataTable tableT4;
+            internal T4Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableT4 = ((T4DataTable)(this.Table)); }
+            public string Line10 {
+                get { try { return ((string)(this[this.tableT4.Line10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT4.Line10Column] = value; }
+            }
+            public double Line17 {
+                get { try { return ((double)(this[this.tableT4.Line17Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT4.Line17Column) || (((double)(this[this.tableT4.Line17Column])) != value))) { this[this.tableT4.Line17Column] = value; } }
+            }
+            public double Line17A {
+                get { try { return ((double)(this[this.tableT4.Line17AColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT4.Line17AColumn) || (((double)(this[this.tableT4.Line17AColumn])) != value))) { this[this.tableT4.Line17AColumn] = value; } }
+            }
+            public double Line22 {
+                get { try { return ((double)(this[this.tableT4.Line22Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT4.Line22Column) || (((double)(this[this.tableT4.Line22Column])) != value))) { this[this.tableT4.Line22Column] = value; } }
+            }
+            public double Line44 {
+                get { try { return ((double)(this[this.tableT4.Line44Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT4.Line44Column) || (((double)(this[this.tableT4.Line44Column])) != value))) { this[this.tableT4.Line44Column] = value; } }
+            }
+            public double Line55 {
+                get { try { return ((double)(this[this.tableT4.Line55Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT4.Line55Column) || (((double)(this[this.tableT4.Line55Column])) != value))) { this[this.tableT4.Line55Column] = value; } }
+            }
+            public double Line85 {
+                get { try { return ((double)(this[this.tableT4.Line85Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT4.Line85Column) || (((double)(this[this.tableT4.Line85Column])) != value))) { this[this.tableT4.Line85Column] = value; } }
+            }
+        }
+        public partial class UserT4ADataTable : global::System.Data.TypedTableBase<UserT4ARow> {
+            private global::System.Data.DataColumn columnLine135;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserT4ADataTable() {
+                this.TableName = "UserT4A";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line135Column { get { return this.columnLine135; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserT4ARow this[int index] { get { return ((UserT4ARow)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine135 = base.Columns["Line135"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine135 = new global::System.Data.DataColumn("Line135", typeof(double)));
+            }
+            public UserT4ARow NewUserT4ARow() { return ((UserT4ARow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserT4ARow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserT4ARow); }
+        }
+        public partial class UserT4ARow : global::System.Data.DataRow {
+            private UserT4ADataTable tableUserT4A;
+            internal UserT4ARow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserT4A = ((UserT4ADataTable)(this.Table)); }
+            public double Line135 {
+                get { try { return ((double)(this[this.tableUserT4A.Line135Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserT4A.Line135Column) || (((double)(this[this.tableUserT4A.Line135Column])) != value))) { this[this.tableUserT4A.Line135Column] = value; } }
+            }
+        }
+        public partial class RL1DataTable : global::System.Data.TypedTableBase<RL1Row> {
+            private global::System.Data.DataColumn columnLineJ;
+            private global::System.Data.DataColumn columnLineR1;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RL1DataTable() {
+                this.TableName = "RL1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn LineJColumn { get { return this.columnLineJ; } }
+            public global::System.Data.DataColumn LineR1Column { get { return this.columnLineR1; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public RL1Row this[int index] { get { return ((RL1Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLineJ = base.Columns["LineJ"];
+                this.columnLineR1 = base.Columns["LineR1"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLineJ = new global::System.Data.DataColumn("LineJ", typeof(double)));
+                base.Columns.Add(this.columnLineR1 = new global::System.Data.DataColumn("LineR1", typeof(double)));
+            }
+            public RL1Row NewRL1Row() { return ((RL1Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new RL1Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(RL1Row); }
+        }
+        public partial class RL1Row : global::System.Data.DataRow {
+            private RL1DataTable tableRL1;
+            internal RL1Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableRL1 = ((RL1DataTable)(this.Table)); }
+            public double LineJ {
+                get { try { return ((double)(this[this.tableRL1.LineJColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableRL1.LineJColumn) || (((double)(this[this.tableRL1.LineJColumn])) != value))) { this[this.tableRL1.LineJColumn] = value; } }
+            }
+            public double LineR1 {
+                get { try { return ((double)(this[this.tableRL1.LineR1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableRL1.LineR1Column) || (((double)(this[this.tableRL1.LineR1Column])) != value))) { this[this.tableRL1.LineR1Column] = value; } }
+            }
+        }
+        public partial class UserT1Line104DataTable : global::System.Data.TypedTableBase<UserT1Line104Row> {
+            private global::System.Data.DataColumn columnLine05;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserT1Line104DataTable() {
+                this.TableName = "UserT1Line104";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line05Column { get { return this.columnLine05; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserT1Line104Row this[int index] { get { return ((UserT1Line104Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine05 = base.Columns["Line05"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine05 = new global::System.Data.DataColumn("Line05", typeof(double)));
+            }
+            public UserT1Line104Row NewUserT1Line104Row() { return ((UserT1Line104Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserT1Line104Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserT1Line104Row); }
+        }
+        public partial class UserT1Line104Row : global::System.Data.DataRow {
+            private UserT1Line104DataTable tableUserT1Line104;
+            internal UserT1Line104Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserT1Line104 = ((UserT1Line104DataTable)(this.Table)); }
+            public double Line05 {
+                get { try { return ((double)(this[this.tableUserT1Line104.Line05Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserT1Line104.Line05Column) || (((double)(this[this.tableUserT1Line104.Line05Column])) != value))) { this[this.tableUserT1Line104.Line05Column] = value; } }
+            }
+        }
+        public partial class UserT5007DataTable : global::System.Data.TypedTableBase<UserT5007Row> {
+            private global::System.Data.DataColumn columnLine10;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserT5007DataTable() {
+                this.TableName = "UserT5007";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line10Column { get { return this.columnLine10; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserT5007Row this[int index] { get { return ((UserT5007Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine10 = base.Columns["Line10"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine10 = new global::System.Data.DataColumn("Line10", typeof(double)));
+            }
+            public UserT5007Row NewUserT5007Row() { return ((UserT5007Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserT5007Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserT5007Row); }
+        }
+        public partial class UserT5007Row : global::System.Data.DataRow {
+            private UserT5007DataTable tableUserT5007;
+            internal UserT5007Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserT5007 = ((UserT5007DataTable)(this.Table)); }
+            public double Line10 {
+                get { try { return ((double)(this[this.tableUserT5007.Line10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserT5007.Line10Column) || (((double)(this[this.tableUserT5007.Line10Column])) != value))) { this[this.tableUserT5007.Line10Column] = value; } }
+            }
+        }
+        public partial class UserInfoDataTable : global::System.Data.TypedTableBase<UserInfoRow> {
+            private global::System.Data.DataColumn columnFirstName;
+            private global::System.Data.DataColumn columnLastName;
+            private global::System.Data.DataColumn columnSIN;
+            private global::System.Data.DataColumn columnProv;
+            private global::System.Data.DataColumn columnBirthDate;
+            private global::System.Data.DataColumn columnStreetNumb;
+            private global::System.Data.DataColumn columnSpouseSelfEmployed;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserInfoDataTable() {
+                this.TableName = "UserInfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn FirstNameColumn { get { return this.columnFirstName; } }
+            public global::System.Data.DataColumn LastNameColumn { get { return this.columnLastName; } }
+            public global::System.Data.DataColumn SINColumn { get { return this.columnSIN; } }
+            public global::System.Data.DataColumn ProvColumn { get { return this.columnProv; } }
+            public global::System.Data.DataColumn BirthDateColumn { get { return this.columnBirthDate; } }
+            public global::System.Data.DataColumn StreetNumbColumn { get { return this.columnStreetNumb; } }
+            public global::System.Data.DataColumn SpouseSelfEmployedColumn { get { return this.columnSpouseSelfEmployed; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserInfoRow this[int index] { get { return ((UserInfoRow)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnFirstName = base.Columns["FirstName"];
+                this.columnLastName = base.Columns["LastName"];
+                this.columnSIN = base.Columns["SIN"];
+                this.columnProv = base.Columns["Prov"];
+                this.columnBirthDate = base.Columns["BirthDate"];
+                this.columnStreetNumb = base.Columns["StreetNumb"];
+                this.columnSpouseSelfEmployed = base.Columns["SpouseSelfEmployed"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnFirstName = new global::System.Data.DataColumn("FirstName", typeof(string)));
+                base.Columns.Add(this.columnLastName = new global::System.Data.DataColumn("LastName", typeof(string)));
+                base.Columns.Add(this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(string)));
+                base.Columns.Add(this.columnProv = new global::System.Data.DataColumn("Prov", typeof(string)));
+                base.Columns.Add(this.columnBirthDate = new global::System.Data.DataColumn("BirthDate", typeof(string)));
+                base.Columns.Add(this.columnStreetNumb = new global::System.Data.DataColumn("StreetNumb", typeof(string)));
+                base.Columns.Add(this.columnSpouseSelfEmployed = new global::System.Data.DataColumn("SpouseSelfEmployed", typeof(string)));
+            }
+            public UserInfoRow NewUserInfoRow() { return ((UserInfoRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserInfoRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserInfoRow); }
+        }
+        public partial class UserInfoRow : global::System.Data.DataRow {
+            private UserInfoDataTable tableUserInfo;
+            internal UserInfoRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserInfo = ((UserInfoDataTable)(this.Table)); }
+            public string FirstName {
+                get { try { return ((string)(this[this.tableUserInfo.FirstNameColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.FirstNameColumn] = value; }
+            }
+            public string LastName {
+                get { try { return ((string)(this[this.tableUserInfo.LastNameColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.LastNameColumn] = value; }
+            }
+            public string SIN {
+                get { try { return ((string)(this[this.tableUserInfo.SINColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.SINColumn] = value; }
+            }
+            public string Prov {
+                get { try { return ((string)(this[this.tableUserInfo.ProvColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.ProvColumn] = value; }
+            }
+            public string BirthDate {
+                get { try { return ((string)(this[this.tableUserInfo.BirthDateColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.BirthDateColumn] = value; }
+            }
+            public string StreetNumb {
+                get { try { return ((string)(this[this.tableUserInfo.StreetNumbColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.StreetNumbColumn] = value; }
+            }
+            public bool IsStreetNumbNull() { return this.IsNull(this.tableUserInfo.StreetNumbColumn); }
+            public void SetStreetNumbNull() { this[this.tableUserInfo.StreetNumbColumn] = global::System.Convert.DBNull; }
+            public string SpouseSelfEmployed {
+                get { try { return ((string)(this[this.tableUserInfo.SpouseSelfEmployedColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.SpouseSelfEmployedColumn] = value; }
+            }
+            public bool IsSpouseSelfEmployedNull() { return this.IsNull(this.tableUserInfo.SpouseSelfEmployedColumn); }
+            public void SetSpouseSelfEmployedNull() { this[this.tableUserInfo.SpouseSelfEmployedColumn] = global::System.Convert.DBNull; }
+        }
+        public partial class UserIncomeDataTable : global::System.Data.TypedTableBase<UserIncomeRow> {
+            private global::System.Data.DataColumn columnLine116;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserIncomeDataTable() {
+                this.TableName = "UserIncome";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line116Column { get { return this.columnLine116; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserIncomeRow this[int index] { get { return ((UserIncomeRow)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine116 = base.Columns["Line116"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine116 = new global::System.Data.DataColumn("Line116", typeof(double)));
+            }
+            public UserIncomeRow NewUserIncomeRow() { return ((UserIncomeRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserIncomeRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserIncomeRow); }
+        }
+        public partial class UserIncomeRow : global::System.Data.DataRow {
+            private UserIncomeDataTable tableUserIncome;
+            internal UserIncomeRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserIncome = ((UserIncomeDataTable)(this.Table)); }
+            public double Line116 {
+                get { try { return ((double)(this[this.tableUserIncome.Line116Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserIncome.Line116Column) || (((double)(this[this.tableUserIncome.Line116Column])) != value))) { this[this.tableUserIncome.Line116Column] = value; } }
+            }
+        }
+        public partial class UserNetIncomeDataTable : global::System.Data.TypedTableBase<UserNetIncomeRow> {
+            private global::System.Data.DataColumn columnLine210;
+            private global::System.Data.DataColumn columnL22215;
+            private global::System.Data.DataColumn columnLine222;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserNetIncomeDataTable() {
+                this.TableName = "UserNetIncome";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line210Column { get { return this.columnLine210; } }
+            public global::System.Data.DataColumn L22215Column { get { return this.columnL22215; } }
+            public global::System.Data.DataColumn Line222Column { get { return this.columnLine222; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserNetIncomeRow this[int index] { get { return ((UserNetIncomeRow)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine210 = base.Columns["Line210"];
+                this.columnL22215 = base.Columns["L22215"];
+                this.columnLine222 = base.Columns["Line222"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine210 = new global::System.Data.DataColumn("Line210", typeof(double)));
+                base.Columns.Add(this.columnL22215 = new global::System.Data.DataColumn("L22215", typeof(double)));
+                base.Columns.Add(this.columnLine222 = new global::System.Data.DataColumn("Line222", typeof(double)));
+            }
+            public UserNetIncomeRow NewUserNetIncomeRow() { return ((UserNetIncomeRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserNetIncomeRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserNetIncomeRow); }
+        }
+        public partial class UserNetIncomeRow : global::System.Data.DataRow {
+            private UserNetIncomeDataTable tableUserNetIncome;
+            internal UserNetIncomeRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserNetIncome = ((UserNetIncomeDataTable)(this.Table)); }
+            public double Line210 {
+                get { try { return ((double)(this[this.tableUserNetIncome.Line210Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserNetIncome.Line210Column) || (((double)(this[this.tableUserNetIncome.Line210Column])) != value))) { this[this.tableUserNetIncome.Line210Column] = value; } }
+            }
+            public double L22215 {
+                get { try { return ((double)(this[this.tableUserNetIncome.L22215Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserNetIncome.L22215Column) || (((double)(this[this.tableUserNetIncome.L22215Column])) != value))) { this[this.tableUserNetIncome.L22215Column] = value; } }
+            }
+            public double Line222 {
+                get { try { return ((double)(this[this.tableUserNetIncome.Line222Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserNetIncome.Line222Column) || (((double)(this[this.tableUserNetIncome.Line222Column])) != value))) { this[this.tableUserNetIncome.Line222Column] = value; } }
+            }
+        }
+        public partial class UserFederalTaxDataTable : global::System.Data.TypedTableBase<UserFederalTaxRow> {
+            private global::System.Data.DataColumn columnLine308;
+            private global::System.Data.DataColumn columnLine310;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserFederalTaxDataTable() {
+                this.TableName = "UserFederalTax";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line308Column { get { return this.columnLine308; } }
+            public global::System.Data.DataColumn Line310Column { get { return this.columnLine310; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserFederalTaxRow this[int index] { get { return ((UserFederalTaxRow)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine308 = base.Columns["Line308"];
+                this.columnLine310 = base.Columns["Line310"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine308 = new global::System.Data.DataColumn("Line308", typeof(double)));
+                base.Columns.Add(this.columnLine310 = new global::System.Data.DataColumn("Line310", typeof(double)));
+            }
+            public UserFederalTaxRow NewUserFederalTaxRow() { return ((UserFederalTaxRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserFederalTaxRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserFederalTaxRow); }
+        }
+        public partial class UserFederalTaxRow : global::System.Data.DataRow {
+            private UserFederalTaxDataTable tableUserFederalTax;
+            internal UserFederalTaxRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserFederalTax = ((UserFederalTaxDataTable)(this.Table)); }
+            public double Line308 {
+                get { try { return ((double)(this[this.tableUserFederalTax.Line308Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserFederalTax.Line308Column) || (((double)(this[this.tableUserFederalTax.Line308Column])) != value))) { this[this.tableUserFederalTax.Line308Column] = value; } }
+            }
+            public double Line310 {
+                get { try { return ((double)(this[this.tableUserFederalTax.Line310Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserFederalTax.Line310Column) || (((double)(this[this.tableUserFederalTax.Line310Column])) != value))) { this[this.tableUserFederalTax.Line310Column] = value; } }
+            }
+        }
+        public partial class UserNetFederalTaxDataTable : global::System.Data.TypedTableBase<UserNetFederalTaxRow> {
+            private global::System.Data.DataColumn columnLine413;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserNetFederalTaxDataTable() {
+                this.TableName = "UserNetFederalTax";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line413Column { get { return this.columnLine413; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserNetFederalTaxRow this[int index] { get { return ((UserNetFederalTaxRow)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine413 = base.Columns["Line413"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine413 = new global::System.Data.DataColumn("Line413", typeof(double)));
+            }
+            public UserNetFederalTaxRow NewUserNetFederalTaxRow() { return ((UserNetFederalTaxRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserNetFederalTaxRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserNetFederalTaxRow); }
+        }
+        public partial class UserNetFederalTaxRow : global::System.Data.DataRow {
+            private UserNetFederalTaxDataTable tableUserNetFederalTax;
+            internal UserNetFederalTaxRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserNetFederalTax = ((UserNetFederalTaxDataTable)(this.Table)); }
+            public double Line413 {
+                get { try { return ((double)(this[this.tableUserNetFederalTax.Line413Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserNetFederalTax.Line413Column) || (((double)(this[this.tableUserNetFederalTax.Line413Column])) != value))) { this[this.tableUserNetFederalTax.Line413Column] = value; } }
+            }
+        }
+        public partial class UserTaxResultDataTable : global::System.Data.TypedTableBase<UserTaxResultRow> {
+            private global::System.Data.DataColumn columnLine421;
+            private global::System.Data.DataColumn columnLine448;
+            private global::System.Data.DataColumn columnLine484;
+            private global::System.Data.DataColumn columnLine485;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserTaxResultDataTable() {
+                this.TableName = "UserTaxResult";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line421Column { get { return this.columnLine421; } }
+            public global::System.Data.DataColumn Line448Column { get { return this.columnLine448; } }
+            public global::System.Data.DataColumn Line484Column { get { return this.columnLine484; } }
+            public global::System.Data.DataColumn Line485Column { get { return this.columnLine485; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserTaxResultRow this[int index] { get { return ((UserTaxResultRow)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine421 = base.Columns["Line421"];
+                this.columnLine448 = base.Columns["Line448"];
+                this.columnLine484 = base.Columns["Line484"];
+                this.columnLine485 = base.Columns["Line485"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine421 = new global::System.Data.DataColumn("Line421", typeof(double)));
+                base.Columns.Add(this.columnLine448 = new global::System.Data.DataColumn("Line448", typeof(double)));
+                base.Columns.Add(this.columnLine484 = new global::System.Data.DataColumn("Line484", typeof(double)));
+                base.Columns.Add(this.columnLine485 = new global::System.Data.DataColumn("Line485", typeof(double)));
+            }
+            public UserTaxResultRow NewUserTaxResultRow() { return ((UserTaxResultRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserTaxResultRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserTaxResultRow); }
+        }
+        public partial class UserTaxResultRow : global::System.Data.DataRow {
+            private UserTaxResultDataTable tableUserTaxResult;
+            internal UserTaxResultRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserTaxResult = ((UserTaxResultDataTable)(this.Table)); }
+            public double Line421 {
+                get { try { return ((double)(this[this.tableUserTaxResult.Line421Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserTaxResult.Line421Column) || (((double)(this[this.tableUserTaxResult.Line421Column])) != value))) { this[this.tableUserTaxResult.Line421Column] = value; } }
+            }
+            public double Line448 {
+                get { try { return ((double)(this[this.tableUserTaxResult.Line448Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserTaxResult.Line448Column) || (((double)(this[this.tableUserTaxResult.Line448Column])) != value))) { this[this.tableUserTaxResult.Line448Column] = value; } }
+            }
+            public double Line484 {
+                get { try { return ((double)(this[this.tableUserTaxResult.Line484Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserTaxResult.Line484Column) || (((double)(this[this.tableUserTaxResult.Line484Column])) != value))) { this[this.tableUserTaxResult.Line484Column] = value; } }
+            }
+            public double Line485 {
+                get { try { return ((double)(this[this.tableUserTaxResult.Line485Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserTaxResult.Line485Column) || (((double)(this[this.tableUserTaxResult.Line485Column])) != value))) { this[this.tableUserTaxResult.Line485Column] = value; } }
+            }
+        }
+        public partial class NETFILEDataTable : global::System.Data.TypedTableBase<NETFILERow> {
+            private global::System.Data.DataColumn columnL5033;
+            private global::System.Data.DataColumn columnL50331;
+            private global::System.Data.DataColumn columnL371;
+            private global::System.Data.DataColumn columnL373;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NETFILEDataTable() {
+                this.TableName = "NETFILE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn L5033Column { get { return this.columnL5033; } }
+            public global::System.Data.DataColumn L50331Column { get { return this.columnL50331; } }
+            public global::System.Data.DataColumn L371Column { get { return this.columnL371; } }
+            public global::System.Data.DataColumn L373Column { get { return this.columnL373; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public NETFILERow this[int index] { get { return ((NETFILERow)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnL5033 = base.Columns["L5033"];
+                this.columnL50331 = base.Columns["L50331"];
+                this.columnL371 = base.Columns["L371"];
+                this.columnL373 = base.Columns["L373"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnL5033 = new global::System.Data.DataColumn("L5033", typeof(double)));
+                base.Columns.Add(this.columnL50331 = new global::System.Data.DataColumn("L50331", typeof(double)));
+                base.Columns.Add(this.columnL371 = new global::System.Data.DataColumn("L371", typeof(double)));
+                base.Columns.Add(this.columnL373 = new global::System.Data.DataColumn("L373", typeof(double)));
+            }
+            public NETFILERow NewNETFILERow() { return ((NETFILERow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new NETFILERow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(NETFILERow); }
+        }
+        public partial class NETFILERow : global::System.Data.DataRow {
+            private NETFILEDataTable tableNETFILE;
+            internal NETFILERow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableNETFILE = ((NETFILEDataTable)(this.Table)); }
+            public double L5033 {
+                get { try { return ((double)(this[this.tableNETFILE.L5033Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableNETFILE.L5033Column) || (((double)(this[this.tableNETFILE.L5033Column])) != value))) { this[this.tableNETFILE.L5033Column] = value; } }
+            }
+            public double L50331 {
+                get { try { return ((double)(this[this.tableNETFILE.L50331Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableNETFILE.L50331Column) || (((double)(this[this.tableNETFILE.L50331Column])) != value))) { this[this.tableNETFILE.L50331Column] = value; } }
+            }
+            public double L371 {
+                get { try { return ((double)(this[this.tableNETFILE.L371Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableNETFILE.L371Column) || (((double)(this[this.tableNETFILE.L371Column])) != value))) { this[this.tableNETFILE.L371Column] = value; } }
+            }
+            public double L373 {
+                get { try { return ((double)(this[this.tableNETFILE.L373Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableNETFILE.L373Column) || (((double)(this[this.tableNETFILE.L373Column])) != value))) { this[this.tableNETFILE.L373Column] = value; } }
             }
         }
     }

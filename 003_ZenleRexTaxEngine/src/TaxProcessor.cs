@@ -726,7 +726,7 @@ namespace ZenleRex.TaxEngine
                     row.Line4_17 = NEGATIVE(row.Line2_25) ? -row.Line2_25 : 0;
                     row.Line4_18 = POSITIVE(row.Line2_22) ? LESSER(row.Line2_22, row.Line4_17) : 0;
                     //Line27100
-                    row.Line4_19 = DolMultiply(row.Line4_18, this.CPP_QPP_SecContPer);
+                    row.Line4_19 = DolMultiply(row.Line4_18, 1 / this.CPP_QPP_SecContPer);
                 }
                 else
                 {

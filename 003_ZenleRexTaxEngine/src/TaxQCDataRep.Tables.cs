@@ -990,6 +990,7 @@ namespace ZenleRex.TaxEngine {
             private global::System.Data.DataColumn columnLine241;
             private global::System.Data.DataColumn columnLine241_2;
             private global::System.Data.DataColumn columnLine459;
+            private global::System.Data.DataColumn columnLine452;
             private global::System.Data.DataColumn columnL397_D;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TP_DDataTable() {
@@ -1011,6 +1012,7 @@ namespace ZenleRex.TaxEngine {
             public global::System.Data.DataColumn Line241Column { get { return this.columnLine241; } }
             public global::System.Data.DataColumn Line241_2Column { get { return this.columnLine241_2; } }
             public global::System.Data.DataColumn Line459Column { get { return this.columnLine459; } }
+            public global::System.Data.DataColumn Line452Column { get { return this.columnLine452; } }
             public global::System.Data.DataColumn L397_DColumn { get { return this.columnL397_D; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
@@ -1029,6 +1031,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine241 = base.Columns["Line241"];
                 this.columnLine241_2 = base.Columns["Line241_2"];
                 this.columnLine459 = base.Columns["Line459"];
+                this.columnLine452 = base.Columns["Line452"];
                 this.columnL397_D = base.Columns["L397_D"];
             }
             private void InitClass() {
@@ -1045,6 +1048,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine241 = new global::System.Data.DataColumn("Line241", typeof(double)));
                 base.Columns.Add(this.columnLine241_2 = new global::System.Data.DataColumn("Line241_2", typeof(double)));
                 base.Columns.Add(this.columnLine459 = new global::System.Data.DataColumn("Line459", typeof(double)));
+                base.Columns.Add(this.columnLine452 = new global::System.Data.DataColumn("Line452", typeof(double)));
                 base.Columns.Add(this.columnL397_D = new global::System.Data.DataColumn("L397_D", typeof(string)));
             }
             public TP_DRow NewTP_DRow() { return ((TP_DRow)(this.NewRow())); }
@@ -1105,6 +1109,10 @@ namespace ZenleRex.TaxEngine {
             public double Line459 {
                 get { try { return ((double)(this[this.tableTP_D.Line459Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableTP_D.Line459Column) || (((double)(this[this.tableTP_D.Line459Column])) != value))) { this[this.tableTP_D.Line459Column] = value; } }
+            }
+            public double Line452 {
+                get { try { return ((double)(this[this.tableTP_D.Line452Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableTP_D.Line452Column) || (((double)(this[this.tableTP_D.Line452Column])) != value))) { this[this.tableTP_D.Line452Column] = value; } }
             }
             public string L397_D {
                 get { try { return ((string)(this[this.tableTP_D.L397_DColumn])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
