@@ -92,6 +92,14 @@ namespace ZenleRex.TaxEngine
                 t.AcceptChanges();
         }
 
+        /// <summary>Leaves a form that the return does not need out of the engine: its rows are dropped.</summary>
+        public void ExcludeTable(string table)
+        {
+            DataTable t = FindTable(table);
+            if (t != null)
+                t.Clear();
+        }
+
         public string ProvSymbol { get { return GetString("UserInfo", "Prov"); } }
         public bool IsDead { get { return IsChecked("UserInfo", "Deceased"); } }
         public bool IsBankrupt { get { return IsChecked("UserInfo", "Bankrupt"); } }
