@@ -10,7 +10,7 @@ namespace ZenleRex
     /// </summary>
     public static partial class Program
     {
-        const string Usage = "usage: ZenleRex.exe [--fr] [--netfile] open RETURN | calc RETURN [OUT] | check RETURN | notice autofill|noa|refile | autofill REPLY";
+        const string Usage = "usage: ZenleRex.exe [--fr] [--netfile] open RETURN | calc RETURN [OUT] | check RETURN | forms RETURN | print RETURN | notice autofill|noa|refile | autofill REPLY";
 
         public static int Main(string[] args)
         {
@@ -43,6 +43,12 @@ namespace ZenleRex
                         return 0;
                     case "check" when rest.Count == 2:
                         Check(rest[1], output);
+                        return 0;
+                    case "forms" when rest.Count == 2:
+                        Forms(rest[1], output);
+                        return 0;
+                    case "print" when rest.Count == 2:
+                        Print(rest[1], output);
                         return 0;
                     case "notice" when rest.Count == 2:
                         Notice(rest[1], output);

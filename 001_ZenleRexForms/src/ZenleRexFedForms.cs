@@ -822,7 +822,7 @@ namespace ZenleRex.Forms
                     || Nzero(GetValue("T691", "L29")) || Nzero(GetValue("T691", "L30")) || Nzero(GetValue("T691", "L40"))
                     || Nzero(GetValue("T_691P9", "L67860")) || Nzero(GetValue("T691", "L107")))
                 {
-                    forms.Add("FT691");
+                    forms.Add("FT_691");
                 }
             }
 

@@ -37,6 +37,10 @@ namespace ZenleRex.TaxEngine {
         private UserNetFederalTaxDataTable tableUserNetFederalTax;
         private UserTaxResultDataTable tableUserTaxResult;
         private NETFILEDataTable tableNETFILE;
+        private UserSchedule3DataTable tableUserSchedule3;
+        private FS3DataTable tableFS3;
+        private FS3_1DataTable tableFS3_1;
+        private FS3_1_2DataTable tableFS3_1_2;
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public TaxDataRep() {
@@ -84,6 +88,10 @@ namespace ZenleRex.TaxEngine {
         public UserNetFederalTaxDataTable UserNetFederalTax { get { return this.tableUserNetFederalTax; } }
         public UserTaxResultDataTable UserTaxResult { get { return this.tableUserTaxResult; } }
         public NETFILEDataTable NETFILE { get { return this.tableNETFILE; } }
+        public UserSchedule3DataTable UserSchedule3 { get { return this.tableUserSchedule3; } }
+        public FS3DataTable FS3 { get { return this.tableFS3; } }
+        public FS3_1DataTable FS3_1 { get { return this.tableFS3_1; } }
+        public FS3_1_2DataTable FS3_1_2 { get { return this.tableFS3_1_2; } }
         internal void InitVars() { this.InitVars(true); }
         internal void InitVars(bool initTable) {
             this.tableT2043Att = ((T2043AttDataTable)(base.Tables["T2043Att"]));
@@ -148,6 +156,14 @@ namespace ZenleRex.TaxEngine {
             if (((initTable == true) && (this.tableUserTaxResult != null))) { this.tableUserTaxResult.InitVars(); }
             this.tableNETFILE = ((NETFILEDataTable)(base.Tables["NETFILE"]));
             if (((initTable == true) && (this.tableNETFILE != null))) { this.tableNETFILE.InitVars(); }
+            this.tableUserSchedule3 = ((UserSchedule3DataTable)(base.Tables["UserSchedule3"]));
+            if (((initTable == true) && (this.tableUserSchedule3 != null))) { this.tableUserSchedule3.InitVars(); }
+            this.tableFS3 = ((FS3DataTable)(base.Tables["FS3"]));
+            if (((initTable == true) && (this.tableFS3 != null))) { this.tableFS3.InitVars(); }
+            this.tableFS3_1 = ((FS3_1DataTable)(base.Tables["FS3_1"]));
+            if (((initTable == true) && (this.tableFS3_1 != null))) { this.tableFS3_1.InitVars(); }
+            this.tableFS3_1_2 = ((FS3_1_2DataTable)(base.Tables["FS3_1_2"]));
+            if (((initTable == true) && (this.tableFS3_1_2 != null))) { this.tableFS3_1_2.InitVars(); }
         }
         private void InitClass() {
             this.DataSetName = "TaxDataRep";
@@ -216,6 +232,14 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableUserTaxResult);
             this.tableNETFILE = new NETFILEDataTable();
             base.Tables.Add(this.tableNETFILE);
+            this.tableUserSchedule3 = new UserSchedule3DataTable();
+            base.Tables.Add(this.tableUserSchedule3);
+            this.tableFS3 = new FS3DataTable();
+            base.Tables.Add(this.tableFS3);
+            this.tableFS3_1 = new FS3_1DataTable();
+            base.Tables.Add(this.tableFS3_1);
+            this.tableFS3_1_2 = new FS3_1_2DataTable();
+            base.Tables.Add(this.tableFS3_1_2);
         }
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); }

@@ -7396,5 +7396,913 @@ namespace ZenleRex.TaxEngine {
                 set { if ((this.IsNull(this.tableNETFILE.L373Column) || (((double)(this[this.tableNETFILE.L373Column])) != value))) { this[this.tableNETFILE.L373Column] = value; } }
             }
         }
+        public partial class UserSchedule3DataTable : global::System.Data.TypedTableBase<UserSchedule3Row> {
+            private global::System.Data.DataColumn columnLine106;
+            private global::System.Data.DataColumn columnLine107;
+            private global::System.Data.DataColumn columnLine109;
+            private global::System.Data.DataColumn columnLine110;
+            private global::System.Data.DataColumn columnLine123;
+            private global::System.Data.DataColumn columnLine124;
+            private global::System.Data.DataColumn columnLine136;
+            private global::System.Data.DataColumn columnLine138;
+            private global::System.Data.DataColumn columnLine151;
+            private global::System.Data.DataColumn columnLine153;
+            private global::System.Data.DataColumn columnLine154;
+            private global::System.Data.DataColumn columnLine155;
+            private global::System.Data.DataColumn columnLine158;
+            private global::System.Data.DataColumn columnLine159;
+            private global::System.Data.DataColumn columnLine161;
+            private global::System.Data.DataColumn columnLine174;
+            private global::System.Data.DataColumn columnLine176;
+            private global::System.Data.DataColumn columnLine178;
+            private global::System.Data.DataColumn columnLine199;
+            private global::System.Data.DataColumn columnLine106_1;
+            private global::System.Data.DataColumn columnLine106_2;
+            private global::System.Data.DataColumn columnLine107_1;
+            private global::System.Data.DataColumn columnLine107_2;
+            private global::System.Data.DataColumn columnLine109_2;
+            private global::System.Data.DataColumn columnLine136_2;
+            private global::System.Data.DataColumn columnLine136_3;
+            private global::System.Data.DataColumn columnLine136_4;
+            private global::System.Data.DataColumn columnLine138_2;
+            private global::System.Data.DataColumn columnLine138_3;
+            private global::System.Data.DataColumn columnLine138_4;
+            private global::System.Data.DataColumn columnLine151_2;
+            private global::System.Data.DataColumn columnLine151_3;
+            private global::System.Data.DataColumn columnLine153_2;
+            private global::System.Data.DataColumn columnLine153_3;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserSchedule3DataTable() {
+                this.TableName = "UserSchedule3";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line106Column { get { return this.columnLine106; } }
+            public global::System.Data.DataColumn Line107Column { get { return this.columnLine107; } }
+            public global::System.Data.DataColumn Line109Column { get { return this.columnLine109; } }
+            public global::System.Data.DataColumn Line110Column { get { return this.columnLine110; } }
+            public global::System.Data.DataColumn Line123Column { get { return this.columnLine123; } }
+            public global::System.Data.DataColumn Line124Column { get { return this.columnLine124; } }
+            public global::System.Data.DataColumn Line136Column { get { return this.columnLine136; } }
+            public global::System.Data.DataColumn Line138Column { get { return this.columnLine138; } }
+            public global::System.Data.DataColumn Line151Column { get { return this.columnLine151; } }
+            public global::System.Data.DataColumn Line153Column { get { return this.columnLine153; } }
+            public global::System.Data.DataColumn Line154Column { get { return this.columnLine154; } }
+            public global::System.Data.DataColumn Line155Column { get { return this.columnLine155; } }
+            public global::System.Data.DataColumn Line158Column { get { return this.columnLine158; } }
+            public global::System.Data.DataColumn Line159Column { get { return this.columnLine159; } }
+            public global::System.Data.DataColumn Line161Column { get { return this.columnLine161; } }
+            public global::System.Data.DataColumn Line174Column { get { return this.columnLine174; } }
+            public global::System.Data.DataColumn Line176Column { get { return this.columnLine176; } }
+            public global::System.Data.DataColumn Line178Column { get { return this.columnLine178; } }
+            public global::System.Data.DataColumn Line199Column { get { return this.columnLine199; } }
+            public global::System.Data.DataColumn Line106_1Column { get { return this.columnLine106_1; } }
+            public global::System.Data.DataColumn Line106_2Column { get { return this.columnLine106_2; } }
+            public global::System.Data.DataColumn Line107_1Column { get { return this.columnLine107_1; } }
+            public global::System.Data.DataColumn Line107_2Column { get { return this.columnLine107_2; } }
+            public global::System.Data.DataColumn Line109_2Column { get { return this.columnLine109_2; } }
+            public global::System.Data.DataColumn Line136_2Column { get { return this.columnLine136_2; } }
+            public global::System.Data.DataColumn Line136_3Column { get { return this.columnLine136_3; } }
+            public global::System.Data.DataColumn Line136_4Column { get { return this.columnLine136_4; } }
+            public global::System.Data.DataColumn Line138_2Column { get { return this.columnLine138_2; } }
+            public global::System.Data.DataColumn Line138_3Column { get { return this.columnLine138_3; } }
+            public global::System.Data.DataColumn Line138_4Column { get { return this.columnLine138_4; } }
+            public global::System.Data.DataColumn Line151_2Column { get { return this.columnLine151_2; } }
+            public global::System.Data.DataColumn Line151_3Column { get { return this.columnLine151_3; } }
+            public global::System.Data.DataColumn Line153_2Column { get { return this.columnLine153_2; } }
+            public global::System.Data.DataColumn Line153_3Column { get { return this.columnLine153_3; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public UserSchedule3Row this[int index] { get { return ((UserSchedule3Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine106 = base.Columns["Line106"];
+                this.columnLine107 = base.Columns["Line107"];
+                this.columnLine109 = base.Columns["Line109"];
+                this.columnLine110 = base.Columns["Line110"];
+                this.columnLine123 = base.Columns["Line123"];
+                this.columnLine124 = base.Columns["Line124"];
+                this.columnLine136 = base.Columns["Line136"];
+                this.columnLine138 = base.Columns["Line138"];
+                this.columnLine151 = base.Columns["Line151"];
+                this.columnLine153 = base.Columns["Line153"];
+                this.columnLine154 = base.Columns["Line154"];
+                this.columnLine155 = base.Columns["Line155"];
+                this.columnLine158 = base.Columns["Line158"];
+                this.columnLine159 = base.Columns["Line159"];
+                this.columnLine161 = base.Columns["Line161"];
+                this.columnLine174 = base.Columns["Line174"];
+                this.columnLine176 = base.Columns["Line176"];
+                this.columnLine178 = base.Columns["Line178"];
+                this.columnLine199 = base.Columns["Line199"];
+                this.columnLine106_1 = base.Columns["Line106_1"];
+                this.columnLine106_2 = base.Columns["Line106_2"];
+                this.columnLine107_1 = base.Columns["Line107_1"];
+                this.columnLine107_2 = base.Columns["Line107_2"];
+                this.columnLine109_2 = base.Columns["Line109_2"];
+                this.columnLine136_2 = base.Columns["Line136_2"];
+                this.columnLine136_3 = base.Columns["Line136_3"];
+                this.columnLine136_4 = base.Columns["Line136_4"];
+                this.columnLine138_2 = base.Columns["Line138_2"];
+                this.columnLine138_3 = base.Columns["Line138_3"];
+                this.columnLine138_4 = base.Columns["Line138_4"];
+                this.columnLine151_2 = base.Columns["Line151_2"];
+                this.columnLine151_3 = base.Columns["Line151_3"];
+                this.columnLine153_2 = base.Columns["Line153_2"];
+                this.columnLine153_3 = base.Columns["Line153_3"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine106 = new global::System.Data.DataColumn("Line106", typeof(double)));
+                base.Columns.Add(this.columnLine107 = new global::System.Data.DataColumn("Line107", typeof(double)));
+                base.Columns.Add(this.columnLine109 = new global::System.Data.DataColumn("Line109", typeof(double)));
+                base.Columns.Add(this.columnLine110 = new global::System.Data.DataColumn("Line110", typeof(double)));
+                base.Columns.Add(this.columnLine123 = new global::System.Data.DataColumn("Line123", typeof(double)));
+                base.Columns.Add(this.columnLine124 = new global::System.Data.DataColumn("Line124", typeof(double)));
+                base.Columns.Add(this.columnLine136 = new global::System.Data.DataColumn("Line136", typeof(double)));
+                base.Columns.Add(this.columnLine138 = new global::System.Data.DataColumn("Line138", typeof(double)));
+                base.Columns.Add(this.columnLine151 = new global::System.Data.DataColumn("Line151", typeof(double)));
+                base.Columns.Add(this.columnLine153 = new global::System.Data.DataColumn("Line153", typeof(double)));
+                base.Columns.Add(this.columnLine154 = new global::System.Data.DataColumn("Line154", typeof(double)));
+                base.Columns.Add(this.columnLine155 = new global::System.Data.DataColumn("Line155", typeof(double)));
+                base.Columns.Add(this.columnLine158 = new global::System.Data.DataColumn("Line158", typeof(double)));
+                base.Columns.Add(this.columnLine159 = new global::System.Data.DataColumn("Line159", typeof(double)));
+                base.Columns.Add(this.columnLine161 = new global::System.Data.DataColumn("Line161", typeof(double)));
+                base.Columns.Add(this.columnLine174 = new global::System.Data.DataColumn("Line174", typeof(double)));
+                base.Columns.Add(this.columnLine176 = new global::System.Data.DataColumn("Line176", typeof(double)));
+                base.Columns.Add(this.columnLine178 = new global::System.Data.DataColumn("Line178", typeof(double)));
+                base.Columns.Add(this.columnLine199 = new global::System.Data.DataColumn("Line199", typeof(double)));
+                base.Columns.Add(this.columnLine106_1 = new global::System.Data.DataColumn("Line106_1", typeof(double)));
+                base.Columns.Add(this.columnLine106_2 = new global::System.Data.DataColumn("Line106_2", typeof(double)));
+                base.Columns.Add(this.columnLine107_1 = new global::System.Data.DataColumn("Line107_1", typeof(double)));
+                base.Columns.Add(this.columnLine107_2 = new global::System.Data.DataColumn("Line107_2", typeof(double)));
+                base.Columns.Add(this.columnLine109_2 = new global::System.Data.DataColumn("Line109_2", typeof(double)));
+                base.Columns.Add(this.columnLine136_2 = new global::System.Data.DataColumn("Line136_2", typeof(double)));
+                base.Columns.Add(this.columnLine136_3 = new global::System.Data.DataColumn("Line136_3", typeof(double)));
+                base.Columns.Add(this.columnLine136_4 = new global::System.Data.DataColumn("Line136_4", typeof(double)));
+                base.Columns.Add(this.columnLine138_2 = new global::System.Data.DataColumn("Line138_2", typeof(double)));
+                base.Columns.Add(this.columnLine138_3 = new global::System.Data.DataColumn("Line138_3", typeof(double)));
+                base.Columns.Add(this.columnLine138_4 = new global::System.Data.DataColumn("Line138_4", typeof(double)));
+                base.Columns.Add(this.columnLine151_2 = new global::System.Data.DataColumn("Line151_2", typeof(double)));
+                base.Columns.Add(this.columnLine151_3 = new global::System.Data.DataColumn("Line151_3", typeof(double)));
+                base.Columns.Add(this.columnLine153_2 = new global::System.Data.DataColumn("Line153_2", typeof(double)));
+                base.Columns.Add(this.columnLine153_3 = new global::System.Data.DataColumn("Line153_3", typeof(double)));
+            }
+            public UserSchedule3Row NewUserSchedule3Row() { return ((UserSchedule3Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UserSchedule3Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(UserSchedule3Row); }
+        }
+        public partial class UserSchedule3Row : global::System.Data.DataRow {
+            private UserSchedule3DataTable tableUserSchedule3;
+            internal UserSchedule3Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableUserSchedule3 = ((UserSchedule3DataTable)(this.Table)); }
+            public double Line106 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line106Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line106Column) || (((double)(this[this.tableUserSchedule3.Line106Column])) != value))) { this[this.tableUserSchedule3.Line106Column] = value; } }
+            }
+            public double Line107 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line107Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line107Column) || (((double)(this[this.tableUserSchedule3.Line107Column])) != value))) { this[this.tableUserSchedule3.Line107Column] = value; } }
+            }
+            public double Line109 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line109Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line109Column) || (((double)(this[this.tableUserSchedule3.Line109Column])) != value))) { this[this.tableUserSchedule3.Line109Column] = value; } }
+            }
+            public double Line110 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line110Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line110Column) || (((double)(this[this.tableUserSchedule3.Line110Column])) != value))) { this[this.tableUserSchedule3.Line110Column] = value; } }
+            }
+            public double Line123 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line123Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line123Column) || (((double)(this[this.tableUserSchedule3.Line123Column])) != value))) { this[this.tableUserSchedule3.Line123Column] = value; } }
+            }
+            public double Line124 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line124Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line124Column) || (((double)(this[this.tableUserSchedule3.Line124Column])) != value))) { this[this.tableUserSchedule3.Line124Column] = value; } }
+            }
+            public double Line136 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line136Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line136Column) || (((double)(this[this.tableUserSchedule3.Line136Column])) != value))) { this[this.tableUserSchedule3.Line136Column] = value; } }
+            }
+            public double Line138 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line138Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line138Column) || (((double)(this[this.tableUserSchedule3.Line138Column])) != value))) { this[this.tableUserSchedule3.Line138Column] = value; } }
+            }
+            public double Line151 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line151Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line151Column) || (((double)(this[this.tableUserSchedule3.Line151Column])) != value))) { this[this.tableUserSchedule3.Line151Column] = value; } }
+            }
+            public double Line153 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line153Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line153Column) || (((double)(this[this.tableUserSchedule3.Line153Column])) != value))) { this[this.tableUserSchedule3.Line153Column] = value; } }
+            }
+            public double Line154 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line154Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line154Column) || (((double)(this[this.tableUserSchedule3.Line154Column])) != value))) { this[this.tableUserSchedule3.Line154Column] = value; } }
+            }
+            public double Line155 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line155Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line155Column) || (((double)(this[this.tableUserSchedule3.Line155Column])) != value))) { this[this.tableUserSchedule3.Line155Column] = value; } }
+            }
+            public double Line158 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line158Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line158Column) || (((double)(this[this.tableUserSchedule3.Line158Column])) != value))) { this[this.tableUserSchedule3.Line158Column] = value; } }
+            }
+            public double Line159 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line159Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line159Column) || (((double)(this[this.tableUserSchedule3.Line159Column])) != value))) { this[this.tableUserSchedule3.Line159Column] = value; } }
+            }
+            public double Line161 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line161Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line161Column) || (((double)(this[this.tableUserSchedule3.Line161Column])) != value))) { this[this.tableUserSchedule3.Line161Column] = value; } }
+            }
+            public double Line174 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line174Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line174Column) || (((double)(this[this.tableUserSchedule3.Line174Column])) != value))) { this[this.tableUserSchedule3.Line174Column] = value; } }
+            }
+            public double Line176 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line176Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line176Column) || (((double)(this[this.tableUserSchedule3.Line176Column])) != value))) { this[this.tableUserSchedule3.Line176Column] = value; } }
+            }
+            public double Line178 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line178Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line178Column) || (((double)(this[this.tableUserSchedule3.Line178Column])) != value))) { this[this.tableUserSchedule3.Line178Column] = value; } }
+            }
+            public double Line199 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line199Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line199Column) || (((double)(this[this.tableUserSchedule3.Line199Column])) != value))) { this[this.tableUserSchedule3.Line199Column] = value; } }
+            }
+            public double Line106_1 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line106_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line106_1Column) || (((double)(this[this.tableUserSchedule3.Line106_1Column])) != value))) { this[this.tableUserSchedule3.Line106_1Column] = value; } }
+            }
+            public double Line106_2 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line106_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line106_2Column) || (((double)(this[this.tableUserSchedule3.Line106_2Column])) != value))) { this[this.tableUserSchedule3.Line106_2Column] = value; } }
+            }
+            public double Line107_1 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line107_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line107_1Column) || (((double)(this[this.tableUserSchedule3.Line107_1Column])) != value))) { this[this.tableUserSchedule3.Line107_1Column] = value; } }
+            }
+            public double Line107_2 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line107_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line107_2Column) || (((double)(this[this.tableUserSchedule3.Line107_2Column])) != value))) { this[this.tableUserSchedule3.Line107_2Column] = value; } }
+            }
+            public double Line109_2 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line109_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line109_2Column) || (((double)(this[this.tableUserSchedule3.Line109_2Column])) != value))) { this[this.tableUserSchedule3.Line109_2Column] = value; } }
+            }
+            public double Line136_2 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line136_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line136_2Column) || (((double)(this[this.tableUserSchedule3.Line136_2Column])) != value))) { this[this.tableUserSchedule3.Line136_2Column] = value; } }
+            }
+            public double Line136_3 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line136_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line136_3Column) || (((double)(this[this.tableUserSchedule3.Line136_3Column])) != value))) { this[this.tableUserSchedule3.Line136_3Column] = value; } }
+            }
+            public double Line136_4 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line136_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line136_4Column) || (((double)(this[this.tableUserSchedule3.Line136_4Column])) != value))) { this[this.tableUserSchedule3.Line136_4Column] = value; } }
+            }
+            public double Line138_2 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line138_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line138_2Column) || (((double)(this[this.tableUserSchedule3.Line138_2Column])) != value))) { this[this.tableUserSchedule3.Line138_2Column] = value; } }
+            }
+            public double Line138_3 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line138_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line138_3Column) || (((double)(this[this.tableUserSchedule3.Line138_3Column])) != value))) { this[this.tableUserSchedule3.Line138_3Column] = value; } }
+            }
+            public double Line138_4 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line138_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line138_4Column) || (((double)(this[this.tableUserSchedule3.Line138_4Column])) != value))) { this[this.tableUserSchedule3.Line138_4Column] = value; } }
+            }
+            public double Line151_2 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line151_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line151_2Column) || (((double)(this[this.tableUserSchedule3.Line151_2Column])) != value))) { this[this.tableUserSchedule3.Line151_2Column] = value; } }
+            }
+            public double Line151_3 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line151_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line151_3Column) || (((double)(this[this.tableUserSchedule3.Line151_3Column])) != value))) { this[this.tableUserSchedule3.Line151_3Column] = value; } }
+            }
+            public double Line153_2 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line153_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line153_2Column) || (((double)(this[this.tableUserSchedule3.Line153_2Column])) != value))) { this[this.tableUserSchedule3.Line153_2Column] = value; } }
+            }
+            public double Line153_3 {
+                get { try { return ((double)(this[this.tableUserSchedule3.Line153_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserSchedule3.Line153_3Column) || (((double)(this[this.tableUserSchedule3.Line153_3Column])) != value))) { this[this.tableUserSchedule3.Line153_3Column] = value; } }
+            }
+        }
+        public partial class FS3DataTable : global::System.Data.TypedTableBase<FS3Row> {
+            private global::System.Data.DataColumn columnLine106;
+            private global::System.Data.DataColumn columnLine107;
+            private global::System.Data.DataColumn columnLine109;
+            private global::System.Data.DataColumn columnLine110;
+            private global::System.Data.DataColumn columnLine123;
+            private global::System.Data.DataColumn columnLine124;
+            private global::System.Data.DataColumn columnLine138;
+            private global::System.Data.DataColumn columnLine151;
+            private global::System.Data.DataColumn columnLine153;
+            private global::System.Data.DataColumn columnLine154;
+            private global::System.Data.DataColumn columnLine155;
+            private global::System.Data.DataColumn columnLine158;
+            private global::System.Data.DataColumn columnLine159;
+            private global::System.Data.DataColumn columnLine106_1;
+            private global::System.Data.DataColumn columnLine106_2;
+            private global::System.Data.DataColumn columnLine107_1;
+            private global::System.Data.DataColumn columnLine107_2;
+            private global::System.Data.DataColumn columnLine109_2;
+            private global::System.Data.DataColumn columnLine136_2;
+            private global::System.Data.DataColumn columnLine136_3;
+            private global::System.Data.DataColumn columnLine136_4;
+            private global::System.Data.DataColumn columnLine138_2;
+            private global::System.Data.DataColumn columnLine138_3;
+            private global::System.Data.DataColumn columnLine138_4;
+            private global::System.Data.DataColumn columnLine151_2;
+            private global::System.Data.DataColumn columnLine151_3;
+            private global::System.Data.DataColumn columnLine153_2;
+            private global::System.Data.DataColumn columnLine153_3;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FS3DataTable() {
+                this.TableName = "FS3";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line106Column { get { return this.columnLine106; } }
+            public global::System.Data.DataColumn Line107Column { get { return this.columnLine107; } }
+            public global::System.Data.DataColumn Line109Column { get { return this.columnLine109; } }
+            public global::System.Data.DataColumn Line110Column { get { return this.columnLine110; } }
+            public global::System.Data.DataColumn Line123Column { get { return this.columnLine123; } }
+            public global::System.Data.DataColumn Line124Column { get { return this.columnLine124; } }
+            public global::System.Data.DataColumn Line138Column { get { return this.columnLine138; } }
+            public global::System.Data.DataColumn Line151Column { get { return this.columnLine151; } }
+            public global::System.Data.DataColumn Line153Column { get { return this.columnLine153; } }
+            public global::System.Data.DataColumn Line154Column { get { return this.columnLine154; } }
+            public global::System.Data.DataColumn Line155Column { get { return this.columnLine155; } }
+            public global::System.Data.DataColumn Line158Column { get { return this.columnLine158; } }
+            public global::System.Data.DataColumn Line159Column { get { return this.columnLine159; } }
+            public global::System.Data.DataColumn Line106_1Column { get { return this.columnLine106_1; } }
+            public global::System.Data.DataColumn Line106_2Column { get { return this.columnLine106_2; } }
+            public global::System.Data.DataColumn Line107_1Column { get { return this.columnLine107_1; } }
+            public global::System.Data.DataColumn Line107_2Column { get { return this.columnLine107_2; } }
+            public global::System.Data.DataColumn Line109_2Column { get { return this.columnLine109_2; } }
+            public global::System.Data.DataColumn Line136_2Column { get { return this.columnLine136_2; } }
+            public global::System.Data.DataColumn Line136_3Column { get { return this.columnLine136_3; } }
+            public global::System.Data.DataColumn Line136_4Column { get { return this.columnLine136_4; } }
+            public global::System.Data.DataColumn Line138_2Column { get { return this.columnLine138_2; } }
+            public global::System.Data.DataColumn Line138_3Column { get { return this.columnLine138_3; } }
+            public global::System.Data.DataColumn Line138_4Column { get { return this.columnLine138_4; } }
+            public global::System.Data.DataColumn Line151_2Column { get { return this.columnLine151_2; } }
+            public global::System.Data.DataColumn Line151_3Column { get { return this.columnLine151_3; } }
+            public global::System.Data.DataColumn Line153_2Column { get { return this.columnLine153_2; } }
+            public global::System.Data.DataColumn Line153_3Column { get { return this.columnLine153_3; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public FS3Row this[int index] { get { return ((FS3Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine106 = base.Columns["Line106"];
+                this.columnLine107 = base.Columns["Line107"];
+                this.columnLine109 = base.Columns["Line109"];
+                this.columnLine110 = base.Columns["Line110"];
+                this.columnLine123 = base.Columns["Line123"];
+                this.columnLine124 = base.Columns["Line124"];
+                this.columnLine138 = base.Columns["Line138"];
+                this.columnLine151 = base.Columns["Line151"];
+                this.columnLine153 = base.Columns["Line153"];
+                this.columnLine154 = base.Columns["Line154"];
+                this.columnLine155 = base.Columns["Line155"];
+                this.columnLine158 = base.Columns["Line158"];
+                this.columnLine159 = base.Columns["Line159"];
+                this.columnLine106_1 = base.Columns["Line106_1"];
+                this.columnLine106_2 = base.Columns["Line106_2"];
+                this.columnLine107_1 = base.Columns["Line107_1"];
+                this.columnLine107_2 = base.Columns["Line107_2"];
+                this.columnLine109_2 = base.Columns["Line109_2"];
+                this.columnLine136_2 = base.Columns["Line136_2"];
+                this.columnLine136_3 = base.Columns["Line136_3"];
+                this.columnLine136_4 = base.Columns["Line136_4"];
+                this.columnLine138_2 = base.Columns["Line138_2"];
+                this.columnLine138_3 = base.Columns["Line138_3"];
+                this.columnLine138_4 = base.Columns["Line138_4"];
+                this.columnLine151_2 = base.Columns["Line151_2"];
+                this.columnLine151_3 = base.Columns["Line151_3"];
+                this.columnLine153_2 = base.Columns["Line153_2"];
+                this.columnLine153_3 = base.Columns["Line153_3"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine106 = new global::System.Data.DataColumn("Line106", typeof(double)));
+                base.Columns.Add(this.columnLine107 = new global::System.Data.DataColumn("Line107", typeof(double)));
+                base.Columns.Add(this.columnLine109 = new global::System.Data.DataColumn("Line109", typeof(double)));
+                base.Columns.Add(this.columnLine110 = new global::System.Data.DataColumn("Line110", typeof(double)));
+                base.Columns.Add(this.columnLine123 = new global::System.Data.DataColumn("Line123", typeof(double)));
+                base.Columns.Add(this.columnLine124 = new global::System.Data.DataColumn("Line124", typeof(double)));
+                base.Columns.Add(this.columnLine138 = new global::System.Data.DataColumn("Line138", typeof(double)));
+                base.Columns.Add(this.columnLine151 = new global::System.Data.DataColumn("Line151", typeof(double)));
+                base.Columns.Add(this.columnLine153 = new global::System.Data.DataColumn("Line153", typeof(double)));
+                base.Columns.Add(this.columnLine154 = new global::System.Data.DataColumn("Line154", typeof(double)));
+                base.Columns.Add(this.columnLine155 = new global::System.Data.DataColumn("Line155", typeof(double)));
+                base.Columns.Add(this.columnLine158 = new global::System.Data.DataColumn("Line158", typeof(double)));
+                base.Columns.Add(this.columnLine159 = new global::System.Data.DataColumn("Line159", typeof(double)));
+                base.Columns.Add(this.columnLine106_1 = new global::System.Data.DataColumn("Line106_1", typeof(double)));
+                base.Columns.Add(this.columnLine106_2 = new global::System.Data.DataColumn("Line106_2", typeof(double)));
+                base.Columns.Add(this.columnLine107_1 = new global::System.Data.DataColumn("Line107_1", typeof(double)));
+                base.Columns.Add(this.columnLine107_2 = new global::System.Data.DataColumn("Line107_2", typeof(double)));
+                base.Columns.Add(this.columnLine109_2 = new global::System.Data.DataColumn("Line109_2", typeof(double)));
+                base.Columns.Add(this.columnLine136_2 = new global::System.Data.DataColumn("Line136_2", typeof(double)));
+                base.Columns.Add(this.columnLine136_3 = new global::System.Data.DataColumn("Line136_3", typeof(double)));
+                base.Columns.Add(this.columnLine136_4 = new global::System.Data.DataColumn("Line136_4", typeof(double)));
+                base.Columns.Add(this.columnLine138_2 = new global::System.Data.DataColumn("Line138_2", typeof(double)));
+                base.Columns.Add(this.columnLine138_3 = new global::System.Data.DataColumn("Line138_3", typeof(double)));
+                base.Columns.Add(this.columnLine138_4 = new global::System.Data.DataColumn("Line138_4", typeof(double)));
+                base.Columns.Add(this.columnLine151_2 = new global::System.Data.DataColumn("Line151_2", typeof(double)));
+                base.Columns.Add(this.columnLine151_3 = new global::System.Data.DataColumn("Line151_3", typeof(double)));
+                base.Columns.Add(this.columnLine153_2 = new global::System.Data.DataColumn("Line153_2", typeof(double)));
+                base.Columns.Add(this.columnLine153_3 = new global::System.Data.DataColumn("Line153_3", typeof(double)));
+            }
+            public FS3Row NewFS3Row() { return ((FS3Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new FS3Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(FS3Row); }
+        }
+        public partial class FS3Row : global::System.Data.DataRow {
+            private FS3DataTable tableFS3;
+            internal FS3Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableFS3 = ((FS3DataTable)(this.Table)); }
+            public double Line106 {
+                get { try { return ((double)(this[this.tableFS3.Line106Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line106Column) || (((double)(this[this.tableFS3.Line106Column])) != value))) { this[this.tableFS3.Line106Column] = value; } }
+            }
+            public double Line107 {
+                get { try { return ((double)(this[this.tableFS3.Line107Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line107Column) || (((double)(this[this.tableFS3.Line107Column])) != value))) { this[this.tableFS3.Line107Column] = value; } }
+            }
+            public double Line109 {
+                get { try { return ((double)(this[this.tableFS3.Line109Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line109Column) || (((double)(this[this.tableFS3.Line109Column])) != value))) { this[this.tableFS3.Line109Column] = value; } }
+            }
+            public double Line110 {
+                get { try { return ((double)(this[this.tableFS3.Line110Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line110Column) || (((double)(this[this.tableFS3.Line110Column])) != value))) { this[this.tableFS3.Line110Column] = value; } }
+            }
+            public double Line123 {
+                get { try { return ((double)(this[this.tableFS3.Line123Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line123Column) || (((double)(this[this.tableFS3.Line123Column])) != value))) { this[this.tableFS3.Line123Column] = value; } }
+            }
+            public double Line124 {
+                get { try { return ((double)(this[this.tableFS3.Line124Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line124Column) || (((double)(this[this.tableFS3.Line124Column])) != value))) { this[this.tableFS3.Line124Column] = value; } }
+            }
+            public double Line138 {
+                get { try { return ((double)(this[this.tableFS3.Line138Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line138Column) || (((double)(this[this.tableFS3.Line138Column])) != value))) { this[this.tableFS3.Line138Column] = value; } }
+            }
+            public double Line151 {
+                get { try { return ((double)(this[this.tableFS3.Line151Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line151Column) || (((double)(this[this.tableFS3.Line151Column])) != value))) { this[this.tableFS3.Line151Column] = value; } }
+            }
+            public double Line153 {
+                get { try { return ((double)(this[this.tableFS3.Line153Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line153Column) || (((double)(this[this.tableFS3.Line153Column])) != value))) { this[this.tableFS3.Line153Column] = value; } }
+            }
+            public double Line154 {
+                get { try { return ((double)(this[this.tableFS3.Line154Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line154Column) || (((double)(this[this.tableFS3.Line154Column])) != value))) { this[this.tableFS3.Line154Column] = value; } }
+            }
+            public double Line155 {
+                get { try { return ((double)(this[this.tableFS3.Line155Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line155Column) || (((double)(this[this.tableFS3.Line155Column])) != value))) { this[this.tableFS3.Line155Column] = value; } }
+            }
+            public double Line158 {
+                get { try { return ((double)(this[this.tableFS3.Line158Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line158Column) || (((double)(this[this.tableFS3.Line158Column])) != value))) { this[this.tableFS3.Line158Column] = value; } }
+            }
+            public double Line159 {
+                get { try { return ((double)(this[this.tableFS3.Line159Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line159Column) || (((double)(this[this.tableFS3.Line159Column])) != value))) { this[this.tableFS3.Line159Column] = value; } }
+            }
+            public double Line106_1 {
+                get { try { return ((double)(this[this.tableFS3.Line106_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line106_1Column) || (((double)(this[this.tableFS3.Line106_1Column])) != value))) { this[this.tableFS3.Line106_1Column] = value; } }
+            }
+            public double Line106_2 {
+                get { try { return ((double)(this[this.tableFS3.Line106_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line106_2Column) || (((double)(this[this.tableFS3.Line106_2Column])) != value))) { this[this.tableFS3.Line106_2Column] = value; } }
+            }
+            public double Line107_1 {
+                get { try { return ((double)(this[this.tableFS3.Line107_1Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line107_1Column) || (((double)(this[this.tableFS3.Line107_1Column])) != value))) { this[this.tableFS3.Line107_1Column] = value; } }
+            }
+            public double Line107_2 {
+                get { try { return ((double)(this[this.tableFS3.Line107_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line107_2Column) || (((double)(this[this.tableFS3.Line107_2Column])) != value))) { this[this.tableFS3.Line107_2Column] = value; } }
+            }
+            public double Line109_2 {
+                get { try { return ((double)(this[this.tableFS3.Line109_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line109_2Column) || (((double)(this[this.tableFS3.Line109_2Column])) != value))) { this[this.tableFS3.Line109_2Column] = value; } }
+            }
+            public double Line136_2 {
+                get { try { return ((double)(this[this.tableFS3.Line136_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line136_2Column) || (((double)(this[this.tableFS3.Line136_2Column])) != value))) { this[this.tableFS3.Line136_2Column] = value; } }
+            }
+            public double Line136_3 {
+                get { try { return ((double)(this[this.tableFS3.Line136_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line136_3Column) || (((double)(this[this.tableFS3.Line136_3Column])) != value))) { this[this.tableFS3.Line136_3Column] = value; } }
+            }
+            public double Line136_4 {
+                get { try { return ((double)(this[this.tableFS3.Line136_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line136_4Column) || (((double)(this[this.tableFS3.Line136_4Column])) != value))) { this[this.tableFS3.Line136_4Column] = value; } }
+            }
+            public double Line138_2 {
+                get { try { return ((double)(this[this.tableFS3.Line138_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line138_2Column) || (((double)(this[this.tableFS3.Line138_2Column])) != value))) { this[this.tableFS3.Line138_2Column] = value; } }
+            }
+            public double Line138_3 {
+                get { try { return ((double)(this[this.tableFS3.Line138_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line138_3Column) || (((double)(this[this.tableFS3.Line138_3Column])) != value))) { this[this.tableFS3.Line138_3Column] = value; } }
+            }
+            public double Line138_4 {
+                get { try { return ((double)(this[this.tableFS3.Line138_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line138_4Column) || (((double)(this[this.tableFS3.Line138_4Column])) != value))) { this[this.tableFS3.Line138_4Column] = value; } }
+            }
+            public double Line151_2 {
+                get { try { return ((double)(this[this.tableFS3.Line151_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line151_2Column) || (((double)(this[this.tableFS3.Line151_2Column])) != value))) { this[this.tableFS3.Line151_2Column] = value; } }
+            }
+            public double Line151_3 {
+                get { try { return ((double)(this[this.tableFS3.Line151_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line151_3Column) || (((double)(this[this.tableFS3.Line151_3Column])) != value))) { this[this.tableFS3.Line151_3Column] = value; } }
+            }
+            public double Line153_2 {
+                get { try { return ((double)(this[this.tableFS3.Line153_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line153_2Column) || (((double)(this[this.tableFS3.Line153_2Column])) != value))) { this[this.tableFS3.Line153_2Column] = value; } }
+            }
+            public double Line153_3 {
+                get { try { return ((double)(this[this.tableFS3.Line153_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3.Line153_3Column) || (((double)(this[this.tableFS3.Line153_3Column])) != value))) { this[this.tableFS3.Line153_3Column] = value; } }
+            }
+        }
+        public partial class FS3_1DataTable : global::System.Data.TypedTableBase<FS3_1Row> {
+            private global::System.Data.DataColumn columnLine131;
+            private global::System.Data.DataColumn columnLine132;
+            private global::System.Data.DataColumn columnLine131_2;
+            private global::System.Data.DataColumn columnLine131_3;
+            private global::System.Data.DataColumn columnLine131_4;
+            private global::System.Data.DataColumn columnLine131_5;
+            private global::System.Data.DataColumn columnLine131_6;
+            private global::System.Data.DataColumn columnLine131_7;
+            private global::System.Data.DataColumn columnLine131_8;
+            private global::System.Data.DataColumn columnLine131_9;
+            private global::System.Data.DataColumn columnLine131_10;
+            private global::System.Data.DataColumn columnLine132_2;
+            private global::System.Data.DataColumn columnLine132_3;
+            private global::System.Data.DataColumn columnLine132_4;
+            private global::System.Data.DataColumn columnLine132_5;
+            private global::System.Data.DataColumn columnLine132_6;
+            private global::System.Data.DataColumn columnLine132_7;
+            private global::System.Data.DataColumn columnLine132_8;
+            private global::System.Data.DataColumn columnLine132_9;
+            private global::System.Data.DataColumn columnLine132_10;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FS3_1DataTable() {
+                this.TableName = "FS3_1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line131Column { get { return this.columnLine131; } }
+            public global::System.Data.DataColumn Line132Column { get { return this.columnLine132; } }
+            public global::System.Data.DataColumn Line131_2Column { get { return this.columnLine131_2; } }
+            public global::System.Data.DataColumn Line131_3Column { get { return this.columnLine131_3; } }
+            public global::System.Data.DataColumn Line131_4Column { get { return this.columnLine131_4; } }
+            public global::System.Data.DataColumn Line131_5Column { get { return this.columnLine131_5; } }
+            public global::System.Data.DataColumn Line131_6Column { get { return this.columnLine131_6; } }
+            public global::System.Data.DataColumn Line131_7Column { get { return this.columnLine131_7; } }
+            public global::System.Data.DataColumn Line131_8Column { get { return this.columnLine131_8; } }
+            public global::System.Data.DataColumn Line131_9Column { get { return this.columnLine131_9; } }
+            public global::System.Data.DataColumn Line131_10Column { get { return this.columnLine131_10; } }
+            public global::System.Data.DataColumn Line132_2Column { get { return this.columnLine132_2; } }
+            public global::System.Data.DataColumn Line132_3Column { get { return this.columnLine132_3; } }
+            public global::System.Data.DataColumn Line132_4Column { get { return this.columnLine132_4; } }
+            public global::System.Data.DataColumn Line132_5Column { get { return this.columnLine132_5; } }
+            public global::System.Data.DataColumn Line132_6Column { get { return this.columnLine132_6; } }
+            public global::System.Data.DataColumn Line132_7Column { get { return this.columnLine132_7; } }
+            public global::System.Data.DataColumn Line132_8Column { get { return this.columnLine132_8; } }
+            public global::System.Data.DataColumn Line132_9Column { get { return this.columnLine132_9; } }
+            public global::System.Data.DataColumn Line132_10Column { get { return this.columnLine132_10; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public FS3_1Row this[int index] { get { return ((FS3_1Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine131 = base.Columns["Line131"];
+                this.columnLine132 = base.Columns["Line132"];
+                this.columnLine131_2 = base.Columns["Line131_2"];
+                this.columnLine131_3 = base.Columns["Line131_3"];
+                this.columnLine131_4 = base.Columns["Line131_4"];
+                this.columnLine131_5 = base.Columns["Line131_5"];
+                this.columnLine131_6 = base.Columns["Line131_6"];
+                this.columnLine131_7 = base.Columns["Line131_7"];
+                this.columnLine131_8 = base.Columns["Line131_8"];
+                this.columnLine131_9 = base.Columns["Line131_9"];
+                this.columnLine131_10 = base.Columns["Line131_10"];
+                this.columnLine132_2 = base.Columns["Line132_2"];
+                this.columnLine132_3 = base.Columns["Line132_3"];
+                this.columnLine132_4 = base.Columns["Line132_4"];
+                this.columnLine132_5 = base.Columns["Line132_5"];
+                this.columnLine132_6 = base.Columns["Line132_6"];
+                this.columnLine132_7 = base.Columns["Line132_7"];
+                this.columnLine132_8 = base.Columns["Line132_8"];
+                this.columnLine132_9 = base.Columns["Line132_9"];
+                this.columnLine132_10 = base.Columns["Line132_10"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine131 = new global::System.Data.DataColumn("Line131", typeof(double)));
+                base.Columns.Add(this.columnLine132 = new global::System.Data.DataColumn("Line132", typeof(double)));
+                base.Columns.Add(this.columnLine131_2 = new global::System.Data.DataColumn("Line131_2", typeof(double)));
+                base.Columns.Add(this.columnLine131_3 = new global::System.Data.DataColumn("Line131_3", typeof(double)));
+                base.Columns.Add(this.columnLine131_4 = new global::System.Data.DataColumn("Line131_4", typeof(double)));
+                base.Columns.Add(this.columnLine131_5 = new global::System.Data.DataColumn("Line131_5", typeof(double)));
+                base.Columns.Add(this.columnLine131_6 = new global::System.Data.DataColumn("Line131_6", typeof(double)));
+                base.Columns.Add(this.columnLine131_7 = new global::System.Data.DataColumn("Line131_7", typeof(double)));
+                base.Columns.Add(this.columnLine131_8 = new global::System.Data.DataColumn("Line131_8", typeof(double)));
+                base.Columns.Add(this.columnLine131_9 = new global::System.Data.DataColumn("Line131_9", typeof(double)));
+                base.Columns.Add(this.columnLine131_10 = new global::System.Data.DataColumn("Line131_10", typeof(double)));
+                base.Columns.Add(this.columnLine132_2 = new global::System.Data.DataColumn("Line132_2", typeof(double)));
+                base.Columns.Add(this.columnLine132_3 = new global::System.Data.DataColumn("Line132_3", typeof(double)));
+                base.Columns.Add(this.columnLine132_4 = new global::System.Data.DataColumn("Line132_4", typeof(double)));
+                base.Columns.Add(this.columnLine132_5 = new global::System.Data.DataColumn("Line132_5", typeof(double)));
+                base.Columns.Add(this.columnLine132_6 = new global::System.Data.DataColumn("Line132_6", typeof(double)));
+                base.Columns.Add(this.columnLine132_7 = new global::System.Data.DataColumn("Line132_7", typeof(double)));
+                base.Columns.Add(this.columnLine132_8 = new global::System.Data.DataColumn("Line132_8", typeof(double)));
+                base.Columns.Add(this.columnLine132_9 = new global::System.Data.DataColumn("Line132_9", typeof(double)));
+                base.Columns.Add(this.columnLine132_10 = new global::System.Data.DataColumn("Line132_10", typeof(double)));
+            }
+            public FS3_1Row NewFS3_1Row() { return ((FS3_1Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new FS3_1Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(FS3_1Row); }
+        }
+        public partial class FS3_1Row : global::System.Data.DataRow {
+            private FS3_1DataTable tableFS3_1;
+            internal FS3_1Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableFS3_1 = ((FS3_1DataTable)(this.Table)); }
+            public double Line131 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131Column) || (((double)(this[this.tableFS3_1.Line131Column])) != value))) { this[this.tableFS3_1.Line131Column] = value; } }
+            }
+            public double Line132 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132Column) || (((double)(this[this.tableFS3_1.Line132Column])) != value))) { this[this.tableFS3_1.Line132Column] = value; } }
+            }
+            public double Line131_2 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131_2Column) || (((double)(this[this.tableFS3_1.Line131_2Column])) != value))) { this[this.tableFS3_1.Line131_2Column] = value; } }
+            }
+            public double Line131_3 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131_3Column) || (((double)(this[this.tableFS3_1.Line131_3Column])) != value))) { this[this.tableFS3_1.Line131_3Column] = value; } }
+            }
+            public double Line131_4 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131_4Column) || (((double)(this[this.tableFS3_1.Line131_4Column])) != value))) { this[this.tableFS3_1.Line131_4Column] = value; } }
+            }
+            public double Line131_5 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131_5Column) || (((double)(this[this.tableFS3_1.Line131_5Column])) != value))) { this[this.tableFS3_1.Line131_5Column] = value; } }
+            }
+            public double Line131_6 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131_6Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131_6Column) || (((double)(this[this.tableFS3_1.Line131_6Column])) != value))) { this[this.tableFS3_1.Line131_6Column] = value; } }
+            }
+            public double Line131_7 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131_7Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131_7Column) || (((double)(this[this.tableFS3_1.Line131_7Column])) != value))) { this[this.tableFS3_1.Line131_7Column] = value; } }
+            }
+            public double Line131_8 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131_8Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131_8Column) || (((double)(this[this.tableFS3_1.Line131_8Column])) != value))) { this[this.tableFS3_1.Line131_8Column] = value; } }
+            }
+            public double Line131_9 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131_9Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131_9Column) || (((double)(this[this.tableFS3_1.Line131_9Column])) != value))) { this[this.tableFS3_1.Line131_9Column] = value; } }
+            }
+            public double Line131_10 {
+                get { try { return ((double)(this[this.tableFS3_1.Line131_10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line131_10Column) || (((double)(this[this.tableFS3_1.Line131_10Column])) != value))) { this[this.tableFS3_1.Line131_10Column] = value; } }
+            }
+            public double Line132_2 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132_2Column) || (((double)(this[this.tableFS3_1.Line132_2Column])) != value))) { this[this.tableFS3_1.Line132_2Column] = value; } }
+            }
+            public double Line132_3 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132_3Column) || (((double)(this[this.tableFS3_1.Line132_3Column])) != value))) { this[this.tableFS3_1.Line132_3Column] = value; } }
+            }
+            public double Line132_4 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132_4Column) || (((double)(this[this.tableFS3_1.Line132_4Column])) != value))) { this[this.tableFS3_1.Line132_4Column] = value; } }
+            }
+            public double Line132_5 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132_5Column) || (((double)(this[this.tableFS3_1.Line132_5Column])) != value))) { this[this.tableFS3_1.Line132_5Column] = value; } }
+            }
+            public double Line132_6 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132_6Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132_6Column) || (((double)(this[this.tableFS3_1.Line132_6Column])) != value))) { this[this.tableFS3_1.Line132_6Column] = value; } }
+            }
+            public double Line132_7 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132_7Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132_7Column) || (((double)(this[this.tableFS3_1.Line132_7Column])) != value))) { this[this.tableFS3_1.Line132_7Column] = value; } }
+            }
+            public double Line132_8 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132_8Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132_8Column) || (((double)(this[this.tableFS3_1.Line132_8Column])) != value))) { this[this.tableFS3_1.Line132_8Column] = value; } }
+            }
+            public double Line132_9 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132_9Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132_9Column) || (((double)(this[this.tableFS3_1.Line132_9Column])) != value))) { this[this.tableFS3_1.Line132_9Column] = value; } }
+            }
+            public double Line132_10 {
+                get { try { return ((double)(this[this.tableFS3_1.Line132_10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1.Line132_10Column) || (((double)(this[this.tableFS3_1.Line132_10Column])) != value))) { this[this.tableFS3_1.Line132_10Column] = value; } }
+            }
+        }
+        public partial class FS3_1_2DataTable : global::System.Data.TypedTableBase<FS3_1_2Row> {
+            private global::System.Data.DataColumn columnLine131;
+            private global::System.Data.DataColumn columnLine132;
+            private global::System.Data.DataColumn columnLine131_2;
+            private global::System.Data.DataColumn columnLine131_3;
+            private global::System.Data.DataColumn columnLine131_4;
+            private global::System.Data.DataColumn columnLine131_5;
+            private global::System.Data.DataColumn columnLine131_6;
+            private global::System.Data.DataColumn columnLine131_7;
+            private global::System.Data.DataColumn columnLine131_8;
+            private global::System.Data.DataColumn columnLine131_9;
+            private global::System.Data.DataColumn columnLine131_10;
+            private global::System.Data.DataColumn columnLine132_2;
+            private global::System.Data.DataColumn columnLine132_3;
+            private global::System.Data.DataColumn columnLine132_4;
+            private global::System.Data.DataColumn columnLine132_5;
+            private global::System.Data.DataColumn columnLine132_6;
+            private global::System.Data.DataColumn columnLine132_7;
+            private global::System.Data.DataColumn columnLine132_8;
+            private global::System.Data.DataColumn columnLine132_9;
+            private global::System.Data.DataColumn columnLine132_10;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FS3_1_2DataTable() {
+                this.TableName = "FS3_1_2";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            public global::System.Data.DataColumn Line131Column { get { return this.columnLine131; } }
+            public global::System.Data.DataColumn Line132Column { get { return this.columnLine132; } }
+            public global::System.Data.DataColumn Line131_2Column { get { return this.columnLine131_2; } }
+            public global::System.Data.DataColumn Line131_3Column { get { return this.columnLine131_3; } }
+            public global::System.Data.DataColumn Line131_4Column { get { return this.columnLine131_4; } }
+            public global::System.Data.DataColumn Line131_5Column { get { return this.columnLine131_5; } }
+            public global::System.Data.DataColumn Line131_6Column { get { return this.columnLine131_6; } }
+            public global::System.Data.DataColumn Line131_7Column { get { return this.columnLine131_7; } }
+            public global::System.Data.DataColumn Line131_8Column { get { return this.columnLine131_8; } }
+            public global::System.Data.DataColumn Line131_9Column { get { return this.columnLine131_9; } }
+            public global::System.Data.DataColumn Line131_10Column { get { return this.columnLine131_10; } }
+            public global::System.Data.DataColumn Line132_2Column { get { return this.columnLine132_2; } }
+            public global::System.Data.DataColumn Line132_3Column { get { return this.columnLine132_3; } }
+            public global::System.Data.DataColumn Line132_4Column { get { return this.columnLine132_4; } }
+            public global::System.Data.DataColumn Line132_5Column { get { return this.columnLine132_5; } }
+            public global::System.Data.DataColumn Line132_6Column { get { return this.columnLine132_6; } }
+            public global::System.Data.DataColumn Line132_7Column { get { return this.columnLine132_7; } }
+            public global::System.Data.DataColumn Line132_8Column { get { return this.columnLine132_8; } }
+            public global::System.Data.DataColumn Line132_9Column { get { return this.columnLine132_9; } }
+            public global::System.Data.DataColumn Line132_10Column { get { return this.columnLine132_10; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public FS3_1_2Row this[int index] { get { return ((FS3_1_2Row)(this.Rows[index])); } }
+            internal void InitVars() {
+                this.columnLine131 = base.Columns["Line131"];
+                this.columnLine132 = base.Columns["Line132"];
+                this.columnLine131_2 = base.Columns["Line131_2"];
+                this.columnLine131_3 = base.Columns["Line131_3"];
+                this.columnLine131_4 = base.Columns["Line131_4"];
+                this.columnLine131_5 = base.Columns["Line131_5"];
+                this.columnLine131_6 = base.Columns["Line131_6"];
+                this.columnLine131_7 = base.Columns["Line131_7"];
+                this.columnLine131_8 = base.Columns["Line131_8"];
+                this.columnLine131_9 = base.Columns["Line131_9"];
+                this.columnLine131_10 = base.Columns["Line131_10"];
+                this.columnLine132_2 = base.Columns["Line132_2"];
+                this.columnLine132_3 = base.Columns["Line132_3"];
+                this.columnLine132_4 = base.Columns["Line132_4"];
+                this.columnLine132_5 = base.Columns["Line132_5"];
+                this.columnLine132_6 = base.Columns["Line132_6"];
+                this.columnLine132_7 = base.Columns["Line132_7"];
+                this.columnLine132_8 = base.Columns["Line132_8"];
+                this.columnLine132_9 = base.Columns["Line132_9"];
+                this.columnLine132_10 = base.Columns["Line132_10"];
+            }
+            private void InitClass() {
+                base.Columns.Add(this.columnLine131 = new global::System.Data.DataColumn("Line131", typeof(double)));
+                base.Columns.Add(this.columnLine132 = new global::System.Data.DataColumn("Line132", typeof(double)));
+                base.Columns.Add(this.columnLine131_2 = new global::System.Data.DataColumn("Line131_2", typeof(double)));
+                base.Columns.Add(this.columnLine131_3 = new global::System.Data.DataColumn("Line131_3", typeof(double)));
+                base.Columns.Add(this.columnLine131_4 = new global::System.Data.DataColumn("Line131_4", typeof(double)));
+                base.Columns.Add(this.columnLine131_5 = new global::System.Data.DataColumn("Line131_5", typeof(double)));
+                base.Columns.Add(this.columnLine131_6 = new global::System.Data.DataColumn("Line131_6", typeof(double)));
+                base.Columns.Add(this.columnLine131_7 = new global::System.Data.DataColumn("Line131_7", typeof(double)));
+                base.Columns.Add(this.columnLine131_8 = new global::System.Data.DataColumn("Line131_8", typeof(double)));
+                base.Columns.Add(this.columnLine131_9 = new global::System.Data.DataColumn("Line131_9", typeof(double)));
+                base.Columns.Add(this.columnLine131_10 = new global::System.Data.DataColumn("Line131_10", typeof(double)));
+                base.Columns.Add(this.columnLine132_2 = new global::System.Data.DataColumn("Line132_2", typeof(double)));
+                base.Columns.Add(this.columnLine132_3 = new global::System.Data.DataColumn("Line132_3", typeof(double)));
+                base.Columns.Add(this.columnLine132_4 = new global::System.Data.DataColumn("Line132_4", typeof(double)));
+                base.Columns.Add(this.columnLine132_5 = new global::System.Data.DataColumn("Line132_5", typeof(double)));
+                base.Columns.Add(this.columnLine132_6 = new global::System.Data.DataColumn("Line132_6", typeof(double)));
+                base.Columns.Add(this.columnLine132_7 = new global::System.Data.DataColumn("Line132_7", typeof(double)));
+                base.Columns.Add(this.columnLine132_8 = new global::System.Data.DataColumn("Line132_8", typeof(double)));
+                base.Columns.Add(this.columnLine132_9 = new global::System.Data.DataColumn("Line132_9", typeof(double)));
+                base.Columns.Add(this.columnLine132_10 = new global::System.Data.DataColumn("Line132_10", typeof(double)));
+            }
+            public FS3_1_2Row NewFS3_1_2Row() { return ((FS3_1_2Row)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new FS3_1_2Row(builder); }
+            protected override global::System.Type GetRowType() { return typeof(FS3_1_2Row); }
+        }
+        public partial class FS3_1_2Row : global::System.Data.DataRow {
+            private FS3_1_2DataTable tableFS3_1_2;
+            internal FS3_1_2Row(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableFS3_1_2 = ((FS3_1_2DataTable)(this.Table)); }
+            public double Line131 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131Column) || (((double)(this[this.tableFS3_1_2.Line131Column])) != value))) { this[this.tableFS3_1_2.Line131Column] = value; } }
+            }
+            public double Line132 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132Column) || (((double)(this[this.tableFS3_1_2.Line132Column])) != value))) { this[this.tableFS3_1_2.Line132Column] = value; } }
+            }
+            public double Line131_2 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131_2Column) || (((double)(this[this.tableFS3_1_2.Line131_2Column])) != value))) { this[this.tableFS3_1_2.Line131_2Column] = value; } }
+            }
+            public double Line131_3 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131_3Column) || (((double)(this[this.tableFS3_1_2.Line131_3Column])) != value))) { this[this.tableFS3_1_2.Line131_3Column] = value; } }
+            }
+            public double Line131_4 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131_4Column) || (((double)(this[this.tableFS3_1_2.Line131_4Column])) != value))) { this[this.tableFS3_1_2.Line131_4Column] = value; } }
+            }
+            public double Line131_5 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131_5Column) || (((double)(this[this.tableFS3_1_2.Line131_5Column])) != value))) { this[this.tableFS3_1_2.Line131_5Column] = value; } }
+            }
+            public double Line131_6 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131_6Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131_6Column) || (((double)(this[this.tableFS3_1_2.Line131_6Column])) != value))) { this[this.tableFS3_1_2.Line131_6Column] = value; } }
+            }
+            public double Line131_7 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131_7Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131_7Column) || (((double)(this[this.tableFS3_1_2.Line131_7Column])) != value))) { this[this.tableFS3_1_2.Line131_7Column] = value; } }
+            }
+            public double Line131_8 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131_8Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131_8Column) || (((double)(this[this.tableFS3_1_2.Line131_8Column])) != value))) { this[this.tableFS3_1_2.Line131_8Column] = value; } }
+            }
+            public double Line131_9 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131_9Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131_9Column) || (((double)(this[this.tableFS3_1_2.Line131_9Column])) != value))) { this[this.tableFS3_1_2.Line131_9Column] = value; } }
+            }
+            public double Line131_10 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line131_10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line131_10Column) || (((double)(this[this.tableFS3_1_2.Line131_10Column])) != value))) { this[this.tableFS3_1_2.Line131_10Column] = value; } }
+            }
+            public double Line132_2 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132_2Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132_2Column) || (((double)(this[this.tableFS3_1_2.Line132_2Column])) != value))) { this[this.tableFS3_1_2.Line132_2Column] = value; } }
+            }
+            public double Line132_3 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132_3Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132_3Column) || (((double)(this[this.tableFS3_1_2.Line132_3Column])) != value))) { this[this.tableFS3_1_2.Line132_3Column] = value; } }
+            }
+            public double Line132_4 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132_4Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132_4Column) || (((double)(this[this.tableFS3_1_2.Line132_4Column])) != value))) { this[this.tableFS3_1_2.Line132_4Column] = value; } }
+            }
+            public double Line132_5 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132_5Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132_5Column) || (((double)(this[this.tableFS3_1_2.Line132_5Column])) != value))) { this[this.tableFS3_1_2.Line132_5Column] = value; } }
+            }
+            public double Line132_6 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132_6Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132_6Column) || (((double)(this[this.tableFS3_1_2.Line132_6Column])) != value))) { this[this.tableFS3_1_2.Line132_6Column] = value; } }
+            }
+            public double Line132_7 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132_7Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132_7Column) || (((double)(this[this.tableFS3_1_2.Line132_7Column])) != value))) { this[this.tableFS3_1_2.Line132_7Column] = value; } }
+            }
+            public double Line132_8 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132_8Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132_8Column) || (((double)(this[this.tableFS3_1_2.Line132_8Column])) != value))) { this[this.tableFS3_1_2.Line132_8Column] = value; } }
+            }
+            public double Line132_9 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132_9Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132_9Column) || (((double)(this[this.tableFS3_1_2.Line132_9Column])) != value))) { this[this.tableFS3_1_2.Line132_9Column] = value; } }
+            }
+            public double Line132_10 {
+                get { try { return ((double)(this[this.tableFS3_1_2.Line132_10Column])); } catch (global::System.InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableFS3_1_2.Line132_10Column) || (((double)(this[this.tableFS3_1_2.Line132_10Column])) != value))) { this[this.tableFS3_1_2.Line132_10Column] = value; } }
+            }
+        }
     }
 }

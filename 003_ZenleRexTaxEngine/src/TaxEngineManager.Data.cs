@@ -96,10 +96,10 @@ namespace ZenleRex.TaxEngine
         public bool IsDead { get { return IsChecked("UserInfo", "Deceased"); } }
         public bool IsBankrupt { get { return IsChecked("UserInfo", "Bankrupt"); } }
 
-        /// <summary>The processor of a form's slot.</summary>
+        /// <summary>The processor of a form's slot: it knows the form's table and its row.</summary>
         public TaxFormProcessor GetProcessor(string form, int row)
         {
-            return new ProvincialTaxProcessor(this, row);
+            return new ProvincialTaxProcessor(this, row) { FormName = form };
         }
 
         /// <summary>The processor of the return's province.</summary>
