@@ -12,8 +12,8 @@ namespace ZenleRex
     {
         /// <summary>
         /// The form sets of the open return: the federal forms for its province and the edition,
-        /// and the provincial set of a Saskatchewan or Yukon return, which replaces federal pages
-        /// as it says. The page size given is letter at 150 dpi.
+        /// and the provincial set of a Saskatchewan, Yukon or Quebec return, which replaces federal
+        /// pages as it says. The page size given is letter at 150 dpi.
         /// </summary>
         static ZenleRexFedForms FormSets(FormTabs tabs, out ZenleRexProvForms prov)
         {
@@ -24,6 +24,7 @@ namespace ZenleRex
             {
                 case "SK": prov = new ZenleRexSKForms(engine, tabs, 1275, 1650); break;
                 case "YT": prov = new ZenleRexYTForms(engine, tabs, 1275, 1650); break;
+                case "QC": prov = new ZenleRexQCForms(engine, tabs, 1275, 1650); break;
                 default: prov = null; break;
             }
             if (prov != null)
@@ -66,7 +67,7 @@ namespace ZenleRex
 
         /// <summary>
         /// The forms of the full printout with their pages, the condensed printout, then the
-        /// provincial set's lists.
+        /// provincial set's lists (for Quebec: the filing copy and the copy kept on record).
         /// </summary>
         static void Print(string path, TextWriter output)
         {
@@ -97,7 +98,14 @@ namespace ZenleRex
                         output.WriteLine("      " + row["Field"] + " " + row["Table"] + "." + row["Col"] + " " + row["Type"]);
             }
 
-            if (prov != null)
+            if (prov is ZenleRexQCForms)
+            {
+                output.WriteLine(T("Quebec forms to print for filing:", "Formulaires du Québec à imprimer pour la production :"));
+                PrintList(prov, prov.GetPrintForms(processor), output);
+                output.WriteLine(T("Quebec forms to print for your records:", "Formulaires du Québec à imprimer pour vos dossiers :"));
+                PrintList(prov, prov.GetRecordPrintForms(processor), output, true);
+            }
+            else if (prov != null)
             {
                 output.WriteLine(T("Provincial forms to print:", "Formulaires provinciaux à imprimer :"));
                 PrintList(prov, prov.PrintForms, output);
@@ -106,8 +114,11 @@ namespace ZenleRex
             }
         }
 
-        /// <summary>Each form of the list with the pages it prints (and their row, when the form has one).</summary>
-        static void PrintList(ZenleRexForms set, StringCollection names, TextWriter output)
+        /// <summary>
+        /// Each form of the list with the pages it prints (and their row, when the form has one),
+        /// for the record copy the pages the form keeps on record.
+        /// </summary>
+        static void PrintList(ZenleRexForms set, StringCollection names, TextWriter output, bool forRecord = false)
         {
             foreach (string name in names)
             {
@@ -119,7 +130,7 @@ namespace ZenleRex
                 }
                 output.WriteLine("  " + form.ID + " " + name + ": " + form.Description);
                 var pages = new StringCollection();
-                int[] rows = form.AddPrintForms(pages);
+                int[] rows = forRecord ? form.AddPrintFormsForRecord(pages) : form.AddPrintForms(pages);
                 for (int i = 0; i < pages.Count; i++)
                     output.WriteLine("    " + pages[i] + (rows[i] >= 0 ? " (" + rows[i] + ")" : ""));
             }

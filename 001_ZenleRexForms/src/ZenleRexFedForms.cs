@@ -520,9 +520,9 @@ namespace ZenleRex.Forms
                 // the form.
                 if (currentFormName.Equals("QC"))
                 {
-                    // The scan starts at index 4, so the first four entries of the filtered list
-                    // are never considered for replacement.
-                    for (int i = 4; i < _fedCopyForms.GetLength(0); i++)
+                    // The scan starts at index 3, so the first three entries of the filtered list
+                    // are never considered for replacement (FS2 is at index 3 without SUM3).
+                    for (int i = 3; i < _fedCopyForms.GetLength(0); i++)
                     {
                         switch (_fedCopyForms[i].name)
                         {

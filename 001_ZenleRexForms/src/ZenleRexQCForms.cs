@@ -4,7 +4,7 @@ using System.Collections.Specialized;
 using System.Data;
 using System.IO;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using ZenleRex.Graphics;
 
 namespace ZenleRex.Forms
@@ -1368,7 +1368,7 @@ namespace ZenleRex.Forms
             if (Nzero(GetValue("TP_D", "Line154")))
                 coll.Add("TP1Line154");
 
-            if (Nzero(GetValue("TP_D", "Line401")))
+            if (Nzero(GetValue("TP_D", "Line250")))
                 coll.Add("TP1Line250");
 
             if (Nzero(GetValue("TP_D", "Line297")))

@@ -8015,23 +8015,41 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine131 = new global::System.Data.DataColumn("Line131", typeof(double)));
                 base.Columns.Add(this.columnLine132 = new global::System.Data.DataColumn("Line132", typeof(double)));
                 base.Columns.Add(this.columnLine131_2 = new global::System.Data.DataColumn("Line131_2", typeof(double)));
+                this.columnLine131_2.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_3 = new global::System.Data.DataColumn("Line131_3", typeof(double)));
+                this.columnLine131_3.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_4 = new global::System.Data.DataColumn("Line131_4", typeof(double)));
+                this.columnLine131_4.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_5 = new global::System.Data.DataColumn("Line131_5", typeof(double)));
+                this.columnLine131_5.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_6 = new global::System.Data.DataColumn("Line131_6", typeof(double)));
+                this.columnLine131_6.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_7 = new global::System.Data.DataColumn("Line131_7", typeof(double)));
+                this.columnLine131_7.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_8 = new global::System.Data.DataColumn("Line131_8", typeof(double)));
+                this.columnLine131_8.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_9 = new global::System.Data.DataColumn("Line131_9", typeof(double)));
+                this.columnLine131_9.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_10 = new global::System.Data.DataColumn("Line131_10", typeof(double)));
+                this.columnLine131_10.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_2 = new global::System.Data.DataColumn("Line132_2", typeof(double)));
+                this.columnLine132_2.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_3 = new global::System.Data.DataColumn("Line132_3", typeof(double)));
+                this.columnLine132_3.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_4 = new global::System.Data.DataColumn("Line132_4", typeof(double)));
+                this.columnLine132_4.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_5 = new global::System.Data.DataColumn("Line132_5", typeof(double)));
+                this.columnLine132_5.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_6 = new global::System.Data.DataColumn("Line132_6", typeof(double)));
+                this.columnLine132_6.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_7 = new global::System.Data.DataColumn("Line132_7", typeof(double)));
+                this.columnLine132_7.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_8 = new global::System.Data.DataColumn("Line132_8", typeof(double)));
+                this.columnLine132_8.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_9 = new global::System.Data.DataColumn("Line132_9", typeof(double)));
+                this.columnLine132_9.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_10 = new global::System.Data.DataColumn("Line132_10", typeof(double)));
+                this.columnLine132_10.DefaultValue = ((double)(0));
             }
             public FS3_1Row NewFS3_1Row() { return ((FS3_1Row)(this.NewRow())); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new FS3_1Row(builder); }
@@ -8198,23 +8216,41 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine131 = new global::System.Data.DataColumn("Line131", typeof(double)));
                 base.Columns.Add(this.columnLine132 = new global::System.Data.DataColumn("Line132", typeof(double)));
                 base.Columns.Add(this.columnLine131_2 = new global::System.Data.DataColumn("Line131_2", typeof(double)));
+                this.columnLine131_2.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_3 = new global::System.Data.DataColumn("Line131_3", typeof(double)));
+                this.columnLine131_3.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_4 = new global::System.Data.DataColumn("Line131_4", typeof(double)));
+                this.columnLine131_4.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_5 = new global::System.Data.DataColumn("Line131_5", typeof(double)));
+                this.columnLine131_5.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_6 = new global::System.Data.DataColumn("Line131_6", typeof(double)));
+                this.columnLine131_6.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_7 = new global::System.Data.DataColumn("Line131_7", typeof(double)));
+                this.columnLine131_7.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_8 = new global::System.Data.DataColumn("Line131_8", typeof(double)));
+                this.columnLine131_8.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_9 = new global::System.Data.DataColumn("Line131_9", typeof(double)));
+                this.columnLine131_9.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine131_10 = new global::System.Data.DataColumn("Line131_10", typeof(double)));
+                this.columnLine131_10.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_2 = new global::System.Data.DataColumn("Line132_2", typeof(double)));
+                this.columnLine132_2.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_3 = new global::System.Data.DataColumn("Line132_3", typeof(double)));
+                this.columnLine132_3.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_4 = new global::System.Data.DataColumn("Line132_4", typeof(double)));
+                this.columnLine132_4.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_5 = new global::System.Data.DataColumn("Line132_5", typeof(double)));
+                this.columnLine132_5.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_6 = new global::System.Data.DataColumn("Line132_6", typeof(double)));
+                this.columnLine132_6.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_7 = new global::System.Data.DataColumn("Line132_7", typeof(double)));
+                this.columnLine132_7.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_8 = new global::System.Data.DataColumn("Line132_8", typeof(double)));
+                this.columnLine132_8.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_9 = new global::System.Data.DataColumn("Line132_9", typeof(double)));
+                this.columnLine132_9.DefaultValue = ((double)(0));
                 base.Columns.Add(this.columnLine132_10 = new global::System.Data.DataColumn("Line132_10", typeof(double)));
+                this.columnLine132_10.DefaultValue = ((double)(0));
             }
             public FS3_1_2Row NewFS3_1_2Row() { return ((FS3_1_2Row)(this.NewRow())); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new FS3_1_2Row(builder); }

@@ -104,10 +104,17 @@ namespace ZenleRex.TaxEngine
         public bool IsDead { get { return IsChecked("UserInfo", "Deceased"); } }
         public bool IsBankrupt { get { return IsChecked("UserInfo", "Bankrupt"); } }
 
-        /// <summary>The processor of a form's slot: it knows the form's table and its row.</summary>
+        /// <summary>
+        /// The processor of a form's slot: it knows the form's table and its row. On a Quebec return
+        /// a TP-128 rental statement and a business slot (T2124P1, the TP-80) have their own.
+        /// </summary>
         public TaxFormProcessor GetProcessor(string form, int row)
         {
-            return new ProvincialTaxProcessor(this, row) { FormName = form };
+            TaxFormProcessor processor = ProvSymbol != "QC" ? new ProvincialTaxProcessor(this, row)
+                : form == "TP128" ? new TP128Processor(this, row)
+                : form == "T2124P1" ? new TP80Processor(this, row) : (TaxFormProcessor)new ProvincialTaxProcessor(this, row);
+            processor.FormName = form;
+            return processor;
         }
 
         /// <summary>The processor of the return's province.</summary>
