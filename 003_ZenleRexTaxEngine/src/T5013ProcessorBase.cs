@@ -97,13 +97,23 @@ namespace ZenleRex.TaxEngine
             return rowId < table.Rows.Count && TaxEngineManager.IsChecked(table.Rows[rowId], column);
         }
 
-        /// <summary>A form holds amounts: a non-zero number in any cell but the SIN.</summary>
+        /// <summary>A form holds amounts: a non-zero number in any cell of a row but the SIN.</summary>
         protected bool HasAmounts(DataTable table)
         {
-            foreach (DataRow row in table.Rows)
-                foreach (DataColumn column in table.Columns)
-                    if (column.ColumnName != "SIN" && Nzero(TaxEngineManager.ToDouble(row, column.ColumnName)))
-                        return true;
+            for (int row = 0; row < table.Rows.Count; row++)
+                if (RowHasAmounts(table, row))
+                    return true;
+            return false;
+        }
+
+        /// <summary>Row row of a table holds amounts; false when the table is absent or has no such row.</summary>
+        internal static bool RowHasAmounts(DataTable table, int row)
+        {
+            if (table == null || row < 0 || row >= table.Rows.Count)
+                return false;
+            foreach (DataColumn column in table.Columns)
+                if (column.ColumnName != "SIN" && Math.Abs(TaxEngineManager.ToDouble(table.Rows[row], column.ColumnName)) >= 0.001)
+                    return true;
             return false;
         }
 

@@ -15,9 +15,9 @@ namespace ZenleRex.TaxEngine
         private static TaxEngineManager CurrentEngine { get { return TaxApplication.CurrentEngineManager; } }
 
         /// <summary>The statement's TP-130.AD (the data set declares no such table: one a return file holds).</summary>
-        public static bool HasTP130_D(int row) { return QuebecTaxProcessor.RowHasAmounts(CurrentEngine.FindTable("TP130_AD"), row); }
-        public static bool HasTP1086_23_12(int row) { return QuebecTaxProcessor.RowHasAmounts(CurrentEngine.QCDataCache.TP1086_23_12, row); }
-        public static bool HasTP1086_23_12A(int row) { return QuebecTaxProcessor.RowHasAmounts(CurrentEngine.QCDataCache.TP1086_23_12A, row); }
+        public static bool HasTP130_D(int row) { return RowHasAmounts(CurrentEngine.FindTable("TP130_AD"), row); }
+        public static bool HasTP1086_23_12(int row) { return RowHasAmounts(CurrentEngine.QCDataCache.TP1086_23_12, row); }
+        public static bool HasTP1086_23_12A(int row) { return RowHasAmounts(CurrentEngine.QCDataCache.TP1086_23_12A, row); }
 
         /// <summary>Empties the keying summary before the statements fill it again.</summary>
         public static void ClearKeyingSummaryData()
@@ -28,7 +28,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>The statement holds amounts to key.</summary>
         public bool HasSFDRecords
         {
-            get { return QuebecTaxProcessor.RowHasAmounts(engMgr.QCDataCache.TP128, rowId); }
+            get { return RowHasAmounts(engMgr.QCDataCache.TP128, rowId); }
         }
 
         /// <summary>Copies the statement's amounts into the keying summary's row slot.</summary>

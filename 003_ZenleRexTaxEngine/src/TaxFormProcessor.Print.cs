@@ -25,16 +25,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>The form prints: its slot's row holds a non-zero amount (the SIN aside).</summary>
         public bool ShouldPrint
         {
-            get
-            {
-                DataTable table = FormName == null ? null : engMgr.FindTable(FormName);
-                if (table == null || rowId >= table.Rows.Count)
-                    return false;
-                foreach (DataColumn column in table.Columns)
-                    if (column.ColumnName != "SIN" && Nzero(TaxEngineManager.ToDouble(table.Rows[rowId], column.ColumnName)))
-                        return true;
-                return false;
-            }
+            get { return RowHasAmounts(FormName == null ? null : engMgr.FindTable(FormName), rowId); }
         }
 
         /// <summary>

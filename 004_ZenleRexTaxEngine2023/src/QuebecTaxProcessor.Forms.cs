@@ -80,19 +80,5 @@ namespace ZenleRex.TaxEngine
         {
             return tables.Any(table => table != null && HasAmounts(table));
         }
-
-        /// <summary>
-        /// Row row of a table holds amounts: a non-zero number (as Nzero counts it) in any cell but
-        /// the SIN; false when the table is absent or has no such row.
-        /// </summary>
-        internal static bool RowHasAmounts(DataTable table, int row)
-        {
-            if (table == null || row < 0 || row >= table.Rows.Count)
-                return false;
-            foreach (DataColumn column in table.Columns)
-                if (column.ColumnName != "SIN" && Math.Abs(TaxEngineManager.ToDouble(table.Rows[row], column.ColumnName)) >= 0.001)
-                    return true;
-            return false;
-        }
     }
 }
