@@ -15,18 +15,18 @@ namespace ZenleRex
     public class ReturnFile : DbDriverInterface
     {
         public readonly string FilePath;
-        public readonly DataSet Data = new DataSet();
+        private readonly XDocument document;
 
         public ReturnFile(string path)
         {
             FilePath = path;
             try
             {
-                Data.ReadXml(path, XmlReadMode.InferSchema);
+                document = XDocument.Load(path);
             }
             catch (XmlException)
             {
-                Data = new DataSet();
+                document = null;
             }
         }
 
@@ -37,10 +37,9 @@ namespace ZenleRex
         /// <summary>The value of a column in the first row of a table, null when absent.</summary>
         public string Read(string table, string column)
         {
-            DataTable t = Data.Tables[table];
-            if (t == null || t.Rows.Count == 0 || !t.Columns.Contains(column) || t.Rows[0].IsNull(column))
-                return null;
-            return Convert.ToString(t.Rows[0][column]);
+            XElement row = document == null ? null : document.Root.Element(table);
+            XElement cell = row == null ? null : row.Element(column);
+            return cell == null ? null : cell.Value;
         }
 
         /// <summary>
@@ -52,7 +51,7 @@ namespace ZenleRex
         {
             var fedRows = new XElement("Return");
             var qcRows = new XElement("Return");
-            foreach (XElement row in XDocument.Load(FilePath).Root.Elements())
+            foreach (XElement row in document.Root.Elements())
             {
                 string table = row.Name.LocalName;
                 DataSet data = qc.Tables.Contains(table) && !fed.Tables.Contains(table) ? (DataSet)qc : fed;

@@ -75,9 +75,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>A cell of the processor's row of a form; empty when absent.</summary>
         protected string GetString(string table, string column)
         {
-            DataTable t = engMgr.FindTable(table);
-            return t == null || rowId >= t.Rows.Count || !t.Columns.Contains(column) || t.Rows[rowId].IsNull(column)
-                ? "" : Convert.ToString(t.Rows[rowId][column], CultureInfo.InvariantCulture);
+            return engMgr.GetString(table, column, rowId);
         }
 
         /// <summary>A column of the processor's row of the table; 0 when there is no such row or value.</summary>
@@ -89,7 +87,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>A column's total over the rows of a slip table.</summary>
         protected double GetMultiValue(DataTable table, string column)
         {
-            return table.Rows.Cast<DataRow>().Sum(row => TaxEngineManager.ToDouble(row, column));
+            return TaxEngineManager.Sum(table, column);
         }
 
         protected bool IsChecked(DataTable table, string column)

@@ -59,10 +59,15 @@ namespace ZenleRex.TaxEngine
             return (int)GetValue(table, column);
         }
 
-        /// <summary>A cell's text; empty, never null, when absent.</summary>
         public string GetString(string table, string column)
         {
-            DataRow r = FindRow(table, 0);
+            return GetString(table, column, 0);
+        }
+
+        /// <summary>A cell's text; empty, never null, when absent.</summary>
+        public string GetString(string table, string column, int row)
+        {
+            DataRow r = FindRow(table, row);
             return r == null || !r.Table.Columns.Contains(column) || r.IsNull(column) ? "" : Convert.ToString(r[column], CultureInfo.InvariantCulture);
         }
 
@@ -73,15 +78,20 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>A column's total over the rows of a slip table.</summary>
+        internal static double Sum(DataTable table, string column)
+        {
+            return table.Rows.Cast<DataRow>().Sum(r => ToDouble(r, column));
+        }
+
         public double GetMultiValue(string table, string column)
         {
             DataTable t = FindTable(table);
-            return t == null ? 0 : t.Rows.Cast<DataRow>().Sum(r => ToDouble(r, column));
+            return t == null ? 0 : Sum(t, column);
         }
 
         public double GetMultiValue(DataTable table, DataColumn column)
         {
-            return table.Rows.Cast<DataRow>().Sum(r => ToDouble(r, column.ColumnName));
+            return Sum(table, column.ColumnName);
         }
 
         /// <summary>Commits the table's pending edits so that its readers see them.</summary>
