@@ -24,9 +24,9 @@ namespace ZenleRex.Forms
             // Values are tested with > 0 here, with no one-cent margin.
             if ((valg > 0) || (valI > 0) )
             {
-                // Only two of the three T1139A pages are added, so T1163Form[7] is never printed
+                // All three T1139A pages are added, so T1163Form[5] to T1163Form[7] are printed
                 // by this method.
-                maxForms += 2;
+                maxForms += 3;
             }
             int[] ret = new int[maxForms];
             for (int i = 0; i < maxForms; ++i)

@@ -54,7 +54,8 @@ namespace ZenleRex.Tests
             string output = Run("print", ReturnFiles.Return("ON", "<UserSchedule2><Line13>1200</Line13></UserSchedule2>"
                 + "<UserSchedule3><Line174>5000</Line174></UserSchedule3><FS3_1><Line131_9>250</Line131_9></FS3_1>" + Rows("AttachS3", 3)
                 + "<T691><L4>100</L4></T691><T2124P1><La>30000</La></T2124P1><T2124P4><LineG>5</LineG></T2124P4>"
-                + "<T776P1><A>0</A></T776P1><T776P1><Line8141>12000</Line8141></T776P1>")).Replace("\r", "");
+                + "<T776P1><A>0</A></T776P1><T776P1><Line8141>12000</Line8141></T776P1>"
+                + "<T1163P1><Line9>1</Line9></T1163P1><T1163P3><LineI>7</LineI></T1163P3>")).Replace("\r", "");
             Assert.Contains("  79 t1gen: T1 General: Income Tax and Benefit Return\n    Federal/5000-r-p1.tfd", output);
             Assert.Contains("  83 FS2:", output);
             Assert.Contains("  85 FS3Attach: Schedule3(attach.): Period 1, Capital Gains (or Losses)\n    Federal/AttachS3.tfd (0)\n  ", output);
@@ -63,6 +64,8 @@ namespace ZenleRex.Tests
             Assert.DoesNotContain("FT776(1):", output);
             // the business statement with its three T1139 pages
             Assert.Contains("    Federal/T2125p8.tfd (0)\n    Federal/T1139p1.tfd (0)\n    Federal/T1139p2.tfd (0)\n    Federal/T1139p3.tfd (0)\n", output);
+            // the AgriStability form with its three T1139A pages
+            Assert.Contains("    Federal/T1139Ap2.tfd (0)\n    Federal/T1139Ap3.tfd (0)\n", output);
         }
 
         [Fact]
