@@ -248,6 +248,8 @@ namespace ZenleRex.Forms {
             // Rows from P479 with no TabOv are tagged P479, so later selects can route them
             // through TabOv. The P428 branch can never run, because this select returns only P479
             // rows.
+            if (!table.Columns.Contains("TabOv"))
+                table.Columns.Add(new DataColumn("TabOv"));
             var rows = table.Select("Table = 'P479'", "Field ASC");
             foreach (DataRow row in rows) {
                 if (row["Table"].Equals("P479") && row["TabOv"].ToString().Length == 0)
@@ -300,7 +302,7 @@ namespace ZenleRex.Forms {
             if (Form428Has6210)
                 rows = table.Select("Table = 'P479' or TabOv = 'P479'", "Field ASC");
             else
-                rows = table.Select("(Table = 'P479' or Col = 'polit' or TabOv = 'P479') and TabOv <> 'P428'", "Field ASC");
+                rows = table.Select("(Table = 'P479' or Col = 'polit' or TabOv = 'P479') and (TabOv IS NULL or TabOv <> 'P428')", "Field ASC");
             if (PrintIt(rows)) {
                 var dt = frm.EmptyTable(formLabel + "479");
                 AddRows(dt, rows, frm);
