@@ -1091,7 +1091,7 @@ namespace ZenleRex.Forms
             // TL2 data slots 0 to 2 map to catalogue names FTL2(1) to FTL2(3).
             for (int i = 0; i < 3; i++)
             {
-                if (Nzero(GetValue("TL2", "L8523", (int)i)) || Nzero(GetValue("TL2", "L9200", (int)i)))
+                if (Nzero(GetValue("TL2", "L8523", i)) || Nzero(GetValue("TL2", "L9200", i)))
                 {
                     forms.Add("FTL2(" + System.Convert.ToString(i + 1) + ")");
                 }
@@ -1119,7 +1119,7 @@ namespace ZenleRex.Forms
 
             // T1175 is considered only when the T1163 processor exists and prints, so T1175 never
             // appears without T1163.
-            locProc = taxEngine.GetProcessor("T1163P1", (int)0);
+            locProc = taxEngine.GetProcessor("T1163P1", 0);
             if (locProc != null)
             {
                 if (locProc.ShouldPrint)
@@ -1136,7 +1136,7 @@ namespace ZenleRex.Forms
             // copies.
             for (int j = 0; j < 12; j++)
             {
-                locProc = taxEngine.GetProcessor("T776P1", (int)j);
+                locProc = taxEngine.GetProcessor("T776P1", j);
                 if (locProc != null)
                 {
                     if (locProc.ShouldPrint)
@@ -1148,7 +1148,7 @@ namespace ZenleRex.Forms
 
             for (int i = 0; i < 6; i++)
             {
-                locProc = taxEngine.GetProcessor("T2042P1", (int)i);
+                locProc = taxEngine.GetProcessor("T2042P1", i);
                 if (locProc != null)
                 {
                     if (locProc.ShouldPrint)
@@ -1168,7 +1168,7 @@ namespace ZenleRex.Forms
             // catalogue entries.
             for (int i = 0; i < 6; i++)
             {
-                locProc = taxEngine.GetProcessor("T2124P1", (int)(6 + i));
+                locProc = taxEngine.GetProcessor("T2124P1", 6 + i);
                 if (locProc != null)
                 {
                     if (locProc.ShouldPrint)
@@ -1180,7 +1180,7 @@ namespace ZenleRex.Forms
 
             for (int i = 0; i < 6; i++)
             {
-                locProc = taxEngine.GetProcessor("T2124P1", (int)(12 + i));
+                locProc = taxEngine.GetProcessor("T2124P1", 12 + i);
                 if (locProc != null)
                 {
                     if (locProc.ShouldPrint)
@@ -1192,7 +1192,7 @@ namespace ZenleRex.Forms
 
             for (int i = 0; i < 6; i++)
             {
-                locProc = taxEngine.GetProcessor("T2124P1", (int)(18 + i));
+                locProc = taxEngine.GetProcessor("T2124P1", 18 + i);
                 if (locProc != null)
                 {
                     if (locProc.ShouldPrint)
@@ -1204,7 +1204,7 @@ namespace ZenleRex.Forms
 
             for (int i = 0; i < 6; i++)
             {
-                locProc = taxEngine.GetProcessor("T2124P1", (int)(i));
+                locProc = taxEngine.GetProcessor("T2124P1", i);
                 if (locProc != null)
                 {
                     if (locProc.ShouldPrint)
@@ -1217,7 +1217,7 @@ namespace ZenleRex.Forms
 
             for (int i = 0; i < 6; i++)
             {
-                locProc = taxEngine.GetProcessor("T2124P1", (int)(24 + i));
+                locProc = taxEngine.GetProcessor("T2124P1", 24 + i);
                 if (locProc != null)
                 {
                     if (locProc.ShouldPrint)
