@@ -1134,7 +1134,7 @@ namespace ZenleRex.Forms
 
             // Rental slots 0 to 11 map to FT776(1) to FT776(12), matching the twelve catalogue
             // copies.
-            for (int j = 0; j < 12; j++)
+            for (int j = 0; j < TaxFormT776Processor.T776COUNT; j++)
             {
                 locProc = taxEngine.GetProcessor("T776P1", j);
                 if (locProc != null)
