@@ -414,7 +414,7 @@ namespace ZenleRex.Forms
                 // logic is applied once per build.
                 if (_fedCopyForms != null) return _fedCopyForms;
 
-                string currentFormName = taxEngine.ProvSymbol;
+                string prov = taxEngine.ProvSymbol;
 
                 // Names collected here are left out of the copy. The result array is sized from
                 // this count, so every name added must match exactly one catalogue entry for the
@@ -424,18 +424,18 @@ namespace ZenleRex.Forms
                 // The carbon rebate form is kept only for ON, MB, SK, AB, NL, NS, NB and PE. The
                 // first test is a substring search in the comma-separated list. PE is tested on
                 // its own.
-                if (!"ON,MB,SK,AB,NL,NS,NB".Contains(currentFormName) && !currentFormName.Equals("PE"))
+                if (!"ON,MB,SK,AB,NL,NS,NB".Contains(prov) && !prov.Equals("PE"))
                 {
                     skipForms.Add("CAI");
                 }
 
-                if (!currentFormName.Equals("ON") && !currentFormName.Equals("AB") && !currentFormName.Equals("PE") && !currentFormName.Equals("SK"))
+                if (!prov.Equals("ON") && !prov.Equals("AB") && !prov.Equals("PE") && !prov.Equals("SK"))
                 {
                     skipForms.Add("FT1163");
                 }
 
                 // Schedule 10 exists only for Quebec returns.
-                if (!currentFormName.Equals("QC"))
+                if (!prov.Equals("QC"))
                 {
                     skipForms.Add("FS10");
                 }
@@ -475,31 +475,31 @@ namespace ZenleRex.Forms
                             // Each listed province gets its own carbon rebate page under the same
                             // ID and name. Any other kept province, which here means ON, falls
                             // through to the catalogue entry, whose page is the Ontario file.
-                            if (currentFormName.Equals("SK"))
+                            if (prov.Equals("SK"))
                             {
                                 _fedCopyForms[j++] = new ZenleRexForm(fedForms[i].ID, "CAI", "Saskatchewan" + Path.DirectorySeparatorChar + "CAIE_sk.tfd", "CCR: Canada Carbon Rebate Estimate", "RCC: Estimation de la remise canadienne sur le carbone", true);
                             }
-                            else if (currentFormName.Equals("MB"))
+                            else if (prov.Equals("MB"))
                             {
                                 _fedCopyForms[j++] = new ZenleRexForm(fedForms[i].ID, "CAI", "Manitoba" + Path.DirectorySeparatorChar + "CAIE_mb.tfd", "CCR: Canada Carbon Rebate Estimate", "RCC: Estimation de la remise canadienne sur le carbone", true);
                             }
-                            else if (currentFormName.Equals("AB"))
+                            else if (prov.Equals("AB"))
                             {
                                 _fedCopyForms[j++] = new ZenleRexForm(fedForms[i].ID, "CAI", "Alberta" + Path.DirectorySeparatorChar + "CAIE_ab.tfd", "CCR: Canada Carbon Rebate Estimate", "RCC: Estimation de la remise canadienne sur le carbone", true);
                             }
-                            else if (currentFormName.Equals("NL"))
+                            else if (prov.Equals("NL"))
                             {
                                 _fedCopyForms[j++] = new ZenleRexForm(fedForms[i].ID, "CAI", "NewfoundlandLabrator" + Path.DirectorySeparatorChar + "CAIE_nl.tfd", "CCR: Canada Carbon Rebate Estimate", "RCC: Estimation de la remise canadienne sur le carbone", true);
                             }
-                            else if (currentFormName.Equals("NS"))
+                            else if (prov.Equals("NS"))
                             {
                                 _fedCopyForms[j++] = new ZenleRexForm(fedForms[i].ID, "CAI", "NovaScotia" + Path.DirectorySeparatorChar + "CAIE_ns.tfd", "CCR: Canada Carbon Rebate Estimate", "RCC: Estimation de la remise canadienne sur le carbone", true);
                             }
-                            else if (currentFormName.Equals("PE"))
+                            else if (prov.Equals("PE"))
                             {
                                 _fedCopyForms[j++] = new ZenleRexForm(fedForms[i].ID, "CAI", "PEI" + Path.DirectorySeparatorChar + "CAIE_pei.tfd", "CCR: Canada Carbon Rebate Estimate", "RCC: Estimation de la remise canadienne sur le carbone", true);
                             }
-                            else if (currentFormName.Equals("NB"))
+                            else if (prov.Equals("NB"))
                             {
                                 _fedCopyForms[j++] = new ZenleRexForm(fedForms[i].ID, "CAI", "NewBrunswick" + Path.DirectorySeparatorChar + "CAIE_nb.tfd", "CCR: Canada Carbon Rebate Estimate", "RCC: Estimation de la remise canadienne sur le carbone", true);
                             }
@@ -518,7 +518,7 @@ namespace ZenleRex.Forms
                 // For Quebec, the Quebec variants are swapped in after filtering. Each one takes
                 // over the ID of the slot it replaces, so saved references by ID still resolve to
                 // the form.
-                if (currentFormName.Equals("QC"))
+                if (prov.Equals("QC"))
                 {
                     // The scan starts at index 3, so the first three entries of the filtered list
                     // are never considered for replacement (FS2 is at index 3 without SUM3).
@@ -1009,9 +1009,9 @@ namespace ZenleRex.Forms
 
             // The provincial foreign tax credit forms are added only outside Quebec. Each one
             // follows the T2209 line 3 amount for the same country slot.
-            bool provForm = taxEngine.ProvSymbol.Equals("QC");
+            bool quebec = taxEngine.ProvSymbol.Equals("QC");
 
-            if (!provForm)
+            if (!quebec)
             {
                 if (Nzero(GetValue("T2209", "L3_1")))
                 {
@@ -1265,13 +1265,13 @@ namespace ZenleRex.Forms
 
             frm.AddForm(dir + "CNDP2.tfd");
 
-            string[] locCheck = new string[] {"Line424", "Line425",
+            string[] creditLines = new string[] {"Line424", "Line425",
 "Line427", "Line410", "Line412", "Line414", "Line415",
 "Line406", "Line409", "Line413", "Line418"};
 
             // The flag is set to 10.0 as soon as any listed credit line is nonzero, and the loop
             // stops at the first hit. If none is nonzero, the value is left as it was.
-            foreach (string c in locCheck)
+            foreach (string c in creditLines)
             {
                 if (Nzero(GetValue("UserNetFederalTax", c)))
                 {
@@ -1282,24 +1282,24 @@ namespace ZenleRex.Forms
 
             frm.AddForm(dir + "CNDP3.tfd");
 
-            string headerS = french ? "Annexe " : "Schedule ";
+            string scheduleLabel = french ? "Annexe " : "Schedule ";
             string schedTitle = french ? "Annexes fédérales" : "Federal Schedules";
 
             if (Nzero(GetValue("UserSchedule2", "Line13")))
             {
-                frm.AddFormFromDS("Schedule2", schedTitle, headerS + "2");
+                frm.AddFormFromDS("Schedule2", schedTitle, scheduleLabel + "2");
                 schedTitle = "";
             }
 
             if (PrintS3)
             {
-                frm.AddFormFromDS("Schedule3", schedTitle, headerS + "3");
+                frm.AddFormFromDS("Schedule3", schedTitle, scheduleLabel + "3");
                 schedTitle = "";
             }
 
             if (Nzero(GetValue("FS6", "L28")) || Nzero(GetValue("FS6", "L42")))
             {
-                frm.AddFormFromDS("Schedule6", schedTitle, headerS + "6");
+                frm.AddFormFromDS("Schedule6", schedTitle, scheduleLabel + "6");
                 schedTitle = "";
             }
 
@@ -1309,7 +1309,7 @@ namespace ZenleRex.Forms
             if (Nzero(GetValue("UserSchedule7", "Line4")) || Nzero(GetValue("UserSchedule7", "Line8")) || Nzero(GetValue("UserSchedule7", "Line11"))
                    || Nzero(GetValue("UserSchedule7", "Line15")) || Nzero(GetValue("UserSchedule7", "Line17")))
             {
-                frm.AddFormFromDS("Schedule7", schedTitle, headerS + "7");
+                frm.AddFormFromDS("Schedule7", schedTitle, scheduleLabel + "7");
                 schedTitle = "";
             }
 
@@ -1323,7 +1323,7 @@ namespace ZenleRex.Forms
                         if (Nzero(GetValue("FS8Q", "L373")) || taxEngine.GetInt("FS8Q", "L371") != 0 || taxEngine.GetInt("FS8Q", "Line2_8") != 0 || taxEngine.GetInt("FS8Q", "Line3_8") != 0
                             || Nzero(GetValue("FS8Q", "Line4_23")))
                         {
-                            frm.AddFormFromDS("Schedule8", schedTitle, headerS + "8");
+                            frm.AddFormFromDS("Schedule8", schedTitle, scheduleLabel + "8");
                             schedTitle = "";
                         }
                     }
@@ -1331,7 +1331,7 @@ namespace ZenleRex.Forms
                       || Nzero(GetValue("NETFILE", "L5549")) || Nzero(GetValue("NETFILE", "L5034P")) || Nzero(GetValue("NETFILE", "L50341")) || Nzero(GetValue("NETFILE", "L399"))
                       || taxEngine.GetInt("FS8", "L372") != 0 || taxEngine.GetInt("FS8", "L374") != 0)
                     {
-                        frm.AddFormFromDS("Schedule8", schedTitle, headerS + "8");
+                        frm.AddFormFromDS("Schedule8", schedTitle, scheduleLabel + "8");
                         schedTitle = "";
                     }
                 }
@@ -1342,7 +1342,7 @@ namespace ZenleRex.Forms
                   || Nzero(GetValue("UserSchedule9", "Line2"))
                   || Nzero(GetValue("UserSchedule9", "Line1")) || Nzero(GetValue("UserSchedule9", "Line342")))
             {
-                frm.AddFormFromDS("Schedule9", schedTitle, headerS + "9");
+                frm.AddFormFromDS("Schedule9", schedTitle, scheduleLabel + "9");
                 schedTitle = "";
             }
 
@@ -1350,7 +1350,7 @@ namespace ZenleRex.Forms
             {
                 if (Nzero(GetValue("FS10", "L1")) || Nzero(GetValue("FS10", "L379")) || Nzero(GetValue("FS10", "L380")))
                 {
-                    frm.AddFormFromDS("Schedule10", schedTitle, headerS + "10");
+                    frm.AddFormFromDS("Schedule10", schedTitle, scheduleLabel + "10");
                     schedTitle = "";
                 }
             }
@@ -1358,27 +1358,27 @@ namespace ZenleRex.Forms
             if (Nzero(GetValue("UserSchedule11", "Line2"))
                || Nzero(GetValue("UserSchedule11", "Line3_1")) || Nzero(GetValue("UserSchedule11", "Line6_1")))
             {
-                frm.AddFormFromDS("Schedule11", schedTitle, headerS + "11");
+                frm.AddFormFromDS("Schedule11", schedTitle, scheduleLabel + "11");
                 schedTitle = "";
             }
 
 
             if (Nzero(GetValue("FS12", "Line7")))
             {
-                frm.AddFormFromDS("Schedule12", schedTitle, headerS + "12");
+                frm.AddFormFromDS("Schedule12", schedTitle, scheduleLabel + "12");
                 schedTitle = "";
             }
 
             if (Nzero(GetValue("FS13", "L5493")) || Nzero(GetValue("FS13", "L5478")) || Nzero(GetValue("FS13", "L5494")))
             {
-                frm.AddFormFromDS("Schedule13", schedTitle, headerS + "13");
+                frm.AddFormFromDS("Schedule13", schedTitle, scheduleLabel + "13");
                 schedTitle = "";
             }
 
             if (taxEngine.GetString("FS15", "L68930").Equals("1") || Nzero(GetValue("FS15", "L68935")) || Nzero(GetValue("FS15", "L68945"))
                    || Nzero(GetValue("FS15", "Line5")) || Nzero(GetValue("FS15", "Line11")) || Nzero(GetValue("FS15", "Line43")) || Nzero(GetValue("FS15", "Line44")))
             {
-                frm.AddFormFromDS("Schedule15", schedTitle, headerS + "15");
+                frm.AddFormFromDS("Schedule15", schedTitle, scheduleLabel + "15");
                 schedTitle = "";
             }
 
