@@ -375,11 +375,9 @@ namespace ZenleRex.Forms
 
             base.AddForms();
 
-            StringCollection locCol = taxEngine.GetFedForms();
-
             // Names the catalogue does not know are skipped rather than added. This covers, for
             // example, a form filtered out for this province or edition.
-            foreach (string name in locCol)
+            foreach (string name in taxEngine.GetFedForms())
             {
                 if (FindForm(name) != null)
                 {
@@ -1037,11 +1035,9 @@ namespace ZenleRex.Forms
                 forms.Add("FT2038");
             }
 
-            bool isDead = taxEngine.IsDead;
-
             // For a deceased taxpayer the principal-residence designation prints as T1255, from
             // the same T2091 slot data. Otherwise it prints as T2091.
-            if (isDead)
+            if (taxEngine.IsDead)
             {
                 if (Nzero(GetValue("T2091", "L9954", 0)))
                 {
