@@ -907,12 +907,12 @@ namespace ZenleRex.Forms
         {
             // If the processor passed in is not a QuebecTaxProcessor, this gives null, and the
             // next call throws.
-            QuebecTaxProcessor tempActiveProcessor = processor as QuebecTaxProcessor;
+            QuebecTaxProcessor quebecProcessor = processor as QuebecTaxProcessor;
             StringCollection coll = new StringCollection();
             StringCollection TPFYCollection = new StringCollection();
             StringCollection TP128KeyCollection = new StringCollection();
             // ------------ generate the netfile first
-            tempActiveProcessor.ProcessForNetfile();
+            quebecProcessor.ProcessForNetfile();
 
             // The keying summaries go first, ahead of the return itself, and only in the filing
             // print.
@@ -922,21 +922,21 @@ namespace ZenleRex.Forms
 
                 // Each flag decides whether one TPF-1.X page is added. A schedule counted in one
                 // group is not counted again in another.
-                bool TPFXX_AbAcBcDg = tempActiveProcessor.RequireSA || tempActiveProcessor.RequireSB
-                    || tempActiveProcessor.RequireSC || tempActiveProcessor.RequireSD;
-                bool TPFXX_F52LPK = tempActiveProcessor.RequireSF_A || tempActiveProcessor.RequireSG
-                    || tempActiveProcessor.RequireSK || tempActiveProcessor.RequireSJ
-                    || tempActiveProcessor.RequireSL || tempActiveProcessor.RequireSP;
-                bool TPFXX_EHMNO = tempActiveProcessor.RequireSE || tempActiveProcessor.RequireSH
-                            || tempActiveProcessor.RequireSM || tempActiveProcessor.RequireSN
-                            || tempActiveProcessor.RequireSQ || tempActiveProcessor.RequireSR
-                            || tempActiveProcessor.RequireSS || tempActiveProcessor.RequireST
-                            || tempActiveProcessor.RequireSU;
-                bool TPFXX_VRTE = tempActiveProcessor.RequireSV || tempActiveProcessor.RequireTP752_PC
-                            || tempActiveProcessor.RequireTP1029_SA || tempActiveProcessor.RequireTP274
-                            || tempActiveProcessor.RequireTP1029_TM;
-                bool TPFRR_E = tempActiveProcessor.RequireTP1029_61_MD
-                    || tempActiveProcessor.RequireTP_21_4_39;
+                bool TPFXX_AbAcBcDg = quebecProcessor.RequireSA || quebecProcessor.RequireSB
+                    || quebecProcessor.RequireSC || quebecProcessor.RequireSD;
+                bool TPFXX_F52LPK = quebecProcessor.RequireSF_A || quebecProcessor.RequireSG
+                    || quebecProcessor.RequireSK || quebecProcessor.RequireSJ
+                    || quebecProcessor.RequireSL || quebecProcessor.RequireSP;
+                bool TPFXX_EHMNO = quebecProcessor.RequireSE || quebecProcessor.RequireSH
+                            || quebecProcessor.RequireSM || quebecProcessor.RequireSN
+                            || quebecProcessor.RequireSQ || quebecProcessor.RequireSR
+                            || quebecProcessor.RequireSS || quebecProcessor.RequireST
+                            || quebecProcessor.RequireSU;
+                bool TPFXX_VRTE = quebecProcessor.RequireSV || quebecProcessor.RequireTP752_PC
+                            || quebecProcessor.RequireTP1029_SA || quebecProcessor.RequireTP274
+                            || quebecProcessor.RequireTP1029_TM;
+                bool TPFRR_E = quebecProcessor.RequireTP1029_61_MD
+                    || quebecProcessor.RequireTP_21_4_39;
 
                 if (TPFXX_AbAcBcDg)
                     coll.Add("TPFX1_1");
@@ -1042,11 +1042,11 @@ namespace ZenleRex.Forms
 
                 // The TPF-1.Z copies follow the same two slots as the TP-1029.AE forms, which use
                 // rows 0 and 10 in the catalogue.
-                if (tempActiveProcessor.RequireTP1029_AE(0))
+                if (quebecProcessor.RequireTP1029_AE(0))
                 {
                     coll.Add("TPFZ(1)");
                 }
-                if (tempActiveProcessor.RequireTP1029_AE(1))
+                if (quebecProcessor.RequireTP1029_AE(1))
                 {
                     coll.Add("TPFZ(2)");
                 }
@@ -1067,7 +1067,7 @@ namespace ZenleRex.Forms
             // add return
             coll.Add("TP1D");
 
-            if (tempActiveProcessor.RequireSA)
+            if (quebecProcessor.RequireSA)
                 coll.Add("SA");
             else
             {
@@ -1079,14 +1079,14 @@ namespace ZenleRex.Forms
                 taxEngine.ExcludeTable("TP_A_D");
             }
 
-            if (tempActiveProcessor.RequireSB)
+            if (quebecProcessor.RequireSB)
                 coll.Add("SB");
             else
             {
                 taxEngine.ExcludeTable("TP_B");
             }
 
-            if (tempActiveProcessor.RequireSC)
+            if (quebecProcessor.RequireSC)
                 coll.Add("SC");
             else
             {
@@ -1095,7 +1095,7 @@ namespace ZenleRex.Forms
                 taxEngine.ExcludeTable("DependExp");
             }
 
-            if (tempActiveProcessor.RequireSD)
+            if (quebecProcessor.RequireSD)
                 coll.Add("SD");
             else
             {
@@ -1104,10 +1104,10 @@ namespace ZenleRex.Forms
 
             // The second-unit attachment is only checked when Schedule E itself is required. Its
             // table is not excluded separately.
-            if (tempActiveProcessor.RequireSE)
+            if (quebecProcessor.RequireSE)
             {
                 coll.Add("SE");
-                if (tempActiveProcessor.RequireSE_att)
+                if (quebecProcessor.RequireSE_att)
                     coll.Add("TPEATT");
             }
             else
@@ -1115,21 +1115,21 @@ namespace ZenleRex.Forms
                 taxEngine.ExcludeTable("TP_E");
             }
 
-            if (tempActiveProcessor.RequireSF)
+            if (quebecProcessor.RequireSF)
                 coll.Add("SF");
             else
             {
                 taxEngine.ExcludeTable("TP_F");
             }
 
-            if (tempActiveProcessor.RequireSG)
+            if (quebecProcessor.RequireSG)
                 coll.Add("SG");
             else
             {
                 taxEngine.ExcludeTable("TP_G");
             }
 
-            if (tempActiveProcessor.RequireSH)
+            if (quebecProcessor.RequireSH)
                 coll.Add("SH");
             else
             {
@@ -1138,10 +1138,10 @@ namespace ZenleRex.Forms
 
             // TP-1029.61.MD is listed only together with Schedule J. When J is not needed, the
             // tables for both are excluded, whatever the result of RequireTP1029_61_MD.
-            if (tempActiveProcessor.RequireSJ)
+            if (quebecProcessor.RequireSJ)
             {
                 coll.Add("SJ");
-                if (tempActiveProcessor.RequireTP1029_61_MD)
+                if (quebecProcessor.RequireTP1029_61_MD)
                     coll.Add("TP_J_2");
             }
             else
@@ -1151,7 +1151,7 @@ namespace ZenleRex.Forms
             }
 
 
-            if (tempActiveProcessor.RequireSK)
+            if (quebecProcessor.RequireSK)
                 coll.Add("SK");
             else
             {
@@ -1160,22 +1160,22 @@ namespace ZenleRex.Forms
 
             // Schedules L and M print on a single page, which is added once if either is needed.
             // Each schedule's table is still excluded on its own.
-            if (tempActiveProcessor.RequireSL || tempActiveProcessor.RequireSM)
+            if (quebecProcessor.RequireSL || quebecProcessor.RequireSM)
                 coll.Add("SLM");
 
-            if (!tempActiveProcessor.RequireSL)
+            if (!quebecProcessor.RequireSL)
                 taxEngine.ExcludeTable("TP_L");
-            if (!tempActiveProcessor.RequireSM)
+            if (!quebecProcessor.RequireSM)
                 taxEngine.ExcludeTable("TP_M");
 
-            if (tempActiveProcessor.RequireSN)
+            if (quebecProcessor.RequireSN)
                 coll.Add("SN");
             else
             {
                 taxEngine.ExcludeTable("TP_N");
             }
 
-            if (tempActiveProcessor.RequireSP)
+            if (quebecProcessor.RequireSP)
                 coll.Add("SP");
             else
             {
@@ -1183,152 +1183,152 @@ namespace ZenleRex.Forms
                 taxEngine.ExcludeTable("TP_P1");
             }
 
-            if (tempActiveProcessor.RequireSQ)
+            if (quebecProcessor.RequireSQ)
                 coll.Add("SQ");
             else
             {
                 taxEngine.ExcludeTable("TP_Q");
             }
 
-            if (tempActiveProcessor.RequireSR)
+            if (quebecProcessor.RequireSR)
                 coll.Add("SR");
             else
             {
                 taxEngine.ExcludeTable("TP_R");
             }
 
-            if (tempActiveProcessor.RequireSS)
+            if (quebecProcessor.RequireSS)
                 coll.Add("SS");
             else
             {
                 taxEngine.ExcludeTable("TP_S");
             }
 
-            if (tempActiveProcessor.RequireST)
+            if (quebecProcessor.RequireST)
                 coll.Add("ST");
             else
             {
                 taxEngine.ExcludeTable("TP_T");
             }
 
-            if (tempActiveProcessor.RequireSU)
+            if (quebecProcessor.RequireSU)
                 coll.Add("SU");
             else
             {
                 taxEngine.ExcludeTable("TP_U");
             }
 
-            if (tempActiveProcessor.RequireSV)
+            if (quebecProcessor.RequireSV)
                 coll.Add("SV");
             else
             {
                 taxEngine.ExcludeTable("TP_V");
             }
 
-            if (tempActiveProcessor.RequiredLM)
+            if (quebecProcessor.RequiredLM)
                 coll.Add("LM");
             else
             {
                 taxEngine.ExcludeTable("LM_3_M");
             }
 
-            if (tempActiveProcessor.RequireLM53)
+            if (quebecProcessor.RequireLM53)
                 coll.Add("LM53");
 
-            if (tempActiveProcessor.RequireTP1029_8_66_2)
+            if (quebecProcessor.RequireTP1029_8_66_2)
                 coll.Add("TP1029_8_66_2");
 
-            if (tempActiveProcessor.RequireTP350_1)
+            if (quebecProcessor.RequireTP350_1)
                 coll.Add("TP350_1");
 
-            if (tempActiveProcessor.RequireTP232_1)
+            if (quebecProcessor.RequireTP232_1)
                 coll.Add("TP232_1");
 
-            if (tempActiveProcessor.RequireTP75_2)
+            if (quebecProcessor.RequireTP75_2)
                 coll.Add("TP75_2");
 
             // Each employment-expense copy is paired with the TP-64.3 copy for the same slot.
-            if (tempActiveProcessor.RequireTP59(0))
+            if (quebecProcessor.RequireTP59(0))
             {
                 coll.Add("TP59(1)");
                 coll.Add("TP64_3(1)");
             }
 
-            if (tempActiveProcessor.RequireTP59(1))
+            if (quebecProcessor.RequireTP59(1))
             {
                 coll.Add("TP59(2)");
                 coll.Add("TP64_3(2)");
             }
 
-            if (tempActiveProcessor.RequireTP274)
+            if (quebecProcessor.RequireTP274)
                 coll.Add("TP274");
 
-            if (tempActiveProcessor.RequireTP772)
+            if (quebecProcessor.RequireTP772)
                 coll.Add("TP772");
 
-            if (tempActiveProcessor.RequireTP726_7)
+            if (quebecProcessor.RequireTP726_7)
                 coll.Add("TP726_7");
 
-            if (tempActiveProcessor.RequireTP776_1_ND)
+            if (quebecProcessor.RequireTP776_1_ND)
                 coll.Add("TP776_1_ND");
 
-            if (tempActiveProcessor.RequireTP78)
+            if (quebecProcessor.RequireTP78)
                 coll.Add("TP78");
 
-            if (tempActiveProcessor.RequireTP965_32)
+            if (quebecProcessor.RequireTP965_32)
                 coll.Add("TP965_32");
 
-            if (tempActiveProcessor.RequireTP752_0_0_6)
+            if (quebecProcessor.RequireTP752_0_0_6)
                 coll.Add("TP752_0_0_6");
 
-            if (tempActiveProcessor.RequireTP752_PC)
+            if (quebecProcessor.RequireTP752_PC)
                 coll.Add("TP752PC");
 
-            if (tempActiveProcessor.RequireTP752_HA)
+            if (quebecProcessor.RequireTP752_HA)
                 coll.Add("TP752HA");
 
-            if (tempActiveProcessor.TP1029_AN_A)
+            if (quebecProcessor.TP1029_AN_A)
                 coll.Add("TP1029ANA");
 
             // The two TP-1029.AE slots and their attachments are checked one by one, so an
             // attachment can be listed without its form.
-            if (tempActiveProcessor.RequireTP1029_AE(0))
+            if (quebecProcessor.RequireTP1029_AE(0))
                 coll.Add("TP1029_AE(1)");
-            if (tempActiveProcessor.RequireTP1029_AE1(0))
+            if (quebecProcessor.RequireTP1029_AE1(0))
                 coll.Add("TP1029_AE1(1)");
-            if (tempActiveProcessor.RequireTP1029_AE(1))
+            if (quebecProcessor.RequireTP1029_AE(1))
                 coll.Add("TP1029_AE(2)");
-            if (tempActiveProcessor.RequireTP1029_AE1(1))
+            if (quebecProcessor.RequireTP1029_AE1(1))
                 coll.Add("TP1029_AE1(2)");
-            if (tempActiveProcessor.RequireTP1029_TM)
+            if (quebecProcessor.RequireTP1029_TM)
                 coll.Add("TP1029_TM");
 
-            if (tempActiveProcessor.RequireTP1029_SA)
+            if (quebecProcessor.RequireTP1029_SA)
                 coll.Add("TP1029SA");
 
-            if (tempActiveProcessor.RequireTP_21_4_39)
+            if (quebecProcessor.RequireTP_21_4_39)
                 coll.Add("TP21_4_39");
 
-            if (tempActiveProcessor.RequireTPZ1029MD5(0))
+            if (quebecProcessor.RequireTPZ1029MD5(0))
                 coll.Add("TPZ1029_MD_5(1)");
-            if (tempActiveProcessor.RequireTPZ1029MD5(1))
+            if (quebecProcessor.RequireTPZ1029MD5(1))
                 coll.Add("TPZ1029_MD_5(2)");
-            if (tempActiveProcessor.RequireTPZ1029MD5(2))
+            if (quebecProcessor.RequireTPZ1029MD5(2))
                 coll.Add("TPZ1029_MD_5(3)");
 
-            if (tempActiveProcessor.RequireVD358)
+            if (quebecProcessor.RequireVD358)
                 coll.Add("VD358");
 
-            if (tempActiveProcessor.RequireTP348(0))
+            if (quebecProcessor.RequireTP348(0))
                 coll.Add("TP348(1)");
 
-            if (tempActiveProcessor.RequireTP348(1))
+            if (quebecProcessor.RequireTP348(1))
                 coll.Add("TP348(2)");
 
-            if (tempActiveProcessor.RequireTP348(2))
+            if (quebecProcessor.RequireTP348(2))
                 coll.Add("TP348(3)");
 
-            if (tempActiveProcessor.RequireTP776_42)
+            if (quebecProcessor.RequireTP776_42)
                 coll.Add("TP776_42");
 
             // Rental and business statements always come last, in the order the two loops above
