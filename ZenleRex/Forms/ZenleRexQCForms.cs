@@ -922,35 +922,35 @@ namespace ZenleRex.Forms
 
                 // Each flag decides whether one TPF-1.X page is added. A schedule counted in one
                 // group is not counted again in another.
-                bool TPFXX_AbAcBcDg = quebecProcessor.RequireSA || quebecProcessor.RequireSB
+                bool needTPFX1_1 = quebecProcessor.RequireSA || quebecProcessor.RequireSB
                     || quebecProcessor.RequireSC || quebecProcessor.RequireSD;
-                bool TPFXX_F52LPK = quebecProcessor.RequireSF_A || quebecProcessor.RequireSG
+                bool needTPFX1_2 = quebecProcessor.RequireSF_A || quebecProcessor.RequireSG
                     || quebecProcessor.RequireSK || quebecProcessor.RequireSJ
                     || quebecProcessor.RequireSL || quebecProcessor.RequireSP;
-                bool TPFXX_EHMNO = quebecProcessor.RequireSE || quebecProcessor.RequireSH
+                bool needTPFX1_3 = quebecProcessor.RequireSE || quebecProcessor.RequireSH
                             || quebecProcessor.RequireSM || quebecProcessor.RequireSN
                             || quebecProcessor.RequireSQ || quebecProcessor.RequireSR
                             || quebecProcessor.RequireSS || quebecProcessor.RequireST
                             || quebecProcessor.RequireSU;
-                bool TPFXX_VRTE = quebecProcessor.RequireSV || quebecProcessor.RequireTP752_PC
+                bool needTPFX1_4 = quebecProcessor.RequireSV || quebecProcessor.RequireTP752_PC
                             || quebecProcessor.RequireTP1029_SA || quebecProcessor.RequireTP274
                             || quebecProcessor.RequireTP1029_TM;
-                bool TPFRR_E = quebecProcessor.RequireTP1029_61_MD
+                bool needTPFX1_5 = quebecProcessor.RequireTP1029_61_MD
                     || quebecProcessor.RequireTP_21_4_39;
 
-                if (TPFXX_AbAcBcDg)
+                if (needTPFX1_1)
                     coll.Add("TPFX1_1");
 
-                if (TPFXX_F52LPK)
+                if (needTPFX1_2)
                     coll.Add("TPFX1_2");
 
-                if (TPFXX_EHMNO)
+                if (needTPFX1_3)
                     coll.Add("TPFX1_3");
 
-                if (TPFXX_VRTE)
+                if (needTPFX1_4)
                     coll.Add("TPFX1_4");
 
-                if (TPFRR_E)
+                if (needTPFX1_5)
                     coll.Add("TPFX1_5");
 
                 // AnxCnt is "1", "2" or "3" only when that single one of the first three groups is
@@ -958,14 +958,14 @@ namespace ZenleRex.Forms
                 // the first three groups are needed, and an empty string otherwise. For example,
                 // groups 1 and 4 together give a pool count of 1 and therefore an empty string,
                 // while groups 1 and 2 give "4".
-                if (TPFXX_AbAcBcDg && (!TPFXX_F52LPK) && (!TPFXX_EHMNO) &&
-                    (!TPFXX_VRTE) && (!TPFRR_E))
+                if (needTPFX1_1 && (!needTPFX1_2) && (!needTPFX1_3) &&
+                    (!needTPFX1_4) && (!needTPFX1_5))
                     taxEngine.SetData("QC_NETFILE", "AnxCnt", "1");
-                else if ((!TPFXX_AbAcBcDg) && TPFXX_F52LPK && (!TPFXX_EHMNO) &&
-                    (!TPFXX_VRTE) && (!TPFRR_E))
+                else if ((!needTPFX1_1) && needTPFX1_2 && (!needTPFX1_3) &&
+                    (!needTPFX1_4) && (!needTPFX1_5))
                     taxEngine.SetData("QC_NETFILE", "AnxCnt", "2");
-                else if ((!TPFXX_AbAcBcDg) && (!TPFXX_F52LPK) && TPFXX_EHMNO &&
-                    (!TPFXX_VRTE) && (!TPFRR_E))
+                else if ((!needTPFX1_1) && (!needTPFX1_2) && needTPFX1_3 &&
+                    (!needTPFX1_4) && (!needTPFX1_5))
                     taxEngine.SetData("QC_NETFILE", "AnxCnt", "3");
                 else
                 {
@@ -973,9 +973,9 @@ namespace ZenleRex.Forms
                     // groups never raise it.
                     int PoolPages = 0;
 
-                    PoolPages = TPFXX_AbAcBcDg ? PoolPages + 1 : PoolPages;
-                    PoolPages = TPFXX_F52LPK ? PoolPages + 1 : PoolPages;
-                    PoolPages = TPFXX_EHMNO ? PoolPages + 1 : PoolPages;
+                    PoolPages = needTPFX1_1 ? PoolPages + 1 : PoolPages;
+                    PoolPages = needTPFX1_2 ? PoolPages + 1 : PoolPages;
+                    PoolPages = needTPFX1_3 ? PoolPages + 1 : PoolPages;
                     taxEngine.SetData("QC_NETFILE", "AnxCnt", PoolPages > 1 ? "4" : "");
                 }
 
