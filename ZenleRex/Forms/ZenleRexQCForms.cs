@@ -869,23 +869,23 @@ namespace ZenleRex.Forms
 
                 beginPt = new STPoint(37, 1098);
                 endPt = new STPoint(1256, 1609);
-                int FC2Grp1cutoff = 25;
-                spaces[1] = new BarCodeSpace(beginPt, endPt, FC2Grp1cutoff);
+                int shiftDown = 25;
+                spaces[1] = new BarCodeSpace(beginPt, endPt, shiftDown);
 
                 beginPt = new STPoint(32, 1053);
                 endPt = new STPoint(398, 1112);
-                FC2Grp1cutoff = 25;
-                spaces[2] = new BarCodeSpace(beginPt, endPt, FC2Grp1cutoff);
+                shiftDown = 25;
+                spaces[2] = new BarCodeSpace(beginPt, endPt, shiftDown);
 
                 beginPt = new STPoint(42, 178);
                 endPt = new STPoint(1246, 1081);
-                int OUTcutoff = -100;
-                spaces[3] = new BarCodeSpace(beginPt, endPt, OUTcutoff);
+                int shiftUp = -100;
+                spaces[3] = new BarCodeSpace(beginPt, endPt, shiftUp);
 
                 beginPt = new STPoint(32, 1078);
                 endPt = new STPoint(1260, 1614);
-                OUTcutoff = -75;
-                spaces[4] = new BarCodeSpace(beginPt, endPt, OUTcutoff);
+                shiftUp = -75;
+                spaces[4] = new BarCodeSpace(beginPt, endPt, shiftUp);
 
 
                 return spaces;
