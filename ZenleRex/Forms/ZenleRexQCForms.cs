@@ -1459,7 +1459,7 @@ namespace ZenleRex.Forms
                 FS3_1Row fs31Rec = (FS3_1Row)currEng.DataCache.FS3_1.Rows[0];
                 FS3_1_2Row fs31spouse = (FS3_1_2Row)currEng.DataCache.FS3_1_2.Rows[0];
 
-                List<int> rowCount = new List<int>();
+                List<int> pageRows = new List<int>();
                 int len;
 
                 // The English print omits the last of the seven page files, and the French print
@@ -1472,7 +1472,7 @@ namespace ZenleRex.Forms
                 for (int i = 0; i < len; i++)
                 {
                     col.Add(sg_v1[i]);
-                    rowCount.Add(0);
+                    pageRows.Add(0);
                 }
 
                 // check the print attachment
@@ -1521,7 +1521,7 @@ namespace ZenleRex.Forms
                     if (NeedSGAtt)
                     {
                         col.Add(sg_att[0]);
-                        rowCount.Add(0);
+                        pageRows.Add(0);
                     }
                 }
 
@@ -1563,14 +1563,14 @@ namespace ZenleRex.Forms
                     if (NeedSGAtt)
                     {
                         col.Add(sg_att[1]);
-                        rowCount.Add(0);
+                        pageRows.Add(0);
                     }
                 }
 
                 // Every entry is 0, matching the row that Schedule G is built with.
-                int[] res = new int[rowCount.Count];
-                for (int i = 0; i < rowCount.Count; i++)
-                    res[i] = rowCount[i];
+                int[] res = new int[pageRows.Count];
+                for (int i = 0; i < pageRows.Count; i++)
+                    res[i] = pageRows[i];
 
                 return res;
             }
