@@ -355,22 +355,22 @@ namespace ZenleRex.Forms {
             var engineManager = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager;
             // The count always comes from "FS12Att", whichever of the four constructors built this
             // form.
-            int pages = engineManager.RowCount("FS12Att");
-            int rowCount = 47;
+            int rows = engineManager.RowCount("FS12Att");
+            int rowsPerPage = 47;
             // Page count is rows divided by 47, rounded up. For example, 94 rows need 2 pages and
             // 95 rows need 3. With no rows, no page is added and the array is empty.
-            int pagesNeeded = pages / rowCount;
-            if (0 != pages % rowCount) pagesNeeded++;
-            int[] extras = new int[pagesNeeded];
+            int pagesNeeded = rows / rowsPerPage;
+            if (0 != rows % rowsPerPage) pagesNeeded++;
+            int[] offsets = new int[pagesNeeded];
             string origName = formFiles[0];
             for (int i = 0; i < pagesNeeded; ++i) {
                 col.Add(origName);
                 // Each page after the first starts one index further on than a plain multiple of
                 // the row count. With 47 rows per page, the offsets are 0, 48, 96. The extra 1 per
                 // page gives each page one more step than the rows it shows.
-                extras[i] = i * rowCount + i;
+                offsets[i] = i * rowsPerPage + i;
             }
-            return extras;
+            return offsets;
 
         }
     }
@@ -399,22 +399,22 @@ namespace ZenleRex.Forms
         {
             var dataEngine = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager;
             // The first constructor reads rows from "AttachS3" and the second from "AttachS3_2".
-            int pages = dataEngine.RowCount(_isPeriod1 ? "AttachS3" : "AttachS3_2");
-            int rowCount = 49;
+            int rows = dataEngine.RowCount(_isPeriod1 ? "AttachS3" : "AttachS3_2");
+            int rowsPerPage = 49;
             // Page count is rows divided by 49, rounded up. For example, 98 rows need 2 pages and
             // 99 rows need 3. With zero rows, nothing goes into col.
-            int pagesNeeded = pages / rowCount;
-            if (0 != pages % rowCount) pagesNeeded++;
-            int[] extras = new int[pagesNeeded];
+            int pagesNeeded = rows / rowsPerPage;
+            if (0 != rows % rowsPerPage) pagesNeeded++;
+            int[] offsets = new int[pagesNeeded];
             string origName = formFiles[0];
             for (int i = 0; i < pagesNeeded; ++i)
             {
                 col.Add(origName);
                 // Page starting offsets advance by 50, one more than the 49 rows per page: 0, 50,
                 // 100.
-                extras[i] = i * rowCount + i;
+                offsets[i] = i * rowsPerPage + i;
             }
-            return extras;
+            return offsets;
 
         }
     }
