@@ -6,7 +6,6 @@ using STPoint = ZenleRex.Graphics.STPoint;
 using TaxFormPage = ZenleRex.Graphics.TaxFormPage;
 
 using TaxFormLanguage = ZenleRex.TaxEngine.TaxFormLanguage;
-using TaxCore = ZenleRex.TaxEngine.TaxApplication;
 
 using System.IO;
 using ZenleRex.TaxEngine;
@@ -151,7 +150,7 @@ namespace ZenleRex.Forms {
         public override void AddForms() {
             // Adding forms may change the engine's current form, so it is saved here and restored
             // at the end.
-            string oldForm = TaxCore.CurrentEngineManager.CurrentForm;
+            string oldForm = TaxApplication.CurrentEngineManager.CurrentForm;
             base.AddForms();
             StringCollection provCol = taxEngine.GetProvForms();
             foreach (string form in provCol) {
@@ -164,7 +163,7 @@ namespace ZenleRex.Forms {
             if (pageCol.Count > 0) {
                 pageCol.Get(0).Selected = true;
             }
-            TaxCore.CurrentEngineManager.CurrentForm = oldForm;
+            TaxApplication.CurrentEngineManager.CurrentForm = oldForm;
         }
 
         public override bool GoToForms(string toForm, out bool added) {
