@@ -34,9 +34,7 @@ public class TaxYear {
         /// </summary>
         public  override string ToString()
         {
-            // Holds the base record's text, not a builder, so the amounts follow it directly.
-            var strBuilder =  base.ToString();
-            return strBuilder + $"BasicAmt:{BasicAmt}\n" +
+            return base.ToString() + $"BasicAmt:{BasicAmt}\n" +
                    $"AgeAmt:{AgeAmt}\n" +
                    $"AgeThreshold:{AgeThreshold}\n" +
                    $"EmploymentAmt:{EmploymentAmt}\n" +
