@@ -121,7 +121,7 @@ namespace ZenleRex.TaxEngine {
                     // Only runs when line 454 is zero; it sums T4 line 22 from slips whose
                     // province is not QC to see whether an amount should have been carried to line
                     // 454.
-                    double dblTemp = 0;
+                    double nonQCLine22 = 0;
                     DataTable tableT4 = this.engMgr.FindTable("T4");
                     if (tableT4 != null)
                     {
@@ -139,7 +139,7 @@ namespace ZenleRex.TaxEngine {
                                     // a slip from outside Quebec is the only kind counted.
                                     bool isProvinceQC = this.ProvicialSymbol(tableT4.Rows[j]["Line10"].ToString()).Equals("QC");
                                     if (!tableT4.Rows[j].IsNull(tableT4.Columns["Line22"]) && !isProvinceQC)
-                                        dblTemp += Convert.ToDouble(tableT4.Rows[j]["Line22"]);
+                                        nonQCLine22 += Convert.ToDouble(tableT4.Rows[j]["Line22"]);
                                     // This can add one message per non-Quebec slip that has line
                                     // 55, so the same warning may appear more than once.
                                     if (!isProvinceQC && Nzero(rT4.Line55))
@@ -154,21 +154,21 @@ namespace ZenleRex.TaxEngine {
                     }
                     // A single warning is added for the total, whatever the number of slips that
                     // contributed.
-                    if (Nzero(dblTemp))
+                    if (Nzero(nonQCLine22))
                         items.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D_Line454));
                 }
 
                 //-----------------------------------
                 // T5007&&RL5
-                double l5007_10 = GetMultiValue(_qcDataRep.RL5, "LineC");
+                double rl5LineC = GetMultiValue(_qcDataRep.RL5, "LineC");
                 // RL5 box C and T5007 line 10 describe the same benefit, so the warning fires when
                 // either is non-zero and the two totals differ. For example, 1200 against 0 raises
                 // it.
-                double l5007 = GetMultiValue(engMgr.DataCache.UserT5007, "Line10");
+                double t5007Line10 = GetMultiValue(engMgr.DataCache.UserT5007, "Line10");
                 // When both are zero, no comparison is made.
-                if (Nzero(l5007_10) || Nzero(l5007))
+                if (Nzero(rl5LineC) || Nzero(t5007Line10))
                 {
-                    if (!DblEqual(l5007_10, l5007))
+                    if (!DblEqual(rl5LineC, t5007Line10))
                         items.Add(TaxEngineNLS.ErrorMessage(MSGID.T5007_RL5));
                 }
 
