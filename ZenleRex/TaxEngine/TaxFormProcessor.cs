@@ -284,21 +284,21 @@ namespace ZenleRex.TaxEngine
             return netfileWarnings;
         }
 
-        private bool GenerateNilRow(string tabeid, string rowId)
+        private bool GenerateNilRow(string section, string rowId)
         {
-            var isNilChecked = IsChecked(engMgr.DataCache.T1135, tabeid + "Nil");
+            var isNilChecked = IsChecked(engMgr.DataCache.T1135, section + "Nil");
             if (!isNilChecked)
             { return false; }
 
-            var sCountry2 = GetString("T1135", tabeid + "_1_" + rowId);
-            var sPropDesc = GetString("T1135", tabeid + "_2_" + rowId);
+            var sCountry2 = GetString("T1135", section + "_1_" + rowId);
+            var sPropDesc = GetString("T1135", section + "_2_" + rowId);
             // A nil row is produced only when the section's nil box is checked and the row has
             // both a country and a description.
             return sCountry2.Length != 0 && sPropDesc.Length != 0;
         }
 
         //1313, nil rows shouldn't be filled, 1314, row shouldn't be empty, 1315, check max values
-        private bool IsSectionValid(string tabeid, out bool isMaxFalse)
+        private bool IsSectionValid(string section, out bool isMaxFalse)
         {
             isMaxFalse = false;
 
@@ -306,14 +306,14 @@ namespace ZenleRex.TaxEngine
             // every other section has 3 to 6. Each section always has exactly rows 1 to 4.
             var lastCol = 6;
             var rowsCount = 4;
-            if (tabeid.Equals("L1"))
+            if (section.Equals("L1"))
             { lastCol = 5; }
-            else if (tabeid.Equals("L4"))
+            else if (section.Equals("L4"))
             {
                 lastCol = 7;
             }
 
-            var isNilChecked = IsChecked(engMgr.DataCache.T1135, tabeid + "Nil");
+            var isNilChecked = IsChecked(engMgr.DataCache.T1135, section + "Nil");
 
             for (var i = 1; i <= rowsCount; i++)
             {
@@ -323,15 +323,15 @@ namespace ZenleRex.TaxEngine
                     var sColj = string.Format("_{0}_{1}", j, i);
                     // Each amount is truncated to int before the zero test, so an amount below 1,
                     // such as 0.6, does not mark the row as filled.
-                    if ((int)GetValue(engMgr.DataCache.T1135, tabeid + sColj) != 0)
+                    if ((int)GetValue(engMgr.DataCache.T1135, section + sColj) != 0)
                     {
                         isLineFilled = true;
                         break;
                     }
                 }
 
-                var sCountry2 = GetString("T1135", tabeid + "_1_" + Convert.ToString(i));
-                var sPropDesc = GetString("T1135", tabeid + "_2_" + Convert.ToString(i));
+                var sCountry2 = GetString("T1135", section + "_1_" + Convert.ToString(i));
+                var sPropDesc = GetString("T1135", section + "_2_" + Convert.ToString(i));
 
                 if (isLineFilled)
                 { if (sCountry2.Length == 0 || sPropDesc.Length == 0) { return false; } }
@@ -347,7 +347,7 @@ namespace ZenleRex.TaxEngine
                 // This is the keyed-field counterpart of the maximum rule: column 4 may not exceed
                 // column 3, and only on filled rows. Both values are truncated by the int cast, so
                 // 10.9 against 10.2 compares 10 with 10.
-                if (isLineFilled && (int)GetValue(engMgr.DataCache.T1135, tabeid + sColX) < (int)GetValue(engMgr.DataCache.T1135, tabeid + sColY))
+                if (isLineFilled && (int)GetValue(engMgr.DataCache.T1135, section + sColX) < (int)GetValue(engMgr.DataCache.T1135, section + sColY))
                 {
                     isMaxFalse = true;
                     return false;
@@ -356,7 +356,7 @@ namespace ZenleRex.TaxEngine
             return true;
         }
 
-        private bool IsSectionValidCountry(string tabeid, out string country, bool allowOTH = true)
+        private bool IsSectionValidCountry(string section, out string country, bool allowOTH = true)
         {
             country = "";
 
@@ -366,7 +366,7 @@ namespace ZenleRex.TaxEngine
                 // GenerateNilRow treat _1_ as the country and _2_ as the description. All four
                 // rows are checked whether or not they are filled. The first invalid code stops
                 // the loop and is returned.
-                var sCountry2 = GetString("T1135", tabeid + "_2_" + Convert.ToString(i));
+                var sCountry2 = GetString("T1135", section + "_2_" + Convert.ToString(i));
                 if (!ValidCountryCode(sCountry2, allowOTH))
                 {
                     country = sCountry2;
@@ -376,30 +376,30 @@ namespace ZenleRex.TaxEngine
             return true;
         }
 
-        private bool IsLineHasValues(string tabeid, int j)
+        private bool IsLineHasValues(string section, int j)
         {
             var lastCol = 6;
-            if (tabeid.Equals("L1"))
+            if (section.Equals("L1"))
             { lastCol = 5; }
-            else if (tabeid.Equals("L4"))
+            else if (section.Equals("L4"))
             { lastCol = 7; }
 
-            var isNilChecked = IsChecked(engMgr.DataCache.T1135, tabeid + "Nil");
+            var isNilChecked = IsChecked(engMgr.DataCache.T1135, section + "Nil");
 
             var isLineFilled = false;
             for (var i = 3; i <= lastCol; i++)
             {
                 var sColj = string.Format("_{0}_{1}", i, j);
 
-                if ((int)GetValue(engMgr.DataCache.T1135, tabeid + sColj) != 0)
+                if ((int)GetValue(engMgr.DataCache.T1135, section + sColj) != 0)
                 {
                     isLineFilled = true;
                     break;
                 }
             }
 
-            var sCountry2 = GetString("T1135", tabeid + "_1_" + Convert.ToString(j));
-            var sPropDesc = GetString("T1135", tabeid + "_2_" + Convert.ToString(j));
+            var sCountry2 = GetString("T1135", section + "_1_" + Convert.ToString(j));
+            var sPropDesc = GetString("T1135", section + "_2_" + Convert.ToString(j));
 
             // True only when the row has at least one non-zero amount together with a country and
             // a description. The nil box is read but does not change the result.
