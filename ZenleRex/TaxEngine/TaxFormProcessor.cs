@@ -15,7 +15,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                var total = (double)0;
+                double total = 0;
                 engMgr.RefreshTable("UserSchedule7");
 
                 // Only one of the two lines is ever used. Line 484 is added when it is larger;
