@@ -1700,9 +1700,9 @@ namespace ZenleRex.TaxEngine.MRQXML {
         }
 
         /// <summary>
-        /// BF79 closes the sequence. Unlike BF78 just above it, it has no Specified flag. It is
-        /// written whenever it holds a non-null value, including an empty string, which comes out
-        /// as an empty element.
+        /// BF79 is the last box in this file. Like BF78 just above it, it has a Specified flag:
+        /// BF79Specified, declared at the start of the BF80-SA24 part. BF79 is written only while
+        /// that flag is true.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string BF79 {

@@ -1710,8 +1710,8 @@ namespace ZenleRex.TaxEngine.MRQXML {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ES99 {
-            // ES99 is the last element and has no Specified flag. It is written whenever it is
-            // non-null, including as an empty element when set to "".
+            // ES99 is the last element in this file. Its flag, ES99Specified, is declared at the
+            // start of the ES5202-F22 part, and ES99 is written only while that flag is true.
             get {
                 return this.eS99Field;
             }

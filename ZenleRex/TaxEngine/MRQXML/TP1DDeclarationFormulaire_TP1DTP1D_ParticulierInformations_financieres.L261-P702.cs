@@ -331,7 +331,7 @@ namespace ZenleRex.TaxEngine.MRQXML {
         private bool p701FieldSpecified;
         
         /// <summary>
-        /// P702 has no presence flag, so a null value is the only way to leave it out.
+        /// P702's presence flag, P702Specified, is declared in the P721-T4061 part.
         /// </summary>
         private string p702Field;
         
@@ -1921,8 +1921,8 @@ namespace ZenleRex.TaxEngine.MRQXML {
         }
         
         /// <summary>
-        /// P702 has no P702Specified. It is written whenever the value is non-null. Clearing it
-        /// means setting it to null, because an empty string still produces an element.
+        /// P702's flag, P702Specified, is declared at the start of the P721-T4061 part. P702 is
+        /// written only while that flag is true and the value is non-null.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string P702 {

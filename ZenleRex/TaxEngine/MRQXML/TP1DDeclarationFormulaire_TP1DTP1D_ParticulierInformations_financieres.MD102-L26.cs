@@ -1930,8 +1930,8 @@ namespace ZenleRex.TaxEngine.MRQXML {
         }
         
         /// <summary>
-        /// L26 is the last element this class writes. Anything added after it in declaration order
-        /// is written after L26.
+        /// L26 is the last element in this file; the L261-P702 part follows it. Anything added
+        /// after it in declaration order is written after L26.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string L26 {

@@ -1615,7 +1615,7 @@ namespace ZenleRex.TaxEngine.MRQXML {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string AE3010 {
-            // AE3010 is the last value in this section gated by a Specified flag.
+            // AE3010 is gated by a Specified flag, as AE3020 after it is.
             get {
                 return this.aE3010Field;
             }
@@ -1638,8 +1638,8 @@ namespace ZenleRex.TaxEngine.MRQXML {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string AE3020 {
-            // AE3020 is a plain string with no Specified partner. A null value leaves the element
-            // out, and any non-null value is written.
+            // AE3020 is a plain string. Its Specified partner, AE3020Specified, is declared at the
+            // start of the AE3030-AE3111 part, and the element is written only while it is true.
             get {
                 return this.aE3020Field;
             }

@@ -1516,8 +1516,8 @@ namespace ZenleRex.TaxEngine.MRQXML {
         }
         
         /// <summary>
-        /// Unlike its neighbours, TP46230 has no "Specified" partner, so it is written whenever it
-        /// is non-null. An empty string still produces an empty element.
+        /// Like its neighbours, TP46230 has a "Specified" partner: TP46230Specified, declared at
+        /// the start of the TP463-C16 part. TP46230 is written only while that flag is true.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string TP46230 {

@@ -522,8 +522,8 @@ namespace ZenleRex.TaxEngine.MRQXML
         public bool TP223ASpecified { get => tP223AFieldSpecified; set => tP223AFieldSpecified = value; }
 
         /// <summary>
-        /// TP226A is the last element in the section. It has no Specified flag, so it is left out
-        /// of the output only when it is null.
+        /// TP226A is the last element in this file. Its flag, TP226ASpecified, is declared at the
+        /// start of the TP2218A-TP46230 part, and TP226A is written only while that flag is true.
         /// </summary>
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string TP226A { get => tP226AField; set => tP226AField = value; }

@@ -1638,8 +1638,8 @@ namespace ZenleRex.TaxEngine.MRQXML
         }
 
         /// <summary>
-        /// C16 is the last element of this type. Any member added after it is written after C16 in
-        /// the output.
+        /// C16 is the last element in this file; the C17-ES99 part follows it. Any member added
+        /// after it is written after C16 in the output.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public indicateur C16 {

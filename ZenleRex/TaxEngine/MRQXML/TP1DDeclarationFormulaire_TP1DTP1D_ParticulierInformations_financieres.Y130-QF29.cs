@@ -325,8 +325,8 @@ public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_
     private bool qF28FieldSpecified;
 
     /// <summary>
-    /// QF29 is the last element and has no Specified partner. It is written whenever it is
-    /// non-null.
+    /// QF29 is the last element in this file. Its Specified partner, QF29Specified, is declared
+    /// at the start of the QF30-RP2 part.
     /// </summary>
     private string qF29Field;
 
@@ -1948,8 +1948,8 @@ public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     public string QF29 {
-        // QF29 has no DataType and no Specified partner. Null omits it, and any other text is
-        // written unchanged.
+        // QF29 has no DataType. Its text is written unchanged, but only while QF29Specified is
+        // true.
         get {
             return this.qF29Field;
         }
