@@ -246,7 +246,8 @@ namespace ZenleRex.Forms {
             }
             // Rows from P479 with no TabOv are tagged P479, so later selects can route them
             // through TabOv. The P428 branch can never run, because this select returns only P479
-            // rows.
+            // rows. The TabOv column must exist before the rows and the selects below refer to it
+            // by name. Otherwise DataTable.Select throws.
             if (!table.Columns.Contains("TabOv"))
                 table.Columns.Add(new DataColumn("TabOv"));
             var rows = table.Select("Table = 'P479'", "Field ASC");
@@ -281,10 +282,6 @@ namespace ZenleRex.Forms {
                 formLabel = "Formulaire ";
             }
             title = FormTitle;
-            // The TabOv column must exist before the selects below refer to it by name. Otherwise
-            // DataTable.Select throws.
-            if (!table.Columns.Contains("TabOv"))
-                table.Columns.Add(new DataColumn("TabOv"));
             // With line 6210 on 428, all of P428 goes on Form 428. Without it, the "polit" column
             // goes to the 479 printout, and MB428A rows join Form 428.
             if (Form428Has6210)
