@@ -978,68 +978,72 @@ namespace ZenleRex.Forms
                     PoolPages = needTPFX1_3 ? PoolPages + 1 : PoolPages;
                     taxEngine.SetData("QC_NETFILE", "AnxCnt", PoolPages > 1 ? "4" : "");
                 }
+            }
 
-                // ------------ generate the keying summary forms
-                int pageCounter = 1;
-                // Keying-summary data left over from an earlier call is cleared before the slots
-                // are filled again. Otherwise a property that no longer has records would still
-                // show up on a TPF-1.Y page.
-                ZenleRex.TaxEngine.TP128Processor.ClearKeyingSummaryData();
-                // Only rental properties that have records take a TPF-1.Y page. The TP-128 form
-                // added later uses the property's own position (i + 1), not the page number.
-                for (int i = 0; i < ZenleRex.TaxEngine.TaxFormT776Processor.T776COUNT; i++)
+            // ------------ generate the keying summary forms
+            int pageCounter = 1;
+            // Keying-summary data left over from an earlier call is cleared before the slots
+            // are filled again. Otherwise a property that no longer has records would still
+            // show up on a TPF-1.Y page.
+            ZenleRex.TaxEngine.TP128Processor.ClearKeyingSummaryData();
+            // Only rental properties that have records take a TPF-1.Y page. The TP-128 form
+            // added later uses the property's own position (i + 1), not the page number.
+            for (int i = 0; i < ZenleRex.TaxEngine.TaxFormT776Processor.T776COUNT; i++)
+            {
+                TP128Processor ProcessorTP128 = taxEngine.GetProcessor("TP128", i) as TP128Processor;
+
+                if (ProcessorTP128 != null && ProcessorTP128.HasSFDRecords)
                 {
-                    TP128Processor ProcessorTP128 = taxEngine.GetProcessor("TP128", i) as TP128Processor;
+                    // The keying-summary slot is zero-based, while the TPFY names are
+                    // one-based. So the first statement with records fills slot 0 and is
+                    // printed as TPFY(1).
+                    ProcessorTP128.SetKeyingSummaryData(pageCounter - 1);
+                    TPFYCollection.Add("TPFY(" + pageCounter + ")");
+                    TP128KeyCollection.Add("TP128(" + (i + 1) + ")");
+                    pageCounter++;
+                }
+            }
 
-                    if (ProcessorTP128 != null && ProcessorTP128.HasSFDRecords)
-                    {
-                        // The keying-summary slot is zero-based, while the TPFY names are
-                        // one-based. So the first statement with records fills slot 0 and is
-                        // printed as TPFY(1).
-                        ProcessorTP128.SetKeyingSummaryData(pageCounter - 1);
-                        TPFYCollection.Add("TPFY(" + pageCounter + ")");
-                        TP128KeyCollection.Add("TP128(" + (i + 1) + ")");
-                        pageCounter++;
-                    }
+            // The page counter starts again at 1, so TP-80 statements reuse the same TPF-1.Y
+            // pages as the rental statements instead of following after them. For example, two
+            // rental properties with records produce TPFY(1) and TPFY(2). One business
+            // statement after that writes into page slot 0 and maps to TPFY(1), which is
+            // already listed.
+            pageCounter = 1;
+            ZenleRex.TaxEngine.TP80Processor.ClearKeyingSummaryData();
+            // There are 18 business-statement slots. Slots 0–5 are business, 6–11 are
+            // commission and 12–17 are profession. Each group is numbered 1 to 6 through i % 6
+            // + 1. For example, i = 13 produces "TP80P(2)" and i = 7 produces "TP80C(2)".
+            for (int i = 0; i < 18; i++)
+            {
+                string prefix = "TP80(";
+                if (i >= 12)
+                    prefix = "TP80P(";
+                else
+                {
+                    if (i >= 6)
+                        prefix = "TP80C(";
                 }
 
-                // The page counter starts again at 1, so TP-80 statements reuse the same TPF-1.Y
-                // pages as the rental statements instead of following after them. For example, two
-                // rental properties with records produce TPFY(1) and TPFY(2). One business
-                // statement after that writes into page slot 0 and maps to TPFY(1), which is
-                // already listed.
-                pageCounter = 1;
-                ZenleRex.TaxEngine.TP80Processor.ClearKeyingSummaryData();
-                // There are 18 business-statement slots. Slots 0–5 are business, 6–11 are
-                // commission and 12–17 are profession. Each group is numbered 1 to 6 through i % 6
-                // + 1. For example, i = 13 produces "TP80P(2)" and i = 7 produces "TP80C(2)".
-                for (int i = 0; i < 18; i++)
+                TP80Processor ProcessorTP80 = taxEngine.GetProcessor("T2124P1", i) as TP80Processor;
+
+                if (ProcessorTP80 != null && ProcessorTP80.HasSFDRecords)
                 {
-                    string prefix = "TP80(";
-                    if (i >= 12)
-                        prefix = "TP80P(";
-                    else
-                    {
-                        if (i >= 6)
-                            prefix = "TP80C(";
-                    }
+                    ProcessorTP80.SetKeyingSummaryData(pageCounter - 1);
+                    string AddString = "TPFY(" + pageCounter + ")";
+                    // Because both loops count from 1, a page name may already be present.
+                    // This check keeps each TPFY entry in the list only once.
+                    if (!TPFYCollection.Contains(AddString))
+                        TPFYCollection.Add(AddString);
 
-                    TP80Processor ProcessorTP80 = taxEngine.GetProcessor("T2124P1", i) as TP80Processor;
-
-                    if (ProcessorTP80 != null && ProcessorTP80.HasSFDRecords)
-                    {
-                        ProcessorTP80.SetKeyingSummaryData(pageCounter - 1);
-                        string AddString = "TPFY(" + pageCounter + ")";
-                        // Because both loops count from 1, a page name may already be present.
-                        // This check keeps each TPFY entry in the list only once.
-                        if (!TPFYCollection.Contains(AddString))
-                            TPFYCollection.Add(AddString);
-
-                        TP128KeyCollection.Add(prefix + (i % 6 + 1) + ")");
-                        pageCounter++;
-                    }
+                    TP128KeyCollection.Add(prefix + (i % 6 + 1) + ")");
+                    pageCounter++;
                 }
+            }
 
+            // The statements go in both copies; their TPF-1.Y keying summaries only in the filing one.
+            if (!ForRecord)
+            {
                 // The TPF-1.Z copies follow the same two slots as the TP-1029.AE forms, which use
                 // rows 0 and 10 in the catalogue.
                 if (quebecProcessor.RequireTP1029_AE(0))
@@ -1332,7 +1336,7 @@ namespace ZenleRex.Forms
                 coll.Add("TP776_42");
 
             // Rental and business statements always come last, in the order the two loops above
-            // found them. On the record path this list is empty, so none are added.
+            // found them.
             foreach (string item in TP128KeyCollection)
             {
                 coll.Add(item);

@@ -62,13 +62,13 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
-        public void RecordListAddsTheLineDetailsWithoutKeyingSummariesOrStatements()
+        public void RecordListAddsTheLineDetailsAndStatementsWithoutKeyingSummaries()
         {
             string output = Run("print", ReturnFiles.Return("QC", "<TP_D><Line154>300</Line154><Line401>20</Line401><Line462>5</Line462></TP_D>"
                 + "<TP_GR><L201_9>1</L201_9></TP_GR><TP_G><Line12A>100</Line12A></TP_G><FS3><Line151_2>5</Line151_2></FS3>"
                 + "<UserSchedule3><Line106>0</Line106></UserSchedule3><FS3_1><Line131_2>0</Line131_2></FS3_1><FS3_1_2><Line132_4>3</Line132_4></FS3_1_2>"
                 + "<TP128><Line1>100</Line1></TP128>"));
-            Assert.Equal("TP1D SG GR TP1Line154 TP1Line462", Names(output, Record));
+            Assert.Equal("TP1D SG TP128(1) GR TP1Line154 TP1Line462", Names(output, Record));
             // Schedule G: six pages in English, the taxpayer's and the spouse's attachments
             Assert.Contains(" SG: Schedule G: Capital Gains and Losses\n    Quebec/tp1_G_prt_p1.tfd (0)\n    Quebec/tp1_G_prt_p2.tfd (0)\n    Quebec/tp1_G_prt_p3.tfd (0)\n"
                 + "    Quebec/tp1_G_prt_p4.tfd (0)\n    Quebec/tp1_G_prt_p5.tfd (0)\n    Quebec/tp1_G_prt_p6.tfd (0)\n"
