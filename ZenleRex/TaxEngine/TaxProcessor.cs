@@ -131,9 +131,9 @@ namespace ZenleRex.TaxEngine
             }
             else
             {
-                // Line5_30 to Line5_35 are left untouched on this branch. Only Line5_36 feeds
-                // later lines.
-                row.Line5_36 = 0;
+                // Line5_30, Line5_31 and Line5_33 to Line5_35 are left untouched on this branch.
+                // Line5_32 and Line5_36 feed later lines.
+                row.Line5_32 = row.Line5_36 = 0;
             }
             //Line25000
             row.Line5_37 = Sub(row.Line5_29, row.Line5_36);
@@ -534,7 +534,7 @@ namespace ZenleRex.TaxEngine
                     row.Line2_31 = row.Line2_16;
                 }
                 //Line22900
-                if (!hasSelfEmployment && Zero(row.L371) && Zero(row.L373))
+                if (!hasSelfEmployment && Zero(QC_SU_Line30) && Zero(LE35_Line33))
                 {
                     this.userFederalTax.Line308 = row.Line2_31;
                 }
@@ -588,9 +588,7 @@ namespace ZenleRex.TaxEngine
 
             }
 
-            // The self-employment inputs come from the virtual hooks and are written after Part 2
-            // reads L371 and L373. So the test near Line2_31 sees the values left by the previous
-            // run.
+            // The self-employment inputs come from the virtual hooks and are written after Part 2.
             row.L371 = QC_SU_Line30;
             row.L373 = LE35_Line33;
 
@@ -784,7 +782,7 @@ namespace ZenleRex.TaxEngine
                 }
                 else
                 {
-                    row.Line4_35 = 0;
+                    row.Line4_31 = row.Line4_35 = 0;
                 }
                 row.Line4_36 = Sub(row.Line4_28, row.Line4_35);
                 // Reset so the second-tier base is zero unless combined earnings exceed LineC.

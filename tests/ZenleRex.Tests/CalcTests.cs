@@ -57,6 +57,13 @@ namespace ZenleRex.Tests
         // base overpayment covering unpaid QPP2: its earnings (not the amount) reduce the second tier
         [InlineData("QC", "<T4><Line17>4260</Line17></T4><FS8Q><Line2_1>72000</Line2_1></FS8Q><TP_U><Line30>20000</Line30></TP_U>",
             "FS8Q[0].Line4_48 = 176", true)]
+        // lines an earlier run left on the row are not read on the branches that skip them
+        [InlineData("ON", "<FS8><Line3_1>5000</Line3_1><Line3_2>5000</Line3_2><Line5_1>70000</Line5_1><Line5_32>1000</Line5_32></FS8>",
+            "FS8[0].Line5_46 = 4700", true)]
+        [InlineData("QC", "<T4><Line17>3500</Line17></T4><FS8Q><Line2_1>60000</Line2_1><Line4_31>1000</Line4_31></FS8Q><TP_U><Line30>10000</Line30></TP_U>",
+            "FS8Q[0].Line4_48 = 120", true)]
+        [InlineData("QC", "<T4><Line17>1000</Line17></T4><FS8Q><Line2_1>40000</Line2_1><L371>20000</L371></FS8Q><UserFederalTax><Line308>999</Line308></UserFederalTax>",
+            "UserFederalTax[0].Line308 = 843.75", true)]
         public void Schedule8Branches(string prov, string rows, string line, bool posted)
         {
             string output = Calc(prov, rows);
